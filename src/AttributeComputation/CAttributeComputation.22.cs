@@ -1,0 +1,159 @@
+using dbC = DeviceDriver;
+using dbCA = DeviceDriver.AttributeComputation;
+
+namespace DeviceDriver.AttributeComputation
+{
+    public partial class CAttributeComputation : dbCA.IAttributeComputationDirect_ForDDMethods
+    {
+		/// <summary>
+		/// Recomputes which entries of this mode list are read-only, using block 2's PERMITTED bit
+		/// mask. idx is passed unchanged to both the parameter read and the attribute, so the
+		/// online and offline copies never mix. If the attribute value is not a
+		/// CAttrValueListValueBase, or the parameter value is not a CAttrValueBitEnum1, a cast
+		/// throws InvalidCastException. The later steps then do not run, so INITIALIZE stays set
+		/// and observers are not told.
+		/// </summary>
+		private static void StartCompute_attrIdx___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, dbC.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx  idx)
+		{
+			((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).ResetItem_Flags(global::Types.tListItemFlags.READONLY );
+			// READONLY was cleared on every item just above, so only bits set in the current mask
+			// end up read-only. Without that reset, an item whose bit was cleared since the last
+			// run would keep its old flag. Bit n (value 1 << n) marks list item n. Example: a mask
+			// of 137 (1 + 8 + 128) makes items 0, 3 and 7 read-only and leaves the rest writable.
+			// A mask of 0 leaves every item writable.
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   1 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(0  , 0  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   2 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(1  , 1  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   4 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(2  , 2  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   8 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(3  , 3  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  16 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(4  , 4  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  32 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(5  , 5  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  64 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(6  , 6  , global::Types.tListItemFlags.READONLY );
+			// Only the low eight bits are tested. Mask bits above 128 are ignored, and list items
+			// past index 7 always stay writable after the reset.
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED    , idx)).value & 128 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(7  , 7  , global::Types.tListItemFlags.READONLY );
+			// This is cleared only after all item flags are in place, so the attribute leaves its
+			// initializing state with a complete read-only set.
+			me.AttributeDelFlags  (attr   , idx, global::Types.tAttributeFlags.INITIALIZE );
+			// Observers are told last, so anything they read sees both the final item flags and
+			// the cleared INITIALIZE flag.
+			me.AttributeInformObservers  (attr   , idx);
+		}
+		/// <summary>
+		/// Same rule as the ACTUAL list of block 2, applied to the NORMAL list. It reads the same
+		/// block 2 PERMITTED parameter, so for one mask value both lists get identical read-only
+		/// items.
+		/// </summary>
+		private static void StartCompute_attrIdx___analog_input_block_2_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, dbC.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx  idx)
+		{
+			((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).ResetItem_Flags(global::Types.tListItemFlags.READONLY );
+			// After the reset above, bit n marks item n. A mask of 6 (2 + 4) leaves exactly items
+			// 1 and 2 read-only.
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   1 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(0  , 0  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   2 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(1  , 1  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   4 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(2  , 2  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   8 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(3  , 3  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  16 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(4  , 4  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  32 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(5  , 5  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  64 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(6  , 6  , global::Types.tListItemFlags.READONLY );
+			// Bit 7 is the highest bit tested, so higher mask bits have no effect on this list.
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED    , idx)).value & 128 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(7  , 7  , global::Types.tListItemFlags.READONLY );
+			// This is cleared after the item flags so that the initializing state ends with the
+			// full set applied.
+			me.AttributeDelFlags  (attr   , idx, global::Types.tAttributeFlags.INITIALIZE );
+			// Observers are notified last so they see the finished flags.
+			me.AttributeInformObservers  (attr   , idx);
+		}
+		/// <summary>
+		/// Block 3 TARGET list. It is driven by block 3's own PERMITTED parameter, so changing
+		/// another block's mask never alters these read-only items.
+		/// </summary>
+		private static void StartCompute_attrIdx___analog_input_block_3_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, dbC.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx  idx)
+		{
+			((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).ResetItem_Flags(global::Types.tListItemFlags.READONLY );
+			// After the reset above, a mask of 255 makes all eight items 0 to 7 read-only, and a
+			// mask of 1 makes only item 0 read-only.
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   1 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(0  , 0  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   2 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(1  , 1  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   4 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(2  , 2  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   8 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(3  , 3  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  16 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(4  , 4  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  32 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(5  , 5  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  64 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(6  , 6  , global::Types.tListItemFlags.READONLY );
+			// Only bits 0 to 7 are tested. Items past index 7 stay writable.
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value & 128 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(7  , 7  , global::Types.tListItemFlags.READONLY );
+			// This is cleared only once every item flag is set.
+			me.AttributeDelFlags  (attr   , idx, global::Types.tAttributeFlags.INITIALIZE );
+			// Observers are notified after the flags are final.
+			me.AttributeInformObservers  (attr   , idx);
+		}
+		/// <summary>
+		/// Block 3 ACTUAL list. It uses the same block 3 PERMITTED mask as the TARGET list, so for
+		/// one mask value both get the same read-only items.
+		/// </summary>
+		private static void StartCompute_attrIdx___analog_input_block_3_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, dbC.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx  idx)
+		{
+			((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).ResetItem_Flags(global::Types.tListItemFlags.READONLY );
+			// After the reset above, a mask of 48 (16 + 32) leaves exactly items 4 and 5
+			// read-only.
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   1 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(0  , 0  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   2 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(1  , 1  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   4 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(2  , 2  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   8 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(3  , 3  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  16 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(4  , 4  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  32 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(5  , 5  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  64 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(6  , 6  , global::Types.tListItemFlags.READONLY );
+			// Mask bits above 128 are ignored here.
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value & 128 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(7  , 7  , global::Types.tListItemFlags.READONLY );
+			// This is cleared only after every item flag is in place.
+			me.AttributeDelFlags  (attr   , idx, global::Types.tAttributeFlags.INITIALIZE );
+			// Observers are notified last so they read finished flags.
+			me.AttributeInformObservers  (attr   , idx);
+		}
+		/// <summary>
+		/// Block 3 NORMAL list. It follows the same block 3 PERMITTED mask as TARGET and ACTUAL.
+		/// </summary>
+		private static void StartCompute_attrIdx___analog_input_block_3_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, dbC.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx  idx)
+		{
+			((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).ResetItem_Flags(global::Types.tListItemFlags.READONLY );
+			// After the reset above, a mask of 3 (1 + 2) leaves items 0 and 1 read-only and items
+			// 2 to 7 writable.
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   1 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(0  , 0  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   2 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(1  , 1  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   4 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(2  , 2  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   8 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(3  , 3  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  16 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(4  , 4  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  32 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(5  , 5  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  64 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(6  , 6  , global::Types.tListItemFlags.READONLY );
+			// Bit 7 is the last bit tested, so items past index 7 stay writable.
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_3_PARAM5_MODE_BLK3_PERMITTED    , idx)).value & 128 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(7  , 7  , global::Types.tListItemFlags.READONLY );
+			// This is cleared after the item flags are complete.
+			me.AttributeDelFlags  (attr   , idx, global::Types.tAttributeFlags.INITIALIZE );
+			// Observers are notified last.
+			me.AttributeInformObservers  (attr   , idx);
+		}
+		/// <summary>
+		/// Block 4 TARGET list. It is driven only by block 4's PERMITTED mask, with the same
+		/// bit-to-item rule as the other blocks.
+		/// </summary>
+		private static void StartCompute_attrIdx___analog_input_block_4_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, dbC.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx  idx)
+		{
+			((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).ResetItem_Flags(global::Types.tListItemFlags.READONLY );
+			// After the reset above, a mask of 130 (2 + 128) leaves items 1 and 7 read-only. A
+			// mask of 0 leaves all items writable.
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   1 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(0  , 0  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   2 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(1  , 1  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   4 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(2  , 2  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &   8 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(3  , 3  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  16 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(4  , 4  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  32 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(5  , 5  , global::Types.tListItemFlags.READONLY );
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED    , idx)).value &  64 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(6  , 6  , global::Types.tListItemFlags.READONLY );
+			// Mask bits above 128 are not tested.
+			if        ((((dbC.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(dbC.Types.eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED    , idx)).value & 128 ) != 0)  ((dbC.Types.CAttrValueListValueBase)me.AttributeGetValue(attr   , idx)).SetItem_Flags(7  , 7  , global::Types.tListItemFlags.READONLY );
+			// This is cleared only once all item flags are set, so the initializing state ends
+			// with the complete set.
+			me.AttributeDelFlags  (attr   , idx, global::Types.tAttributeFlags.INITIALIZE );
+			// Observers are notified last so they see the final flags.
+			me.AttributeInformObservers  (attr   , idx);
+		}
+	}
+}

@@ -1,0 +1,180 @@
+using DeviceDriver.Types;
+
+using Types;
+using CfgDT.ConfigTables;
+using CfgDT.ConfigMIBs;
+using CfgDT.ConfigDD;
+using DeviceDriver.AlertControl;
+using DeviceDriver.DeviceInteraction;
+using DeviceDriver.DebuggingAndDataView;
+using DeviceDriver.UserDialogs;
+using DeviceDriver.AttributeComputation;
+using DeviceDriver.FolderTree;
+using DeviceDriver.Methods;
+using DeviceDriver.UnitConversion;
+using ZDD_ForDDMethods;
+using ZDD_ForMethods;
+using ZDD_FromDT;
+
+
+namespace DeviceDriver.AttributeComputation{
+    public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
+    {
+        /// <summary>
+        /// Recomputes which entries of the analog input block's actual-mode list may be chosen,
+        /// using that block's permitted-mode mask. Every valid flag is cleared before any is set,
+        /// so an entry whose bit has dropped out since the last run is removed rather than left
+        /// valid.
+        /// </summary>
+        private static void StartCompute_attrIdx___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
+        //---------------------------------------------
+        {
+          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.VALID_ENTRY );
+
+            // Bit n of the permitted mask enables list entry n, so the list order must match the
+            // bit order of the mask. For example, a mask of 0x0A (bits 1 and 3) leaves only
+            // entries 1 and 3 valid.
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.VALID_ENTRY );}
+            // The mask is read again for each bit with the same idx, so the online and offline
+            // views each follow their own permitted value. The cast throws InvalidCastException if
+            // the stored parameter is not a CAttrValueBitEnum1.
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.VALID_ENTRY );}
+            // Only the low eight bits are tested. A set bit at 0x100 or above never enables an
+            // entry, and the list is not expected to hold more than eight entries.
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.VALID_ENTRY );}
+          // This runs only after every entry is settled. The attribute counts as defined even when
+          // the mask is zero and no entry is valid, so an empty choice list is a real result and
+          // not a missing one.
+          me.AttributeDelFlags(attr,idx, tAttributeFlags.ATTR_VALUE_UNDEFINED);
+          // Observers are told last, so they read the finished entry flags and not a partly built
+          // list.
+          me.AttributeInformObservers(  attr,  idx);
+        }
+
+        /// <summary>
+        /// Normal mode of the analog input block reads the same permitted parameter as its actual
+        /// mode, so both lists always offer the same entries for a given idx.
+        /// </summary>
+        private static void StartCompute_attrIdx___analog_input_block_4_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
+        //---------------------------------------------
+        {
+          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.VALID_ENTRY );
+
+            // Same mapping as above: bit n of the mask enables entry n, and entries stay invalid
+            // after the reset unless their bit is set.
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.VALID_ENTRY );}
+          // The undefined flag is cleared even if no bit was set, matching the other mode lists.
+          me.AttributeDelFlags(attr,idx, tAttributeFlags.ATTR_VALUE_UNDEFINED);
+          me.AttributeInformObservers(  attr,  idx);
+        }
+
+        /// <summary>
+        /// Target-mode list of the discrete output block. Its entries come from the discrete output
+        /// block's own permitted mask, not from the analog blocks' masks.
+        /// </summary>
+        private static void StartCompute_attrIdx___discrete_output_block_0_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
+        //---------------------------------------------
+        {
+          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.VALID_ENTRY );
+
+            // Bit 0 (0x001) maps to entry 0, up to bit 7 (0x080) for entry 7. A mask of 0x81
+            // enables only the first and last entries.
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.VALID_ENTRY );}
+          // Mark the value defined only after all eight bits have been checked, so a reader never
+          // sees a defined list that is still being filled.
+          me.AttributeDelFlags(attr,idx, tAttributeFlags.ATTR_VALUE_UNDEFINED);
+          me.AttributeInformObservers(  attr,  idx);
+        }
+
+        /// <summary>
+        /// Actual-mode list of the discrete output block. It shares the permitted mask with the
+        /// target and normal lists of that block, so all three offer the same entries.
+        /// </summary>
+        private static void StartCompute_attrIdx___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
+        //---------------------------------------------
+        {
+          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.VALID_ENTRY );
+
+            // The reset above is required. Without it, bits cleared in the mask would keep their
+            // entries valid from an earlier computation.
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.VALID_ENTRY );}
+          me.AttributeDelFlags(attr,idx, tAttributeFlags.ATTR_VALUE_UNDEFINED);
+          // Notify only after the undefined flag is gone, so observers see a defined value.
+          me.AttributeInformObservers(  attr,  idx);
+        }
+
+        /// <summary>
+        /// Normal-mode list of the discrete output block, built by the same reset, per-bit enable,
+        /// define and notify order.
+        /// </summary>
+        private static void StartCompute_attrIdx___discrete_output_block_0_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
+        //---------------------------------------------
+        {
+          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.VALID_ENTRY );
+
+            // Each check reads the parameter for this idx only, so an online change does not alter
+            // the offline list.
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.VALID_ENTRY );}
+          me.AttributeDelFlags(attr,idx, tAttributeFlags.ATTR_VALUE_UNDEFINED);
+          me.AttributeInformObservers(  attr,  idx);
+        }
+
+        /// <summary>
+        /// Target-mode list of the analog output block, driven by the analog output block's
+        /// permitted mask.
+        /// </summary>
+        private static void StartCompute_attrIdx___analog_output_block_0_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
+        //---------------------------------------------
+        {
+          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.VALID_ENTRY );
+
+            // Bit n enables entry n. A mask of 0x10 leaves entry 4 as the only valid choice.
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.VALID_ENTRY );}
+          // The undefined flag is cleared after the flags are final. If the permitted mask is
+          // zero, the list is defined but has no valid entry.
+          me.AttributeDelFlags(attr,idx, tAttributeFlags.ATTR_VALUE_UNDEFINED);
+          // Observers run after the flags and the undefined state are both final.
+          me.AttributeInformObservers(  attr,  idx);
+        }
+    }
+}
