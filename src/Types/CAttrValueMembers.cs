@@ -1,8 +1,7 @@
 namespace DeviceDriver.Types
 {
     using System;
-    using DDOM;
-
+    
 
     /// <summary>
     /// This class adds no members of its own beyond the nested member record and the start-index
