@@ -82,7 +82,7 @@ namespace DeviceDriver.AttributeComputation {
 	  lTmp.Append(Convert.ToString(attr));
 	  lTmp.Append("(");
           // Any state other than Offl is reported as "Onl".
-          lTmp.Append((OnOffl == global::Types.eOnOfflineIdx.Offl) ? "Offl" : "Onl");
+          lTmp.Append((OnOffl == global::Types.eOnOfflineIdx.Offline) ? "Offl" : "Onl");
 	  lTmp.Append("): ");
 	  lTmp.Append("AttributeFlags: {");
 	  // The observer count is looked up only for observed attributes.

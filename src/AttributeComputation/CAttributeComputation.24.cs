@@ -6,25 +6,13 @@ using Types;
 
 namespace DeviceDriver.AttributeComputation
 {
-    using ProtocolLibrary;
     using DeviceDriver.Types;
-    using DeviceDriver.FrameInterface;
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
         //=== logging
-        private static readonly ILog log    = LogManager.GetLogger (MethodBase.GetCurrentMethod().DeclaringType);
-        /// <summary>
-        /// Read once at type initialization, so later log level changes do not switch the debug
-        /// output of this class.
-        /// </summary>
-        private static readonly bool isDebugEnabled = log.IsDebugEnabled;
 
         //=== static dependency tables
-        private static readonly eParamIdx[]             RequiredForCompute;
-        private static readonly eAttributeIdx[]         DependendAttributes;
-        private static readonly tDependendAttributes[]  ParamDependendAttributes;
-        internal static readonly tAttribute_const[]     Attribute_const;
 
         /// <summary>
         /// Rebuilds the permitted flags of the enumerated list from the PERMITTED parameter of the
@@ -283,7 +271,7 @@ namespace DeviceDriver.AttributeComputation
             if (isDebugEnabled) log.Debug("AttributeComputation::HandleRefreshDataset("+dataset.ToString()+", "+callback+")");
             // OfflineAV selects the offline availability flag; every other dataset selects the
             // online flag.
-            tParamFlags flag = (dataset == eOnOfflineIdx.OfflineAV)? tParamFlags.flParam_state_OfflineAvailable: tParamFlags.flParam_state_OnlineAvailable;
+            tParamFlags flag = (dataset == eOnOfflineIdx.Offline)? tParamFlags.flParam_state_OfflineAvailable: tParamFlags.flParam_state_OnlineAvailable;
 
             // (1) read the new values of all systemconstant parameter values
             eAttributeIdx attr;
@@ -328,8 +316,8 @@ namespace DeviceDriver.AttributeComputation
 
             // Only OfflineAV and OnlineAV are handled as sources; any other value copies nothing,
             // but the callback still reports success.
-            if (eOnOfflineIdx.OfflineAV==frDataset) this.HandleCopyDataset_Offline2Online();
-            else if (eOnOfflineIdx.OnlineAV==frDataset) this.HandleCopyDataset_Online2Offline();
+            if (eOnOfflineIdx.Offline==frDataset) this.HandleCopyDataset_Offline2Online();
+            else if (eOnOfflineIdx.Online==frDataset) this.HandleCopyDataset_Online2Offline();
 
             // The callback is invoked through delegate BeginInvoke, so the calling thread does not
             // wait for the compute queue to drain.
@@ -346,7 +334,7 @@ namespace DeviceDriver.AttributeComputation
         {                        
             while (!(this as CProducerConsumer).IsThreadEmpty) System.Threading.Thread.Sleep (100);
             
-            if (eOnOfflineIdx.OnlineAV==toDataset)
+            if (eOnOfflineIdx.Online==toDataset)
             {
                 // After a copy to online, this waits until the compute thread has run more cycles
                 // than the returned count; for example, a count of 10 waits for cycle 11.
@@ -393,8 +381,8 @@ namespace DeviceDriver.AttributeComputation
         {
             if (isDebugEnabled) log.Debug ("HandleCopyDataset_Offline2Online");
 
-            eOnOfflineIdx  frDataset = eOnOfflineIdx.OfflineAV;
-            eOnOfflineIdx  toDataset = eOnOfflineIdx.OnlineAV;
+            eOnOfflineIdx  frDataset = eOnOfflineIdx.Offline;
+            eOnOfflineIdx  toDataset = eOnOfflineIdx.Online;
             eParamIdx   paramIdx;
 
             for(eAttributeIdx attr=eAttributeIdx.first_Attribute; (attr)<eAttributeIdx.last_Attribute; attr++)
@@ -439,8 +427,8 @@ namespace DeviceDriver.AttributeComputation
         {
             if (isDebugEnabled) log.Debug ("HandleCopyDataset_Online2Offline");
 
-            eOnOfflineIdx  frDataset = eOnOfflineIdx.OnlineAV;
-            eOnOfflineIdx  toDataset = eOnOfflineIdx.OfflineAV;
+            eOnOfflineIdx  frDataset = eOnOfflineIdx.Online;
+            eOnOfflineIdx  toDataset = eOnOfflineIdx.Offline;
             eParamIdx   paramIdx;
 
             for(eAttributeIdx attr=eAttributeIdx.first_Attribute; (attr)<eAttributeIdx.last_Attribute; attr++)

@@ -565,7 +565,7 @@ namespace DeviceDriver.AttributeComputation
 			// The position of each entry in Attribute_const must therefore match its eAttributeIdx
 			// value.
 			CDDMethodThread ddMethodThread =
-				new CDDMethodThread(this.Attribute_const[(int)attr].StartCompute, this,
+				new CDDMethodThread(Attribute_const[(int)attr].StartCompute, this,
 				                    attr, OnOffl, allowGUIAccess, allowGUILock, callback);
 			if (isDebugEnabled) log.Debug("AttributeExecuteMethod(): return()");
 		}
@@ -574,28 +574,6 @@ namespace DeviceDriver.AttributeComputation
 
 
 
-		/*** <summary>Array of FieldbusFoundation.AttributeConstants. This constants define the
-		 *		Properties of all the tAttribute_var</summary>
-		 */
-		internal static readonly tAttribute_const[]					Attribute_const = new tAttribute_const[]
-		{
-			new tAttribute_const(
-				new tStartAttrComputation(StartCompute_attrIdx_TmassTB_0_PARAM13_MEASVARMASSFLOW_cil_constant_unit_attr),
-				new eStringIdIdx[] { eStringIdIdx.idxString_SET_KG_PER_S, eStringIdIdx.idxString_SET_POUND_PER_P, eStringIdIdx.idxString_SET_LP_T, eStringIdIdx.idxString_SET_KG_PER_M, eStringIdIdx.idxString_SET_G_PER_S, eStringIdIdx.idxString_SET_G_PER_M, eStringIdIdx.idxString_SET_G_PER_H, eStringIdIdx.idxString_SET_KG_PER_H, eStringIdIdx.idxString_SET_KG_PER_D, eStringIdIdx.idxString_SET_T_PER_M, eStringIdIdx.idxString_SET_T_PER_H, eStringIdIdx.idxString_SET_T_PER_D, eStringIdIdx.idxString_SET_STON_PER_M, eStringIdIdx.idxString_SET_STON_PER_H, eStringIdIdx.idxString_SET_STON_PER_D, eStringIdIdx.idxString_SET_LBS_PER_M, eStringIdIdx.idxString_SET_LBS_PER_H, eStringIdIdx.idxString_SET_LBS_PER_D, eStringIdIdx.idxString_SET_SH_TON_PER_M, eStringIdIdx.idxString_SET_SH_TON_PER_H, eStringIdIdx.idxString_SET_SH_TON_PER_D, eStringIdIdx.idxString_SET_OZ_PER_S, eStringIdIdx.idxString_SET_OZ_PER_M },
-				new eParamIdx[] { eParamIdx.idxParam_TmassTB_0_PARAM17_SYSUNITMASSFLOW }),
-			new tAttribute_const(
-				new tStartAttrComputation(StartCompute_attrIdx_TmassTB_0_PARAM14_MEASVARSTDVOLFLOW_cil_constant_unit_attr),
-				new eStringIdIdx[] { eStringIdIdx.idxString_SET_NM3_PER_S, eStringIdIdx.idxString_SET_SCFT_PER_P, eStringIdIdx.idxString_SET_NLPT, eStringIdIdx.idxString_SET_NM3_PER_M, eStringIdIdx.idxString_SET_NM3_PER_H, eStringIdIdx.idxString_SET_NM3_PER_D, eStringIdIdx.idxString_SET_NL_PER_S, eStringIdIdx.idxString_SET_NL_PER_M, eStringIdIdx.idxString_SET_NL_PER_H, eStringIdIdx.idxString_SET_NL_PER_D, eStringIdIdx.idxString_SET_SCF_PER_S, eStringIdIdx.idxString_SET_SCF_PER_M, eStringIdIdx.idxString_SET_SCF_PER_H, eStringIdIdx.idxString_SET_SCF_PER_D, eStringIdIdx.idxString_SET_SFT3_PER_S, eStringIdIdx.idxString_SET_SFT3_PER_M },
-				new eParamIdx[] { eParamIdx.idxParam_TmassTB_0_PARAM18_SYSUNITSTDVOLFLOW }),
-			new tAttribute_const(
-				new tStartAttrComputation(StartCompute_attrIdx_TmassTB_0_PARAM15_MEASVARTEMPERATURE_cil_constant_unit_attr),
-				new eStringIdIdx[] { eStringIdIdx.idxString_SET_DEGC, eStringIdIdx.idxString_SET_DEGF, eStringIdIdx.idxString_SET_K, eStringIdIdx.idxString_SET_RANKINE },
-				new eParamIdx[] { eParamIdx.idxParam_TmassTB_0_PARAM20_SYSUNITTEMPERATURE }),
-			new tAttribute_const(
-				new tStartAttrComputation(StartCompute_attrIdx_TmassTB_0_PARAM16_MEASVARHEATFLOW_cil_constant_unit_attr),
-				new eStringIdIdx[] { eStringIdIdx.idxString_SET_G_PER_S, eStringIdIdx.idxString_SET_POUND_PER_P, eStringIdIdx.idxString_SET_LP_T, eStringIdIdx.idxString_SET_KG_PER_M, eStringIdIdx.idxString_SET_KG_PER_H, eStringIdIdx.idxString_SET_KG_PER_D, eStringIdIdx.idxString_SET_T_PER_M, eStringIdIdx.idxString_SET_T_PER_H, eStringIdIdx.idxString_SET_T_PER_D, eStringIdIdx.idxString_SET_STON_PER_M, eStringIdIdx.idxString_SET_STON_PER_H, eStringIdIdx.idxString_SET_STON_PER_D, eStringIdIdx.idxString_SET_LBS_PER_M, eStringIdIdx.idxString_SET_LBS_PER_H, eStringIdIdx.idxString_SET_LBS_PER_D, eStringIdIdx.idxString_SET_SH_TON_PER_M, eStringIdIdx.idxString_SET_SH_TON_PER_H, eStringIdIdx.idxString_SET_SH_TON_PER_D, eStringIdIdx.idxString_SET_OZ_PER_S, eStringIdIdx.idxString_SET_OZ_PER_M, eStringIdIdx.idxString_SET_WATT, eStringIdIdx.idxString_SET_KW, eStringIdIdx.idxString_SET_MW, eStringIdIdx.idxString_SET_BTU_PER_P, eStringIdIdx.idxString_SET_BTU_PER_M, eStringIdIdx.idxString_SET_BTU_PER_H, eStringIdIdx.idxString_SET_BTU_PER_D, eStringIdIdx.idxString_SET_MBTU_PER_P, eStringIdIdx.idxString_SET_MBTU_PER_M, eStringIdIdx.idxString_SET_MBTU_PER_H, eStringIdIdx.idxString_SET_MBTU_PER_D, eStringIdIdx.idxString_SET_MMBTU_PER_P, eStringIdIdx.idxString_SET_MMBTU_PER_M, eStringIdIdx.idxString_SET_MMBTU_PER_H, eStringIdIdx.idxString_SET_MMBTU_PER_D, eStringIdIdx.idxString_SET_MMBTU_PER_S, eStringIdIdx.idxString_SET_MW_PER_D, eStringIdIdx.idxString_SET_KCAL_PER_M, eStringIdIdx.idxString_SET_KCAL_PER_H, eStringIdIdx.idxString_SET_KCAL_PER_D, eStringIdIdx.idxString_SET_GCAL_PER_M, eStringIdIdx.idxString_SET_GCAL_PER_H, eStringIdIdx.idxString_SET_GCAL_PER_D, eStringIdIdx.idxString_SET_MCAL_PER_M, eStringIdIdx.idxString_SET_MCAL_PER_H, eStringIdIdx.idxString_SET_MCAL_PER_D },
-				new eParamIdx[] { eParamIdx.idxParam_TmassTB_0_PARAM22_SYSUNITHEATFLOW }),
-		};
 
 		#region Attribute variables for the interact out of the computation thread
 
@@ -615,12 +593,12 @@ namespace DeviceDriver.AttributeComputation
 
 		#region Logging of error messages
 
-		private static readonly ILog log =	LogManager.GetLogger(typeof(CAttributeComputation));
 		/// <summary>
 		/// The debug setting is read once, when the type is initialised. A change to the log4net
 		/// level made later does not switch these debug lines on or off.
 		/// </summary>
 		private static readonly bool isDebugEnabled = log.IsDebugEnabled;
+
 
 		#endregion
 
@@ -708,7 +686,7 @@ namespace DeviceDriver.AttributeComputation
 			// The value is written before the invalid flag is cleared, and the flag is cleared
 			// before observers are told. That way every observer reads a valid value that has
 			// already been updated.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.tAttributeFlags_attrInvalid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		#endregion
@@ -752,7 +730,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			// The value is set before the invalid flag is cleared and observers are told, so they
 			// never see the old text marked as valid.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.tAttributeFlags_attrInvalid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		#endregion
@@ -784,7 +762,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			// The order is the same as for the other units: set the value, clear the invalid flag,
 			// then inform the observers.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.tAttributeFlags_attrInvalid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		#endregion
@@ -852,7 +830,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			// The invalid flag is cleared even when the switch matched no case, so a code that is
 			// not listed still ends up marked valid with the previous text.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.tAttributeFlags_attrInvalid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		#endregion

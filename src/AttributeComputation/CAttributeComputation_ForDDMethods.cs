@@ -4,7 +4,6 @@ namespace DeviceDriver.AttributeComputation
     using System.Threading;
     using log4net;
     using global::Types;
-    using m2.DDC.DDComputation.Interfaces;
     using DeviceDriver;
     using DeviceDriver.Types;
     using DeviceDriver.DeviceInteraction;
@@ -14,12 +13,6 @@ namespace DeviceDriver.AttributeComputation
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
         // LOG4NET
-        private static readonly ILog log = LogManager.GetLogger(System.Reflection.MethodInfo.GetCurrentMethod().DeclaringType);
-        /// <summary>
-        /// The debug level is read once when the type is initialised, so changing the log level
-        /// later does not switch these debug messages on or off.
-        /// </summary>
-        private static readonly bool isDebugEnabled = log.IsDebugEnabled;
 
         // members
         private readonly int m_InstanceNo = m_Instances++;
@@ -28,8 +21,6 @@ namespace DeviceDriver.AttributeComputation
         /// 0. The counter is not decremented here.
         /// </summary>
         private static int m_Instances;
-        private static readonly eParamIdx[] RequiredForCompute;
-        internal static readonly tAttribute_const[] Attribute_const;
         private eParamIdx __DDC__DATASETMODIFIED = eParamIdxConvinient.__DDC__DATASETMODIFIED;
         protected object _SyncObject = new object();
         protected uint _uiObserverCounter = 0; // count Observers
@@ -68,7 +59,7 @@ namespace DeviceDriver.AttributeComputation
         // Implementation of Inteface IAttributeComputation
 
         //---------------------------------------------------------------------------
-        public void StartAttributeComputation(CProducerConsumer pDevInteraction, IDebuggerLayer pDebuggerLayer, CSDKModule pSDKModule)
+        public void StartAttributeComputation(DeviceDriver.DeviceInteraction.CProducerConsumer pDevInteraction, IDebuggerLayer pDebuggerLayer, CSDKModule pSDKModule)
         {
             if (isDebugEnabled) log.Debug("StartAttributeComputation(" + pDevInteraction + ", " + pDebuggerLayer + ", " + pSDKModule + ")");
 

@@ -3,7 +3,6 @@ using System.Threading;
 
 using SDKFFPROTOCOLLib;
 
-using CWBaseDefinitions;
 using DeviceDriver.DeviceInteraction;
 using DeviceDriver.Types;
 using Types;

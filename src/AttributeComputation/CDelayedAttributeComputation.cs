@@ -98,7 +98,7 @@ namespace DeviceDriver.AttributeComputation
 			if (isDebugEnabled) log.Debug("request lock(m_StartStopObserveQueue)");
 
 			// Online state is requested before the request is queued.
-			if (idx == eOnOfflineIdx.OnlineIdx)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				m_SDKModule.RequestOnlineState(true);
 
@@ -134,7 +134,7 @@ namespace DeviceDriver.AttributeComputation
 			if (isDebugEnabled) log.Debug("request lock(m_StartStopObserveQueue)");
 
 			// Unlike StartObserve, no online state is requested here.
-			if (idx == eOnOfflineIdx.OnlineIdx)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				lock (m_StartStopObserveQueue.SyncRoot)
 				{
@@ -203,7 +203,7 @@ namespace DeviceDriver.AttributeComputation
 		public void SetValue (eAttributeIdx paramvalue_attr, eOnOfflineIdx idx, 
 			object value, tSetValueCallBack callback)
 		{
-			if (idx == eOnOfflineIdx.OnlineIdx)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				m_SDKModule.RequestOnlineState(true);
 
@@ -250,7 +250,7 @@ namespace DeviceDriver.AttributeComputation
 		public void CopyDataset (eOnOfflineIdx frDataset, eOnOfflineIdx toDataset,
 			tMethodExecCallBack callback)
 		{
-			if (toDataset == eOnOfflineIdx.OnlineIdx)
+			if (toDataset == eOnOfflineIdx.Online)
 				m_SDKModule.RequestOnlineState(true);
 
 			lock (m_CopyDatasetQueue.SyncRoot)
@@ -286,7 +286,7 @@ namespace DeviceDriver.AttributeComputation
 		public void RefreshDataset (eOnOfflineIdx dataset, 
 				tMethodExecCallBack callback) 
 		{
-			if (dataset == eOnOfflineIdx.OnlineIdx)
+			if (dataset == eOnOfflineIdx.Online)
 				m_SDKModule.RequestOnlineState(true);
 
 			lock (m_RefreshDatasetQueue.SyncRoot)
@@ -317,7 +317,7 @@ namespace DeviceDriver.AttributeComputation
 			eOnOfflineIdx idx, bool allowGUIAccess,	bool allowGUILock, 
 			tMethodExecCallBack callback)
 		{
-			if (idx == eOnOfflineIdx.OnlineIdx)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				m_SDKModule.RequestOnlineState(true);
 			

@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using DeviceDriver.AttributeComputation;
+using DeviceDriver.Types;
+using Types;
+using Xunit;
+
+namespace DeviceDriver.Tests
+{
+    /// <summary>The jobs, each through the driver's own start and the frame's interface.</summary>
+    public class DriverTests : IDisposable
+    {
+        private readonly CDeviceDriver m_Driver = new CDeviceDriver("test");
+        private readonly IAttributeComputationProdCons_ForDeviceDriver m_AC;
+        private readonly List<string> m_Seen = new List<string>();
+        private readonly tObserverCallBack m_Observer;
+
+        public DriverTests()
+        {
+            m_Driver.Start();
+            m_AC = m_Driver.AttributeComputation;
+            m_Observer = (value, attrflags, paramflags, attr, ds) => { lock (m_Seen) m_Seen.Add((eAttributeIdx)attr + " " + ds + " " + value); };
+        }
+
+        public void Dispose()
+        {
+            m_Driver.Stop();
+        }
+
+        private void WaitFor(string seen)
+        {
+            for (int i = 0; i < 250; i++)
+            {
+                lock (m_Seen) if (m_Seen.Contains(seen)) return;
+                Thread.Sleep(20);
+            }
+            lock (m_Seen) Assert.Contains(seen, m_Seen);
+        }
+
+        private const eAttributeIdx MassUnit = eAttributeIdx.attrIdx_TmassTB_0_PARAM13_MEASVARMASSFLOW_cil_constant_unit_attr;
+
+        [Fact]
+        public void UnitStringFollowsItsUnitParameterOnline()
+        {
+            m_AC.StartObserve(MassUnit, eOnOfflineIdx.Online, m_Observer);
+            WaitFor(MassUnit + " Online 6");
+            m_AC.SetValue(eAttributeIdx.attrIdx_TmassTB_0_PARAM17_SYSUNITMASSFLOW__ParamValueAttr, eOnOfflineIdx.Online, 3, null);
+            WaitFor(MassUnit + " Online 9");
+            m_AC.StopObserve(MassUnit, eOnOfflineIdx.Online, m_Observer);
+        }
+
+        [Fact]
+        public void ModeListFollowsPermittedBits()
+        {
+            eAttributeIdx list = eAttributeIdx.attrIdx___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL_enumerated;
+            m_AC.StartObserve(list, eOnOfflineIdx.Offline, m_Observer);
+            m_AC.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED), eOnOfflineIdx.Offline, 0x81, null);
+            WaitFor(list + " Offline [1 0 0 0 0 0 0 1]");
+        }
+
+        [Fact]
+        public void EnterScopeOfANonValueAttributeReportsError()
+        {
+            var status = new List<eChangeScopeStatus>();
+            m_AC.EnterScope(MassUnit, eOnOfflineIdx.Offline, false, s => status.Add(s));
+            m_AC.EnterScope(eAttributeIdx.attrIdx_TmassTB_0_PARAM17_SYSUNITMASSFLOW__ParamValueAttr, eOnOfflineIdx.Offline, false, s => status.Add(s));
+            m_AC.ExitScope((short)411, eOnOfflineIdx.Offline, false, s => status.Add(s));
+            for (int i = 0; i < 100 && status.Count < 3; i++) Thread.Sleep(20);
+            Assert.Equal(new[] { eChangeScopeStatus.Error, eChangeScopeStatus.Finished, eChangeScopeStatus.Finished }, status.ToArray());
+        }
+
+        [Fact]
+        public void CopyAndRefreshDatasetsCallBack()
+        {
+            var done = new List<string>();
+            m_AC.SetValue(eAttributeIdx.attrIdx_TmassTB_0_PARAM17_SYSUNITMASSFLOW__ParamValueAttr, eOnOfflineIdx.Offline, 4, null);
+            m_AC.CopyDataset(eOnOfflineIdx.Offline, eOnOfflineIdx.Online, s => { lock (done) done.Add("copy " + s); });
+            for (int i = 0; i < 500 && done.Count < 1; i++) Thread.Sleep(20);
+            m_AC.RefreshDataset(eOnOfflineIdx.Offline, s => { lock (done) done.Add("refresh " + s); });
+            for (int i = 0; i < 500 && done.Count < 2; i++) Thread.Sleep(20);
+            Assert.Equal(new[] { "copy succeededStatus", "refresh succeededStatus" }, done);
+            var direct = (IAttributeComputationDirect_ForDDMethods)m_Driver.AttributeComputationDirect;
+            Assert.Equal(4, ((CAttrValueEnum1)direct.DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM17_SYSUNITMASSFLOW, eOnOfflineIdx.Online)).value);
+        }
+
+        [Fact]
+        public void SuspendedComputeThreadHoldsRequestsUntilResumed()
+        {
+            m_Driver.AttributeComputationDirect.SuspendComputeThread();
+            m_AC.StartObserve(MassUnit, eOnOfflineIdx.Offline, m_Observer);
+            Thread.Sleep(300);
+            lock (m_Seen) Assert.Empty(m_Seen);
+            m_Driver.AttributeComputationDirect.ResumeComputeThread();
+            WaitFor(MassUnit + " Offline 6");
+        }
+    }
+}
