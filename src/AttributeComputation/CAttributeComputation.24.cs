@@ -277,7 +277,7 @@ namespace DeviceDriver.AttributeComputation
             eAttributeIdx attr;
             // The availability flag is cleared before the update request, so it reflects only
             // values read by this refresh.
-            for(attr=eAttributeIdx.first_Attribute; attr<eAttributeIdx.last_Attribute; attr++)
+            for(attr=eAttributeIdx.first_Attribute; attr<=eAttributeIdx.last_Attribute; attr++)
                 if (CAttributeIdx.IsValueAttrIdx(attr))
                 {
                     eParamIdx param = CAttributeIdx.ValueAttrIdx2ParamIdx(attr);
@@ -289,7 +289,7 @@ namespace DeviceDriver.AttributeComputation
             while (!m_DeviceInteraction.IsThreadEmpty) System.Threading.Thread.Sleep (100);
 
             // (3) Destroy old value to get the default value
-            for(attr=eAttributeIdx.first_Attribute; attr<eAttributeIdx.last_Attribute; attr++)
+            for(attr=eAttributeIdx.first_Attribute; attr<=eAttributeIdx.last_Attribute; attr++)
                 if (CAttributeIdx.IsValueAttrIdx(attr))
                 {
                     eParamIdx param = CAttributeIdx.ValueAttrIdx2ParamIdx(attr);
@@ -385,7 +385,7 @@ namespace DeviceDriver.AttributeComputation
             eOnOfflineIdx  toDataset = eOnOfflineIdx.Online;
             eParamIdx   paramIdx;
 
-            for(eAttributeIdx attr=eAttributeIdx.first_Attribute; (attr)<eAttributeIdx.last_Attribute; attr++)
+            for(eAttributeIdx attr=eAttributeIdx.first_Attribute; (attr)<=eAttributeIdx.last_Attribute; attr++)
                 if (CAttributeIdx.IsValueAttrIdx(attr))
                 {
                     paramIdx = CAttributeIdx.ValueAttrIdx2ParamIdx(attr);
@@ -431,7 +431,7 @@ namespace DeviceDriver.AttributeComputation
             eOnOfflineIdx  toDataset = eOnOfflineIdx.Offline;
             eParamIdx   paramIdx;
 
-            for(eAttributeIdx attr=eAttributeIdx.first_Attribute; (attr)<eAttributeIdx.last_Attribute; attr++)
+            for(eAttributeIdx attr=eAttributeIdx.first_Attribute; (attr)<=eAttributeIdx.last_Attribute; attr++)
                 if (CAttributeIdx.IsValueAttrIdx(attr))
                 {
                     paramIdx = CAttributeIdx.ValueAttrIdx2ParamIdx(attr);

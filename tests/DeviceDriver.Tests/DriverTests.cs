@@ -77,11 +77,12 @@ namespace DeviceDriver.Tests
             m_AC.SetValue(eAttributeIdx.attrIdx_TmassTB_0_PARAM17_SYSUNITMASSFLOW__ParamValueAttr, eOnOfflineIdx.Offline, 4, null);
             m_AC.CopyDataset(eOnOfflineIdx.Offline, eOnOfflineIdx.Online, s => { lock (done) done.Add("copy " + s); });
             for (int i = 0; i < 500 && done.Count < 1; i++) Thread.Sleep(20);
+            var di = ((IAttributeComputationDirect_ForDDMethods)m_Driver.AttributeComputationDirect).DeviceInteraction;
+            Assert.Equal((tParamFlags)0, di.DevParameterGetFlags(eParamIdx.last_idxParam) & tParamFlags.DevParamFlag_with_req_computation);
             m_AC.RefreshDataset(eOnOfflineIdx.Offline, s => { lock (done) done.Add("refresh " + s); });
             for (int i = 0; i < 500 && done.Count < 2; i++) Thread.Sleep(20);
             Assert.Equal(new[] { "copy succeededStatus", "refresh succeededStatus" }, done);
-            var direct = (IAttributeComputationDirect_ForDDMethods)m_Driver.AttributeComputationDirect;
-            Assert.Equal(4, ((CAttrValueEnum1)direct.DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM17_SYSUNITMASSFLOW, eOnOfflineIdx.Online)).value);
+            Assert.Equal(4, ((CAttrValueEnum1)di.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM17_SYSUNITMASSFLOW, eOnOfflineIdx.Online)).value);
         }
 
         [Fact]
