@@ -95,5 +95,25 @@ namespace DeviceDriver.Tests
             m_Driver.AttributeComputationDirect.ResumeComputeThread();
             WaitFor(MassUnit + " Offline 6");
         }
+    
+        [Fact]
+        public void StatusTraceAndStatisticsGoToTheLog()
+        {
+            var memory = new log4net.Appender.MemoryAppender();
+            log4net.Config.BasicConfigurator.Configure(memory);
+            try
+            {
+                m_Driver.AttributeComputationDirect.GetStatistics();
+                m_AC.StartObserve(MassUnit, eOnOfflineIdx.Offline, m_Observer);
+                WaitFor(MassUnit + " Offline 6");
+                var lines = System.Array.ConvertAll(memory.GetEvents(), e => e.RenderedMessage);
+                Assert.Contains(lines, l => l.StartsWith("RequiredForCompute:"));
+                Assert.Contains(lines, l => l.StartsWith("start_observe") && l.Contains(MassUnit + "(Offl)") && l.Contains("idxParam_TmassTB_0_PARAM17_SYSUNITMASSFLOW"));
+            }
+            finally
+            {
+                log4net.LogManager.ResetConfiguration();
+            }
+        }
     }
 }
