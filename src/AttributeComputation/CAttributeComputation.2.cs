@@ -357,7 +357,7 @@ namespace DeviceDriver.AttributeComputation
 			// This runs after every branch, including a selector value that no case matches. The
 			// flag is then cleared and observers are told even though the unit string id keeps its
 			// old value.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)FLAG_NEEDS_RECALC);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			// Observers are informed last, so they read the unit id already written and the flag
 			// already cleared.
 			me.AttributeInformObservers(attr, idx);
@@ -427,7 +427,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)FLAG_NEEDS_RECALC);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -559,7 +559,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)FLAG_NEEDS_RECALC);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -763,7 +763,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)FLAG_NEEDS_RECALC);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -968,7 +968,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)FLAG_NEEDS_RECALC);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -1173,7 +1173,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// The flag is cleared and observers are informed even when the type or unit selector
 			// matched no case.
-			me.AttributeDelFlags(attr, idx, (tAttributeFlags)FLAG_NEEDS_RECALC);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 	}

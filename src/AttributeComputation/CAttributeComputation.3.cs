@@ -1,9 +1,5 @@
 using DeviceDriver.Types;
-using DeviceDriver.ResourceContainers;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DataStorages.DataObjects;
-using DeviceDriver.DataStorages.EDDBinaryData;
-using DeviceDriver.SCContainers.ScItems;
 
 namespace DeviceDriver.AttributeComputation
 {

@@ -1,8 +1,5 @@
 using Types;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.Services;
-using DeviceDriver.DDC;
-using DeviceDriver.DeviceRelation;
 using DeviceDriver.Types;
 
 namespace DeviceDriver.AttributeComputation
@@ -40,15 +37,15 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                    || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingFull;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadWrite;
             }
             // Cleared only after the value is written, so the attribute is never marked fully
             // valid while it still holds the previous handling.
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.AttributeFlagPartlyValid);
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.flAttrState_dirty);
             // Observers are called last, so they read both the new handling and the cleared flag.
             // Moving this earlier would let them see a stale or partly valid state.
             me.AttributeInformObservers ( attr, idx);
@@ -74,15 +71,15 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                    || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingFull;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadWrite;
             }
             // Flag is removed after the value is set, for the same reason as in the pressure
             // method.
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.AttributeFlagPartlyValid);
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.flAttrState_dirty);
             // Notify last so observers see the final handling and flags.
             me.AttributeInformObservers ( attr, idx);
         }
@@ -106,15 +103,15 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                    || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingFull;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadWrite;
             }
             // Keep this after the value assignment so a partly valid attribute is never reported
             // with the new value missing.
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.AttributeFlagPartlyValid);
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.flAttrState_dirty);
             // Observers run only once the value and flags are final.
             me.AttributeInformObservers ( attr, idx);
         }
@@ -138,14 +135,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                    || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingFull;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadWrite;
             }
             // Clearing the flag marks the freshly computed handling as complete.
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.AttributeFlagPartlyValid);
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.flAttrState_dirty);
             // Notification must stay the final step.
             me.AttributeInformObservers ( attr, idx);
         }
@@ -169,14 +166,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                    || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingFull;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadWrite;
             }
             // Set valid only after the handling has been written.
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.AttributeFlagPartlyValid);
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.flAttrState_dirty);
             // Inform observers after the state is final.
             me.AttributeInformObservers ( attr, idx);
         }
@@ -200,14 +197,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                    || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingFull;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadWrite;
             }
             // Flag removal follows the value write, as in the other methods.
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.AttributeFlagPartlyValid);
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.flAttrState_dirty);
             // Observers are notified last.
             me.AttributeInformObservers ( attr, idx);
         }
@@ -231,14 +228,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                    || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingFull;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadWrite;
             }
             // Marks the computed handling as no longer partly valid.
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.AttributeFlagPartlyValid);
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.flAttrState_dirty);
             // Notify after the flag change so listeners see a valid attribute.
             me.AttributeInformObservers ( attr, idx);
         }
@@ -262,14 +259,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                    || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingFull;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadWrite;
             }
             // Clear the flag only after assignment.
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.AttributeFlagPartlyValid);
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.flAttrState_dirty);
             // Notification stays last.
             me.AttributeInformObservers ( attr, idx);
         }
@@ -292,14 +289,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                    || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingFull;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadWrite;
             }
             // Value first, then validity, so no reader sees valid with old data.
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.AttributeFlagPartlyValid);
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.flAttrState_dirty);
             // Observers see the final state.
             me.AttributeInformObservers ( attr, idx);
         }
@@ -323,14 +320,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                    || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingFull;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadWrite;
             }
             // Clear the flag after the write.
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.AttributeFlagPartlyValid);
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.flAttrState_dirty);
             // Inform observers last.
             me.AttributeInformObservers ( attr, idx);
         }
@@ -354,14 +351,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                    || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingFull;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadWrite;
             }
             // Flag cleared after the handling is set.
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.AttributeFlagPartlyValid);
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.flAttrState_dirty);
             // Notification is the final step.
             me.AttributeInformObservers ( attr, idx);
         }
@@ -384,14 +381,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                    || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingFull;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadWrite;
             }
             // Validity is set only once the value is written.
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.AttributeFlagPartlyValid);
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.flAttrState_dirty);
             // Observers are notified after value and flag.
             me.AttributeInformObservers ( attr, idx);
         }
@@ -415,14 +412,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
                    || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
                 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1))
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingRead;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadOnly;
             }
             else
             {
-                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.HandlingFull;
+                ((CAttrValueHandling)me.AttributeGetValue (attr,idx)).value = eHandling.eHandling_ReadWrite;
             }
             // Clear the flag after assignment, as in every sibling method.
-            me.AttributeDelFlags (attr, idx, tAttributeFlags.AttributeFlagPartlyValid);
+            me.AttributeDelFlags (attr, idx, tAttributeFlags.flAttrState_dirty);
             // Observers run last so they read a complete result.
             me.AttributeInformObservers ( attr, idx);
         }

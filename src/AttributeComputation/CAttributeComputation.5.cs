@@ -21,17 +21,17 @@ namespace DeviceDriver.AttributeComputation
                                             && (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1
                                             || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_busy;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadOnly;
 
                         }
                         else
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                         }
                 // Cleared after the new handling is stored, so a recomputed handling does not stay
                 // marked as an unsaved change.
-                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.eAttrFlag_ModifiedUnsaved);
+                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
                 // Runs last so observers see both the new handling and the cleared flag.
                 me.AttributeInformObservers(attr,idx);
            
@@ -53,17 +53,17 @@ namespace DeviceDriver.AttributeComputation
                                             && (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1
                                             || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_busy;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadOnly;
 
                         }
                         else
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                         }
                 // Cleared only after the handling is assigned, matching every other handling
                 // computation here.
-                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.eAttrFlag_ModifiedUnsaved);
+                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
                 // Observers are told on every call, even when the handling value did not change.
                 me.AttributeInformObservers(attr,idx);
            
@@ -88,23 +88,23 @@ namespace DeviceDriver.AttributeComputation
                     // fails, the result is normal whatever the locking value.
                     if (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2)
                     {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_busy;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadOnly;
 
                         }
                         else
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                         }
                 }
                 else
                 {
-                    ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                    ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                 }
                 // Reached on every branch, so the flag is cleared even when the handling ends up
                 // normal.
-                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.eAttrFlag_ModifiedUnsaved);
+                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr,idx);
            
         }
@@ -126,21 +126,21 @@ namespace DeviceDriver.AttributeComputation
                     // 1.
                     if (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2)
                     {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_busy;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadOnly;
 
                         }
                         else
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                         }
                 }
                 else
                 {
-                    ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                    ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                 }
-                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.eAttrFlag_ModifiedUnsaved);
+                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr,idx);
            
         }
@@ -160,15 +160,15 @@ namespace DeviceDriver.AttributeComputation
                                             && (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1
                                             || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_busy;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadOnly;
 
                         }
                         else
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                         }
-                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.eAttrFlag_ModifiedUnsaved);
+                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr,idx);
            
         }
@@ -188,15 +188,15 @@ namespace DeviceDriver.AttributeComputation
                                             && (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1
                                             || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_busy;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadOnly;
 
                         }
                         else
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                         }
-                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.eAttrFlag_ModifiedUnsaved);
+                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr,idx);
            
         }
@@ -218,21 +218,21 @@ namespace DeviceDriver.AttributeComputation
                     // normal.
                     if (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2)
                     {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_busy;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadOnly;
 
                         }
                         else
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                         }
                 }
                 else
                 {
-                    ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                    ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                 }
-                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.eAttrFlag_ModifiedUnsaved);
+                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr,idx);
            
         }
@@ -252,21 +252,21 @@ namespace DeviceDriver.AttributeComputation
                     // gas settings.
                     if (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2)
                     {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_busy;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadOnly;
 
                         }
                         else
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                         }
                 }
                 else
                 {
-                    ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                    ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                 }
-                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.eAttrFlag_ModifiedUnsaved);
+                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr,idx);
            
         }
@@ -287,21 +287,21 @@ namespace DeviceDriver.AttributeComputation
                     // bit 0x80 set.
                     if (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2)
                     {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_busy;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadOnly;
 
                         }
                         else
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                         }
                 }
                 else
                 {
-                    ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                    ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                 }
-                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.eAttrFlag_ModifiedUnsaved);
+                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr,idx);
            
         }
@@ -322,15 +322,15 @@ namespace DeviceDriver.AttributeComputation
                                             && (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1
                                             || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_busy;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadOnly;
 
                         }
                         else
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                         }
-                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.eAttrFlag_ModifiedUnsaved);
+                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr,idx);
            
         }
@@ -350,15 +350,15 @@ namespace DeviceDriver.AttributeComputation
                                             && (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1
                                             || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_busy;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadOnly;
 
                         }
                         else
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                         }
-                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.eAttrFlag_ModifiedUnsaved);
+                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr,idx);
            
         }
@@ -377,15 +377,15 @@ namespace DeviceDriver.AttributeComputation
                                             && (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1
                                             || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_busy;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadOnly;
 
                         }
                         else
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                         }
-                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.eAttrFlag_ModifiedUnsaved);
+                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr,idx);
            
         }
@@ -404,15 +404,15 @@ namespace DeviceDriver.AttributeComputation
                                             && (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1
                                             || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_busy;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadOnly;
 
                         }
                         else
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                         }
-                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.eAttrFlag_ModifiedUnsaved);
+                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr,idx);
            
         }
@@ -431,17 +431,17 @@ namespace DeviceDriver.AttributeComputation
                                             && (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 1
                                             || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2) || ((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_busy;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadOnly;
 
                         }
                         else
                         {
-                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_normal;
+                            ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadWrite;
 
                         }
                 // The flag is cleared for this idx only. The other dataset copy keeps its own
                 // flags.
-                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.eAttrFlag_ModifiedUnsaved);
+                me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
                 // Observers are notified after the flag change, in the same order as the other
                 // handling computations.
                 me.AttributeInformObservers(attr,idx);

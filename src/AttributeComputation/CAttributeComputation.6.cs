@@ -41,7 +41,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         // The handling value is written before the computing flag is cleared, so the flag drops
         // only once a result is in place. If a cast or parameter read above throws, this line and
         // the notification never run, and the attribute stays flagged as computing.
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_Computing);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
         // Observers are told last, after both the value and the flags are final, so a read
         // triggered by the notification sees the new handling and not the computing state.
         me.AttributeInformObservers(attr,idx);
@@ -69,7 +69,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 		else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 
 
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_Computing);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
         me.AttributeInformObservers(attr,idx);
     return;
 }// attribute computing by code file 
@@ -89,7 +89,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 		else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 
 
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_Computing);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
         me.AttributeInformObservers(attr,idx);
     return;
 }// attribute computing by code file 
@@ -108,7 +108,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 		else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_Computing);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
         me.AttributeInformObservers(attr,idx);
     return;
 }// attribute computing by code file 
@@ -128,7 +128,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 		else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 
 
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_Computing);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
         me.AttributeInformObservers(attr,idx);
     return;
 }// attribute computing by code file 
@@ -147,7 +147,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 		else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_Computing);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
         me.AttributeInformObservers(attr,idx);
     return;
 }// attribute computing by code file 
@@ -168,7 +168,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 		else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 
 
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_Computing);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
         me.AttributeInformObservers(attr,idx);
     return;
 }// attribute computing by code file 
@@ -187,7 +187,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 		else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_Computing);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
         me.AttributeInformObservers(attr,idx);
     return;
 }// attribute computing by code file 
@@ -208,7 +208,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 		else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 
 
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_Computing);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
         me.AttributeInformObservers(attr,idx);
     return;
 }// attribute computing by code file 
@@ -228,7 +228,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 		else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_Computing);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
         me.AttributeInformObservers(attr,idx);
     return;
 }// attribute computing by code file 
@@ -249,7 +249,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 		else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 
 
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_Computing);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
         me.AttributeInformObservers(attr,idx);
     return;
 }// attribute computing by code file 
@@ -268,7 +268,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 			((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 		else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_Computing);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
         me.AttributeInformObservers(attr,idx);
     return;
 }// attribute computing by code file 
@@ -288,7 +288,7 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 		else ((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 
 
-        me.AttributeDelFlags(attr, idx, tAttributeFlags.eAF_Computing);
+        me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
         me.AttributeInformObservers(attr,idx);
     return;
 }// attribute computing by code file 

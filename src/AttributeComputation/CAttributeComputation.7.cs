@@ -1,6 +1,4 @@
 using System;
-using Instantiate;
-using DeviceDriver.Call;
 using DeviceDriver.Types;
 using DeviceDriver;
 using Types;
@@ -13,7 +11,7 @@ namespace DeviceDriver.AttributeComputation
 		#region Attribute start computation
 		/// <summary>
 		/// Computes the handling of this gas-mixture attribute as Denied or Used from five device
-		/// parameters. It writes the result into the attribute for idx, clears OverwritePossible
+		/// parameters. It writes the result into the attribute for idx, clears flAttrState_dirty
 		/// and notifies observers. Both branches assign a value, so no earlier handling survives a
 		/// run.
 		/// </summary>
@@ -25,12 +23,12 @@ namespace DeviceDriver.AttributeComputation
 			// the write lock with mode bit gives Denied only together with display locking 1 or 2.
 			// Example: dataset state 0, display locking 0, download 0 gives Used.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Used;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 			// The flag is cleared on every run, whichever branch was taken. This keeps the
 			// computed handling from being marked as overwritable.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.OverwritePossible);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			// Observers are notified only after both the value and the flags are set, so they
 			// never see a new handling with a stale flag.
 			me.AttributeInformObservers(attr, idx);
@@ -45,11 +43,11 @@ namespace DeviceDriver.AttributeComputation
 			// Same handling rule and grouping as the component 7 attribute. If the rule changes,
 			// all of these methods must change together.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Used;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 			// Cleared after the value is set, as in every method here.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.OverwritePossible);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -61,10 +59,10 @@ namespace DeviceDriver.AttributeComputation
 			// Same rule. A running download denies on its own, while the other conditions deny
 			// only when the display is locked with value 1 or 2.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Used;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.OverwritePossible);
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -76,10 +74,10 @@ namespace DeviceDriver.AttributeComputation
 			// Same rule as the methods above. Mode is read as a bit enum and masked with 0x80; the
 			// other parameters are compared as whole values.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Used;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.OverwritePossible);
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -91,10 +89,10 @@ namespace DeviceDriver.AttributeComputation
 			// Same rule, so saving the mixture is denied under exactly the conditions that deny
 			// editing its components and fractions.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Used;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.OverwritePossible);
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -105,10 +103,10 @@ namespace DeviceDriver.AttributeComputation
 		{
 			// Same rule as the other gas-mixture attributes.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Used;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.OverwritePossible);
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -119,10 +117,10 @@ namespace DeviceDriver.AttributeComputation
 		{
 			// Same rule as the other gas-mixture attributes.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Used;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.OverwritePossible);
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -133,10 +131,10 @@ namespace DeviceDriver.AttributeComputation
 		{
 			// Same rule. Nothing here depends on which component slot this is.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Used;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.OverwritePossible);
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -147,10 +145,10 @@ namespace DeviceDriver.AttributeComputation
 		{
 			// Same rule as the other gas-mixture attributes.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Used;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.OverwritePossible);
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -161,10 +159,10 @@ namespace DeviceDriver.AttributeComputation
 		{
 			// Same rule as the other gas-mixture attributes.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Used;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.OverwritePossible);
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -175,10 +173,10 @@ namespace DeviceDriver.AttributeComputation
 		{
 			// Same rule as the other gas-mixture attributes.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Used;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.OverwritePossible);
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -189,10 +187,10 @@ namespace DeviceDriver.AttributeComputation
 		{
 			// Same rule as the other gas-mixture attributes.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Used;
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.OverwritePossible);
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -203,11 +201,11 @@ namespace DeviceDriver.AttributeComputation
 		{
 			// Same rule as the other gas-mixture attributes.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Denied;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 			else
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.Used;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 			// Cleared after the value is set, then observers are notified.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.OverwritePossible);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		#endregion

@@ -51,6 +51,31 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
+        public void ConstantUnitStringFollowsItsSelectorAndUnit()
+        {
+            eAttributeIdx unit = eAttributeIdx.attrIdx_TmassTB_0_PARAM27_PROCPARALOWFLOWCUTONVAL_cil_constant_unit_attr;
+            m_AC.StartObserve(unit, eOnOfflineIdx.Online, m_Observer);
+            WaitFor(unit + " Online 89");
+            m_AC.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam_TmassTB_0_PARAM26_PROCPARAASSIGNLOWFLOW), eOnOfflineIdx.Online, 1, null);
+            WaitFor(unit + " Online 6");
+            m_AC.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam_TmassTB_0_PARAM17_SYSUNITMASSFLOW), eOnOfflineIdx.Online, 3, null);
+            WaitFor(unit + " Online 9");
+        }
+
+        [Fact]
+        public void HandlingTurnsReadOnlyWithLockingAndBackWithDataset()
+        {
+            eAttributeIdx handling = eAttributeIdx.attrIdx_TmassTB_0_PARAM19_SYSUNITPRESSURE_cil_handling_attr;
+            m_AC.StartObserve(handling, eOnOfflineIdx.Online, m_Observer);
+            WaitFor(handling + " Online eHandling_ReadWrite");
+            m_AC.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING), eOnOfflineIdx.Online, 1, null);
+            WaitFor(handling + " Online eHandling_ReadOnly");
+            lock (m_Seen) m_Seen.Clear();
+            m_AC.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), eOnOfflineIdx.Online, 1, null);
+            WaitFor(handling + " Online eHandling_ReadWrite");
+        }
+
+        [Fact]
         public void ModeListFollowsPermittedBits()
         {
             eAttributeIdx list = eAttributeIdx.attrIdx___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL_enumerated;
