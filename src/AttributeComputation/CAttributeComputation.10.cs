@@ -1,18 +1,9 @@
 #pragma warning disable 109
 namespace DeviceDriver.AttributeComputation
 {
-    using DeviceDriver.StateMachineNode.TreeState;
-    using DeviceDriver.StateMachineNode;
     using DeviceDriver.Types;
-    using DeviceDriver.GUI;
-    using DeviceDriver.AttributeHistoryAndAction;
     using global::Types;
-    using FDD;
-    using DeviceTypes;
-    using DeviceCommunication;
     using DeviceDriver.DeviceInteraction;
-    using DeviceDriver.SdmResourcesAccess;
-    using DeviceDriver.HartProtocol;
     using DeviceDriver.AttributeComputation;
     
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
@@ -42,7 +33,7 @@ namespace DeviceDriver.AttributeComputation
             else ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
             // The flag is cleared only after the new handling is written, so it is never dropped
             // while the attribute still holds an uncomputed value.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.af_wasNeverComputed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             // Observers are told last, once the value and the flag are both in place, so anything
             // they read back reflects this computation. The call is made on every computation,
             // whether or not the handling changed.
@@ -62,7 +53,7 @@ namespace DeviceDriver.AttributeComputation
             && ((((global::DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & ((long)(128))) != ((long)(0)))) && ((((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(1)) || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(2))))) 
             || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == ((long)(1))))) ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.af_wasNeverComputed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -77,7 +68,7 @@ namespace DeviceDriver.AttributeComputation
             && ((((global::DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & ((long)(128))) != ((long)(0)))) && ((((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(1)) || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(2))))) 
             || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == ((long)(1))))) ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.af_wasNeverComputed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -92,7 +83,7 @@ namespace DeviceDriver.AttributeComputation
             && ((((global::DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & ((long)(128))) != ((long)(0)))) && ((((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(1)) || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(2))))) 
             || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == ((long)(1))))) ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.af_wasNeverComputed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -114,7 +105,7 @@ namespace DeviceDriver.AttributeComputation
             && (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(2))))) ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
             // Cleared after the value is written, as in the other methods.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.af_wasNeverComputed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -130,7 +121,7 @@ namespace DeviceDriver.AttributeComputation
             && ((((global::DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & ((long)(128))) != ((long)(0)))) && ((((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(1)) || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(2))))) 
             || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == ((long)(1))))) ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.af_wasNeverComputed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -145,7 +136,7 @@ namespace DeviceDriver.AttributeComputation
             && ((((global::DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & ((long)(128))) != ((long)(0)))) && ((((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(1)) || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(2))))) 
             || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == ((long)(1))))) ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.af_wasNeverComputed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -160,7 +151,7 @@ namespace DeviceDriver.AttributeComputation
             && ((((global::DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & ((long)(128))) != ((long)(0)))) && ((((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(1)) || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(2))))) 
             || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == ((long)(1))))) ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.af_wasNeverComputed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -175,7 +166,7 @@ namespace DeviceDriver.AttributeComputation
             && ((((global::DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & ((long)(128))) != ((long)(0)))) && ((((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(1)) || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(2))))) 
             || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == ((long)(1))))) ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.af_wasNeverComputed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -191,7 +182,7 @@ namespace DeviceDriver.AttributeComputation
             && ((((global::DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & ((long)(128))) != ((long)(0)))) && ((((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(1)) || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(2))))) 
             || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == ((long)(1))))) ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.af_wasNeverComputed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -206,7 +197,7 @@ namespace DeviceDriver.AttributeComputation
             && ((((global::DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & ((long)(128))) != ((long)(0)))) && ((((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(1)) || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(2))))) 
             || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == ((long)(1))))) ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.af_wasNeverComputed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -226,7 +217,7 @@ namespace DeviceDriver.AttributeComputation
             && ((((global::DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & ((long)(128))) != ((long)(0)))) && ((((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(1)) || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(2))))) 
             || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == ((long)(1))))) ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.af_wasNeverComputed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -244,7 +235,7 @@ namespace DeviceDriver.AttributeComputation
             && ((((global::DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK2_ACTUAL, idx)).value & ((long)(128))) != ((long)(0)))) && ((((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(1)) || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(2))))) 
             || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == ((long)(1))))) ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.af_wasNeverComputed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -262,7 +253,7 @@ namespace DeviceDriver.AttributeComputation
             && ((((global::DeviceDriver.Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK2_ACTUAL, idx)).value & ((long)(128))) != ((long)(0)))) && ((((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(1)) || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == ((long)(2))))) 
             || (((global::DeviceDriver.Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(global::DeviceDriver.Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == ((long)(1))))) ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)3);
             else ((global::DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = ((global::Types.eHandling)1);
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.af_wasNeverComputed);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
     }

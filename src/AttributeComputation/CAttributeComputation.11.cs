@@ -23,16 +23,16 @@ namespace DeviceDriver.AttributeComputation
             (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == (System.Byte)2)) ||
             (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (System.Byte)1))
             {
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handlingReadOnly;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadOnly;
             }
             else
             {
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handlingReadWrite;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadWrite;
             }
 
             // The refresh flag is cleared only after the new handling value has been stored, so a
             // flag test never sees a stale value as current.
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             // Observers are told last, once both the value and the flags are final for this attr
             // and idx.
             me.AttributeInformObservers(attr, idx);
@@ -50,14 +50,14 @@ namespace DeviceDriver.AttributeComputation
             (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == (System.Byte)2)) ||
             (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == (System.Byte)1))
             {
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handlingReadOnly;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadOnly;
             }
             else
             {
-                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.handlingReadWrite;
+                ((DeviceDriver.Types.CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadWrite;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx___resource_block_2_0_LOCAL1_SIMULATION_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -71,10 +71,10 @@ namespace DeviceDriver.AttributeComputation
             }
             else
             {
-                ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true;
+                ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_TmassTB_0_PARAM27_PROCPARALOWFLOWCUTONVAL_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -90,7 +90,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_TmassTB_0_PARAM43_SENSTMASS_SENSOR_PIPE_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -104,7 +104,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_TmassTB_0_PARAM44_SENSTMASS_PIPESTANDARD_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -121,7 +121,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_TmassTB_0_PARAM45_SENSTMASS_PIPENOMINALDIAMETER_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -140,7 +140,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_TmassTB_0_PARAM46_SENSTMASS_PIPEOUTERDIAMETER_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -158,7 +158,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_TmassTB_0_PARAM48_SENSTMASS_SENSOR_SIZE_X_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -175,7 +175,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_TmassTB_0_PARAM50_SENSTMASS_PIPEWALLTHICKNESS_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -201,7 +201,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_TmassTB_0_PARAM54_SENSTMASS_NOMINALDIAMETERMM_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -218,7 +218,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_TmassTB_0_PARAM55_SENSTMASS_NOMINALDIAMETERINCH_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -235,7 +235,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_TmassTB_0_PARAM61_SUPERVISIONSIMVAL_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -251,7 +251,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_TmassTB_0_PARAM69_SERVICETMASS_LINKCOUNTMEAS_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -267,7 +267,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_GasTB_0_PARAM14_GASPARADYNAMICUPDATE_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -283,7 +283,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_GasTB_0_PARAM17_GASPARAFRACTION1_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -301,7 +301,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_GasTB_0_PARAM18_GASPARADESCRIPTION1_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -318,7 +318,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_GasTB_0_PARAM23_GASPARACOMPONENT3_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -335,7 +335,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_GasTB_0_PARAM25_GASPARACOMPONENT4_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -351,7 +351,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_GasTB_0_PARAM27_GASPARACOMPONENT5_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -367,7 +367,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_GasTB_0_PARAM29_GASPARACOMPONENT6_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -383,7 +383,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_GasTB_0_PARAM31_GASPARACOMPONENT7_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -399,7 +399,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_GasTB_0_PARAM33_GASPARACOMPONENT8_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -415,7 +415,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_GasTB_0_PARAM37_GASPARADYNAMICUPDATE2_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -431,7 +431,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         static void StartCompute_attrIdx_GasTB_0_PARAM40_GASPARAFRACTION2_1_cil_validity_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -449,7 +449,7 @@ namespace DeviceDriver.AttributeComputation
                 ((DeviceDriver.Types.CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false;
             }
 
-            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.attrFlagRefreshValidity);
+            me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
 	}

@@ -1,4 +1,3 @@
-using Basic_Types;
 using Types;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
@@ -22,7 +21,7 @@ namespace DeviceDriver.AttributeComputation
  
       // The temporary computed flag is cleared only after the new value is stored. Observers
       // notified on the next line therefore see a finished value, not one still in progress.
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       // Observers are notified last so they read the updated value. Moving this call above the
       // assignment would hand them the old result.
       me.AttributeInformObservers(attr, idx);
@@ -42,7 +41,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -59,7 +58,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -76,7 +75,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -93,7 +92,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -110,7 +109,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -127,7 +126,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -142,7 +141,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -157,7 +156,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -176,7 +175,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = false; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -205,7 +204,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -231,7 +230,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -247,7 +246,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -261,7 +260,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -275,7 +274,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -289,7 +288,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -303,7 +302,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -331,7 +330,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -347,7 +346,7 @@ namespace DeviceDriver.AttributeComputation
         else
           ((CAttrValueBoolean)me.AttributeGetValue(attr, idx)).value = true; 
  
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -376,7 +375,7 @@ namespace DeviceDriver.AttributeComputation
         
         
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -400,7 +399,7 @@ namespace DeviceDriver.AttributeComputation
       ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)3, (ushort)4, tListItemFlags.list_item_flag_Disabled);
       
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -418,7 +417,7 @@ namespace DeviceDriver.AttributeComputation
       ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)3, (ushort)3, tListItemFlags.list_item_flag_Disabled);
       
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -447,7 +446,7 @@ namespace DeviceDriver.AttributeComputation
       ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)2, (ushort)5, tListItemFlags.list_item_flag_Disabled);
       
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -469,7 +468,7 @@ namespace DeviceDriver.AttributeComputation
         
         
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 
@@ -493,7 +492,7 @@ namespace DeviceDriver.AttributeComputation
       ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags((ushort)3, (ushort)4, tListItemFlags.list_item_flag_Disabled);
       
 
-      me.AttributeDelFlags(attr, idx, tAttributeFlags.att_flag_tmp_computed);
+      me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
       me.AttributeInformObservers(attr, idx);
       }
 

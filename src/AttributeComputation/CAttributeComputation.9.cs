@@ -1,14 +1,7 @@
 namespace DeviceDriver.AttributeComputation
 {
 	using DeviceDriver.Types;
-	using DeviceDriver.DebugInfo;
-	using DeviceDriver.DebugInfo.DebugLevel;
-	using DeviceDriver.DebugInfo.BIN;
-	using DiagDef_8310PA01_tlb;
-	using global::DeviceDriver.Types.MTB;
-	using global::DeviceDriver.Types.DDA;
 	using global::Types;
-	using DeviceDriver.Utilities.Debug;
 
 
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
@@ -38,14 +31,14 @@ namespace DeviceDriver.AttributeComputation
 					 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 
 
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.hidden;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadOnly;
 				else
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.input;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadWrite;
 
 				// The flag is cleared only after the new handling is written and before observers
 				// are told. Anything reacting to the notification therefore sees a computed value
 				// without the not-ok flag.
-				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.HANDLINGISNOTOK);
+				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
 				// Observers are notified on every run, even when the handling did not change.
 				me.AttributeInformObservers(attr, idx);
 			}
@@ -69,13 +62,13 @@ namespace DeviceDriver.AttributeComputation
 					 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 
 
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.hidden;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadOnly;
 				else
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.input;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadWrite;
 
 				// Cleared after the value is set, so the flag never disappears while the old
 				// handling is still in place.
-				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.HANDLINGISNOTOK);
+				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 
@@ -90,11 +83,11 @@ namespace DeviceDriver.AttributeComputation
 					 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 
 
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.hidden;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadOnly;
 				else
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.input;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadWrite;
 
-				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.HANDLINGISNOTOK);
+				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 
@@ -113,11 +106,11 @@ namespace DeviceDriver.AttributeComputation
 					 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 
 
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.hidden;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadOnly;
 				else
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.input;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadWrite;
 
-				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.HANDLINGISNOTOK);
+				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 
@@ -135,11 +128,11 @@ namespace DeviceDriver.AttributeComputation
 					 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 
 
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.hidden;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadOnly;
 				else
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.input;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadWrite;
 
-				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.HANDLINGISNOTOK);
+				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 
@@ -157,11 +150,11 @@ namespace DeviceDriver.AttributeComputation
 					 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 
 
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.hidden;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadOnly;
 				else
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.input;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadWrite;
 
-				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.HANDLINGISNOTOK);
+				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 
@@ -179,11 +172,11 @@ namespace DeviceDriver.AttributeComputation
 					 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 
 
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.hidden;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadOnly;
 				else
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.input;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadWrite;
 
-				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.HANDLINGISNOTOK);
+				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 
@@ -201,11 +194,11 @@ namespace DeviceDriver.AttributeComputation
 					 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 
 
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.hidden;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadOnly;
 				else
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.input;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadWrite;
 
-				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.HANDLINGISNOTOK);
+				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 
@@ -223,11 +216,11 @@ namespace DeviceDriver.AttributeComputation
 					 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 
 
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.hidden;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadOnly;
 				else
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.input;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadWrite;
 
-				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.HANDLINGISNOTOK);
+				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 
@@ -244,11 +237,11 @@ namespace DeviceDriver.AttributeComputation
 					 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 
 
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.hidden;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadOnly;
 				else
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.input;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadWrite;
 
-				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.HANDLINGISNOTOK);
+				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 
@@ -269,11 +262,11 @@ namespace DeviceDriver.AttributeComputation
 					 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 
 
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.hidden;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadOnly;
 				else
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.input;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadWrite;
 
-				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.HANDLINGISNOTOK);
+				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 
@@ -291,11 +284,11 @@ namespace DeviceDriver.AttributeComputation
 					 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 
 
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.hidden;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadOnly;
 				else
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.input;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadWrite;
 
-				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.HANDLINGISNOTOK);
+				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 
@@ -313,11 +306,11 @@ namespace DeviceDriver.AttributeComputation
 					 ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE,idx)).value == 1)
 
 
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.hidden;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadOnly;
 				else
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.input;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadWrite;
 
-				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.HANDLINGISNOTOK);
+				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 
@@ -337,12 +330,12 @@ namespace DeviceDriver.AttributeComputation
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && 
 					(((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0) &&
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2)
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.hidden;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadOnly;
 				else
-					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.input;
+					((CAttrValueHandling)me.AttributeGetValue(attr,idx)).value = eHandling.eHandling_ReadWrite;
 
 				// Cleared only after the handling is written, matching the other handlers.
-				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.HANDLINGISNOTOK);
+				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
 				// Notification comes last, so observers read the final handling and flags.
 				me.AttributeInformObservers(attr, idx);
 			}

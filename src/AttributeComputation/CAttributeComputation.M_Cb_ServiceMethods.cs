@@ -19,13 +19,13 @@ namespace DeviceDriver.AttributeComputation
 				 || ( ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
 				 && (((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 1 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 2)
 				 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE           ,idx)).value == 1)
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.disabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadOnly;
 			else
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.enabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadWrite;
 
 			// Runs on both branches, after the handling is written. If any read or cast above
 			// throws, neither this nor the notification runs, and the flag stays set.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.COMPUTATIONENABLED);	
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);	
 			// Observers are told last, so they see both the new handling and the cleared flag.
 			// Moving this above the flag clear would let them see the flag still set.
 			me.AttributeInformObservers(attr, idx);			
@@ -44,11 +44,11 @@ namespace DeviceDriver.AttributeComputation
 				 || ( ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
 				 && (((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 1 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 2)
 				 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE           ,idx)).value == 1)
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.disabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadOnly;
 			else
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.enabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.COMPUTATIONENABLED);	
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);	
 			me.AttributeInformObservers(attr, idx);			
         }
         /// <summary>
@@ -64,11 +64,11 @@ namespace DeviceDriver.AttributeComputation
 				 || ( ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
 				 && (((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 1 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 2)
 				 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE           ,idx)).value == 1)
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.disabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadOnly;
 			else
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.enabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.COMPUTATIONENABLED);	
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);	
 			me.AttributeInformObservers(attr, idx);			
         }
         /// <summary>
@@ -82,11 +82,11 @@ namespace DeviceDriver.AttributeComputation
 				 || ( ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
 				 && (((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 1 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 2)
 				 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE           ,idx)).value == 1)
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.disabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadOnly;
 			else
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.enabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.COMPUTATIONENABLED);	
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);	
 			me.AttributeInformObservers(attr, idx);			
         }
         /// <summary>
@@ -98,11 +98,11 @@ namespace DeviceDriver.AttributeComputation
 				 || ( ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
 				 && (((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 1 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 2)
 				 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE           ,idx)).value == 1)
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.disabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadOnly;
 			else
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.enabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.COMPUTATIONENABLED);	
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);	
 			me.AttributeInformObservers(attr, idx);			
         }
         /// <summary>
@@ -116,11 +116,11 @@ namespace DeviceDriver.AttributeComputation
 				 || ( ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
 				 && (((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 1 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 2)
 				 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE           ,idx)).value == 1)
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.disabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadOnly;
 			else
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.enabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.COMPUTATIONENABLED);	
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);	
 			me.AttributeInformObservers(attr, idx);			
         }
         /// <summary>
@@ -134,11 +134,11 @@ namespace DeviceDriver.AttributeComputation
 				 || ( ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
 				 && (((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 1 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 2)
 				 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE           ,idx)).value == 1)
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.disabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadOnly;
 			else
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.enabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.COMPUTATIONENABLED);	
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);	
 			me.AttributeInformObservers(attr, idx);			
         }
         /// <summary>
@@ -150,11 +150,11 @@ namespace DeviceDriver.AttributeComputation
 				 || ( ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
 				 && (((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 1 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 2)
 				 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE           ,idx)).value == 1)
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.disabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadOnly;
 			else
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.enabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.COMPUTATIONENABLED);	
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);	
 			me.AttributeInformObservers(attr, idx);			
         }
         /// <summary>
@@ -166,11 +166,11 @@ namespace DeviceDriver.AttributeComputation
 				 || ( ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
 				 && (((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 1 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 2)
 				 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE           ,idx)).value == 1)
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.disabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadOnly;
 			else
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.enabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.COMPUTATIONENABLED);	
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);	
 			me.AttributeInformObservers(attr, idx);			
         }
         /// <summary>
@@ -182,11 +182,11 @@ namespace DeviceDriver.AttributeComputation
 				 || ( ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
 				 && (((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 1 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 2)
 				 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE           ,idx)).value == 1)
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.disabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadOnly;
 			else
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.enabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.COMPUTATIONENABLED);	
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);	
 			me.AttributeInformObservers(attr, idx);			
         }
         /// <summary>
@@ -198,11 +198,11 @@ namespace DeviceDriver.AttributeComputation
 				 || ( ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
 				 && (((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 1 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 2)
 				 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE           ,idx)).value == 1)
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.disabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadOnly;
 			else
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.enabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.COMPUTATIONENABLED);	
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);	
 			me.AttributeInformObservers(attr, idx);			
         }
         /// <summary>
@@ -214,11 +214,11 @@ namespace DeviceDriver.AttributeComputation
 				 || ( ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
 				 && (((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 1 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 2)
 				 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE           ,idx)).value == 1)
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.disabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadOnly;
 			else
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.enabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadWrite;
 
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.COMPUTATIONENABLED);	
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);	
 			me.AttributeInformObservers(attr, idx);			
         }
         /// <summary>
@@ -231,13 +231,13 @@ namespace DeviceDriver.AttributeComputation
 				 || ( ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
 				 && (((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 1 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 2)
 				 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE           ,idx)).value == 1)
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.disabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadOnly;
 			else
-				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.enabled;
+				((Types.CAttrValueHandling) me.AttributeGetValue(attr, idx)).value = global::Types.eHandling.eHandling_ReadWrite;
 
 			// As in every method here, the flag is cleared before observers are informed,
 			// whichever branch ran.
-			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.COMPUTATIONENABLED);	
+			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);	
 			me.AttributeInformObservers(attr, idx);			
         }
     }

@@ -569,7 +569,7 @@ namespace DeviceDriver.AttributeComputation
 			me.AttributeDelFlags(
 				attr,
 				idx,
-				Sg.tAttributeFlags.AsOutRef
+				Sg.tAttributeFlags.flAttrState_dirty
 				);
 			// Observers are notified last, so they read the final string id and the cleared flag
 			// rather than an intermediate state.
@@ -595,11 +595,11 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = Sg.eHandling.READONLY;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = Sg.eHandling.eHandling_ReadOnly;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = Sg.eHandling.DEVICEDRIVER_WRITEABLE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = Sg.eHandling.eHandling_ReadWrite;
 			}
 
 			// The flag is cleared after the handling value is set, so the attribute never appears
@@ -607,7 +607,7 @@ namespace DeviceDriver.AttributeComputation
 			me.AttributeDelFlags(
 				attr,
 				idx,
-				Sg.tAttributeFlags.AsOutRef
+				Sg.tAttributeFlags.flAttrState_dirty
 				);
 			// Observers run after both the value and the flag are final, so any UI that reacts
 			// sees the new editability.
@@ -631,18 +631,18 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = Sg.eHandling.READONLY;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = Sg.eHandling.eHandling_ReadOnly;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = Sg.eHandling.DEVICEDRIVER_WRITEABLE;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = Sg.eHandling.eHandling_ReadWrite;
 			}
 
 			// Clear AsOutRef only once the handling has been decided.
 			me.AttributeDelFlags(
 				attr,
 				idx,
-				Sg.tAttributeFlags.AsOutRef
+				Sg.tAttributeFlags.flAttrState_dirty
 				);
 			// Notify observers last so they see the final handling.
 			me.AttributeInformObservers(attr, idx);

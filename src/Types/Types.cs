@@ -72,6 +72,7 @@ namespace Types
     {
         kListItem_Permitted = 0x0001,
         ValueListItemFlag_short = 0x0002,
+        list_item_flag_Disabled = 0x0004,
     }
 
     public enum eHandling

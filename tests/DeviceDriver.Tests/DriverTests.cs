@@ -75,6 +75,51 @@ namespace DeviceDriver.Tests
             WaitFor(handling + " Online eHandling_ReadWrite");
         }
 
+        private void Set(eParamIdx param, object value)
+        {
+            m_AC.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(param), eOnOfflineIdx.Online, value, null);
+        }
+
+        [Fact]
+        public void TotalizerHandlingIsReadOnlyForDatasetStateZeroAlone()
+        {
+            eAttributeIdx handling = eAttributeIdx.attrIdx_TotTB_0_PARAM14_TOTUNIT1_cil_handling_attr;
+            m_AC.StartObserve(handling, eOnOfflineIdx.Online, m_Observer);
+            WaitFor(handling + " Online eHandling_ReadOnly");
+            Set(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, 1);
+            WaitFor(handling + " Online eHandling_ReadWrite");
+        }
+
+        [Fact]
+        public void SimulationValidityFollowsBlockError()
+        {
+            eAttributeIdx validity = eAttributeIdx.attrIdx___resource_block_2_0_LOCAL1_SIMULATION_cil_validity_attr;
+            m_AC.StartObserve(validity, eOnOfflineIdx.Online, m_Observer);
+            WaitFor(validity + " Online True");
+            Set(eParamIdx.idxParam___resource_block_2_0_PARAM6_BLOCK_ERR, 16);
+            WaitFor(validity + " Online False");
+        }
+
+        [Fact]
+        public void MenuItemsDisabledFollowLocking()
+        {
+            eAttributeIdx menu = eAttributeIdx.attrIdx_DTMObjects_0_MENU1_MENU_GROUPSELECT1_cil_menu_items_attr;
+            m_AC.StartObserve(menu, eOnOfflineIdx.Online, m_Observer);
+            WaitFor(menu + " Online [4 4 4 4 4 4 4 4 4 4 4 4 4 4 4 4 4 4 0 0]");
+            Set(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, 2);
+            WaitFor(menu + " Online [4 4 4 4 4 4 4 4 4 4 4 4 4 4 4 4 4 4 4 4]");
+        }
+
+        [Fact]
+        public void SecondLineUnitStringFollowsItsAssignment()
+        {
+            eAttributeIdx unit = eAttributeIdx.attrIdx_Display2LTB_0_PARAM18_HMIHUNDREDPERCENTVALLINE2_cil_constant_unit_attr;
+            m_AC.StartObserve(unit, eOnOfflineIdx.Online, m_Observer);
+            WaitFor(unit + " Online 89");
+            Set(eParamIdx.idxParam_Display2LTB_0_PARAM17_HMIASSIGNLINE2, 21);
+            WaitFor(unit + " Online 50");
+        }
+
         [Fact]
         public void ModeListFollowsPermittedBits()
         {
