@@ -4,9 +4,6 @@ namespace DeviceDriver.AttributeComputation
     using DeviceDriver;
     using DeviceDriver.Types;
     using DeviceDriver.AttributeIdTable;
-    using DeviceDriver.Collections;
-    using DeviceDriver.Operations;
-    using DeviceDriver.Definitions;
     using DeviceDriver.DeviceInteraction;
     using log4net;
     using System;
@@ -16,189 +13,6 @@ namespace DeviceDriver.AttributeComputation
 
         //  -------------  class members    -----------------
 
-        private static readonly ILog log = LogManager.GetLogger(typeof(CAttributeComputation));
-
-        /// <summary>
-        /// Entries are looked up by casting an eAttributeIdx to int, so an entry's position must
-        /// equal the numeric value of the attribute it computes. Adding, removing or reordering
-        /// entries shifts every later lookup onto another attribute's compute. A StartCompute of
-        /// null is allowed where the lookup checks for it.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const = new tAttribute_const[]
-		{
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                    | tAttribute_const_flags.IgnoreErrorAccess
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_DTMObjects_0_MENU51_FFPARABLOCK1_MENU_OFFLINE_cil_menu_items_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_TmassTB_0_REFRESH1_Refr_SuperVisionSimMeasVar_cil_refresh_relation_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_GasTB_0_REFRESH1_Refr_GASPARASAVEMIXTURE_cil_refresh_relation_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_GasTB_0_REFRESH2_Refr_GASPARAMIXCOUNTS_cil_refresh_relation_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_GasTB_0_REFRESH3_Refr_GASPARACOMPONENT_cil_refresh_relation_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_Display2LTB_0_REFRESH1_Refr_HmiAccessCode_cil_refresh_relation_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_Display2LTB_0_REFRESH2_Refr_HmiPrivateCode_cil_refresh_relation_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_Display2LTB_0_REFRESH3_Refr_HmiTestDisplay_cil_refresh_relation_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_VisionTB_0_REFRESH1_Refr_SaveTransmitDat_cil_refresh_relation_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_VisionTB_0_REFRESH2_Refr_SuperVisionSystemReset_cil_refresh_relation_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_TotTB_0_REFRESH1_Refr_TotalizerReset_1_cil_refresh_relation_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_TotTB_0_REFRESH2_Refr_TotalizerReset_2_cil_refresh_relation_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_TotTB_0_REFRESH3_Refr_TotAllReset_cil_refresh_relation_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_TotTB_0_REFRESH4_Refr_TotAssign_1_cil_refresh_relation_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_TotTB_0_REFRESH5_Refr_TotAssign_2_cil_refresh_relation_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_TotTB_0_REFRESH6_Refr_TotUnit_1_cil_refresh_relation_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_TotTB_0_REFRESH7_Refr_TotUnit_2_cil_refresh_relation_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_TotTB_0_UNIT1_TOTSUM1_UNITREL_cil_unit_relation_attr )
-               , 
-
-         
-            new tAttribute_const (
-                attribute_flags: 
-                    tAttribute_const_flags.IsSpecAttr
-                , 
-                start_compute: 
-                    StartCompute_attrIdx_TotTB_0_UNIT2_TOTSUM2_UNITREL_cil_unit_relation_attr )
-               , 
-
-		};
 
 		/// <summary>
 		/// Recomputes which offline menu entries are hidden. All NOT_AVAILABLE flags are cleared
@@ -207,18 +21,18 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU51_FFPARABLOCK1_MENU_OFFLINE_cil_menu_items_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags (tListItemFlags.LIST_ITEM_NOT_AVAILABLE);
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags ((ushort)0, (ushort)1, tListItemFlags.LIST_ITEM_NOT_AVAILABLE);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags (tListItemFlags.list_item_flag_Disabled);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags ((ushort)0, (ushort)1, tListItemFlags.list_item_flag_Disabled);
 			// The lock state is read from the same dataset, online or offline, as the menu being
 			// computed. Any value other than 2 leaves item 2 visible.
 			if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			{
-				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags ((ushort)2, (ushort)2, tListItemFlags.LIST_ITEM_NOT_AVAILABLE);
+				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags ((ushort)2, (ushort)2, tListItemFlags.list_item_flag_Disabled);
 			}
-			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags ((ushort)3, (ushort)3, tListItemFlags.LIST_ITEM_NOT_AVAILABLE);
+			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags ((ushort)3, (ushort)3, tListItemFlags.list_item_flag_Disabled);
 			// The flags were changed on the value object in place. Observers are informed on every
 			// compute, even when the flags end up unchanged.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -229,7 +43,7 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx_TmassTB_0_REFRESH1_Refr_SuperVisionSimMeasVar_cil_refresh_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.idxOnlineDD)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				// When RefreshMode is 1 the snapshot is not updated either. A change made
 				// meanwhile is therefore still detected by a later compute in another mode.
@@ -250,11 +64,11 @@ namespace DeviceDriver.AttributeComputation
 			}
 			// This is outside the online branch, so the flag is cleared in every case. Observers
 			// are not informed by refresh relations.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 		}
 		private static void StartCompute_attrIdx_GasTB_0_REFRESH1_Refr_GASPARASAVEMIXTURE_cil_refresh_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.idxOnlineDD)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				if (me.m_DeviceInteraction.RefreshMode != 1) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_GasTB_0_PARAM36_GASPARASAVEMIXTURE, idx);
@@ -271,11 +85,11 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 		}
 		private static void StartCompute_attrIdx_GasTB_0_REFRESH2_Refr_GASPARAMIXCOUNTS_cil_refresh_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.idxOnlineDD)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				if (me.m_DeviceInteraction.RefreshMode != 1) {
 					CAttrValueReal4 sourceValue = (CAttrValueReal4) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_GasTB_0_PARAM15_GASPARAMIXCOUNTS, idx);
@@ -289,11 +103,11 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 		}
 		private static void StartCompute_attrIdx_GasTB_0_REFRESH3_Refr_GASPARACOMPONENT_cil_refresh_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.idxOnlineDD)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				if (me.m_DeviceInteraction.RefreshMode != 1) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_GasTB_0_PARAM16_GASPARACOMPONENT1, idx);
@@ -305,11 +119,11 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 		}
 		private static void StartCompute_attrIdx_Display2LTB_0_REFRESH1_Refr_HmiAccessCode_cil_refresh_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.idxOnlineDD)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				if (me.m_DeviceInteraction.RefreshMode != 1) {
 					CAttrValueReal4 sourceValue = (CAttrValueReal4) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM11_HMIACCESSCODE, idx);
@@ -325,11 +139,11 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 		}
 		private static void StartCompute_attrIdx_Display2LTB_0_REFRESH2_Refr_HmiPrivateCode_cil_refresh_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.idxOnlineDD)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				if (me.m_DeviceInteraction.RefreshMode != 1) {
 					CAttrValueReal4 sourceValue = (CAttrValueReal4) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM14_HMIPRIVATECODE, idx);
@@ -342,11 +156,11 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 		}
 		private static void StartCompute_attrIdx_Display2LTB_0_REFRESH3_Refr_HmiTestDisplay_cil_refresh_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.idxOnlineDD)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				if (me.m_DeviceInteraction.RefreshMode != 1) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM24_HMITST, idx);
@@ -358,11 +172,11 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 		}
 		private static void StartCompute_attrIdx_VisionTB_0_REFRESH1_Refr_SaveTransmitDat_cil_refresh_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.idxOnlineDD)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				if (me.m_DeviceInteraction.RefreshMode != 1) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM20_QUICKSETUPTRANSMDAT, idx);
@@ -374,11 +188,11 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 		}
 		private static void StartCompute_attrIdx_VisionTB_0_REFRESH2_Refr_SuperVisionSystemReset_cil_refresh_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.idxOnlineDD)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				if (me.m_DeviceInteraction.RefreshMode != 1) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM17_SUPERVISIONRST, idx);
@@ -390,11 +204,11 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 		}
 		private static void StartCompute_attrIdx_TotTB_0_REFRESH1_Refr_TotalizerReset_1_cil_refresh_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.idxOnlineDD)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				if (me.m_DeviceInteraction.RefreshMode != 1) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM18_TOTRST1, idx);
@@ -407,11 +221,11 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 		}
 		private static void StartCompute_attrIdx_TotTB_0_REFRESH2_Refr_TotalizerReset_2_cil_refresh_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.idxOnlineDD)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				if (me.m_DeviceInteraction.RefreshMode != 1) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM24_TOTRST2, idx);
@@ -424,11 +238,11 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 		}
 		private static void StartCompute_attrIdx_TotTB_0_REFRESH3_Refr_TotAllReset_cil_refresh_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.idxOnlineDD)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				if (me.m_DeviceInteraction.RefreshMode != 1) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM30_TOTALLRST, idx);
@@ -444,11 +258,11 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 		}
 		private static void StartCompute_attrIdx_TotTB_0_REFRESH4_Refr_TotAssign_1_cil_refresh_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.idxOnlineDD)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				if (me.m_DeviceInteraction.RefreshMode != 1) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM15_TOTASSIGN1, idx);
@@ -463,11 +277,11 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 		}
 		private static void StartCompute_attrIdx_TotTB_0_REFRESH5_Refr_TotAssign_2_cil_refresh_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.idxOnlineDD)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				if (me.m_DeviceInteraction.RefreshMode != 1) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM21_TOTASSIGN2, idx);
@@ -480,11 +294,11 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 		}
 		private static void StartCompute_attrIdx_TotTB_0_REFRESH6_Refr_TotUnit_1_cil_refresh_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.idxOnlineDD)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				if (me.m_DeviceInteraction.RefreshMode != 1) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM14_TOTUNIT1, idx);
@@ -492,18 +306,18 @@ namespace DeviceDriver.AttributeComputation
 					if (destinationValue == null || destinationValue.value != sourceValue.value) {
 						log.Debug ("REFRESH Refr_TotUnit_1 Destroying Parameters");
 						// Online, a unit change discards TOTSUM1 here. The TOTSUM1 unit relation
-						// also destroys it online when the unit code changes, and converts it
+						// converts it online when the unit code changes, and destroys it
 						// offline.
 						me.m_DeviceInteraction.Destroy (DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM13_TOTSUM1, idx);
 						me.AttributeSetValue (attr, idx, (CAttributeValueBase) sourceValue.Clone ());
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 		}
 		private static void StartCompute_attrIdx_TotTB_0_REFRESH7_Refr_TotUnit_2_cil_refresh_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			if (idx == eOnOfflineIdx.idxOnlineDD)
+			if (idx == eOnOfflineIdx.Online)
 			{
 				if (me.m_DeviceInteraction.RefreshMode != 1) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM20_TOTUNIT2, idx);
@@ -515,7 +329,7 @@ namespace DeviceDriver.AttributeComputation
 					}
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 		}
 		/// <summary>
 		/// Unit relation for totalizer 1. The attribute tracks the unit code of TOTUNIT1. When that
@@ -536,9 +350,9 @@ namespace DeviceDriver.AttributeComputation
 			// nothing to convert from, so the sum is left alone and only the new unit is recorded.
 			if ((oldUnit != newUnit) && (oldUnit != (ushort) 0))
 			{
-				// Offline, the stored sum is converted to the new unit. Online it is destroyed
+				// Online, the stored sum is converted to the new unit. Offline it is destroyed
 				// instead, and only when RefreshMode is not 1.
-				if (idx == eOnOfflineIdx.idxOfflineDD)
+				if (idx == eOnOfflineIdx.Online)
 				{
 					// While an upload or download is active the sum is not converted, although the
 					// new unit has already been written to the attribute.
@@ -558,7 +372,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		private static void StartCompute_attrIdx_TotTB_0_UNIT1_TOTSUM1_UNITREL_cil_unit_relation_attr_cond (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx, bool informObserver, ref ushort newUnit, ref ushort oldUnit)
@@ -592,7 +406,7 @@ namespace DeviceDriver.AttributeComputation
 			// passes false and informs them itself.
 			if (informObserver == true)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -610,7 +424,7 @@ namespace DeviceDriver.AttributeComputation
 
 			if ((oldUnit != newUnit) && (oldUnit != (ushort) 0))
 			{
-				if (idx == eOnOfflineIdx.idxOfflineDD)
+				if (idx == eOnOfflineIdx.Online)
 				{
 					if (me.m_DeviceInteraction.UpDownloadActive == false)
 					{
@@ -626,7 +440,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 			}
 
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.ATTR_INFORM_COMP_OBSERVERS);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using DeviceDriver.Debug;
 using DeviceDriver.Types;
 
 using Types;
@@ -21,7 +20,6 @@ namespace DeviceDriver.AttributeComputation
         //
         //
         //*************************************************************************
-        internal static readonly tAttribute_const[] Attribute_const;
 
         // attribute computation for compute method: 'TotTB_0_UNIT2_TOTSUM2_UNITREL_cil_unit_relation_attr_cond'   [class='TOTAL_TOTAL_COMPOSITE_TotalizerBlock' value='CIL_UnitRelation_attr' attribute from class: 'TOTAL_TOTAL_COMPOSITE_TotalizerBlock'  parameter List{ 'PARAM25_TOTSUM2' }]
         private static void StartCompute_attrIdx_TotTB_0_UNIT2_TOTSUM2_UNITREL_cil_unit_relation_attr_cond(
@@ -68,7 +66,7 @@ namespace DeviceDriver.AttributeComputation
             // been updated.
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.InsertCalculationRequired);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -93,7 +91,7 @@ namespace DeviceDriver.AttributeComputation
             if (oldUnit != newUnit && oldUnit != 0)
             {
                 // unit has changed
-                if (idx == global::Types.eOnOfflineIdx.idxOnline)
+                if (idx == global::Types.eOnOfflineIdx.Online)
                 {
                     /* do NOT change values from inflight... */
                     if (me.m_DeviceInteraction.UpDownloadActive == false)
@@ -121,7 +119,7 @@ namespace DeviceDriver.AttributeComputation
 
              // This runs on every path, even without a unit change, so the pending recalculation
              // flag is always cleared and observers are always told.
-             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.InsertCalculationRequired);
+             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
  
@@ -163,7 +161,7 @@ namespace DeviceDriver.AttributeComputation
 
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.InsertCalculationRequired);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -184,7 +182,7 @@ namespace DeviceDriver.AttributeComputation
             if (oldUnit != newUnit && oldUnit != 0)
             {
                 // unit has changed
-                if (idx == global::Types.eOnOfflineIdx.idxOnline)
+                if (idx == global::Types.eOnOfflineIdx.Online)
                 {
                     /* do NOT change values from inflight... */
                     if (me.m_DeviceInteraction.UpDownloadActive == false)
@@ -221,7 +219,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.InsertCalculationRequired);
+             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
  
@@ -263,7 +261,7 @@ namespace DeviceDriver.AttributeComputation
 
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.InsertCalculationRequired);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -284,7 +282,7 @@ namespace DeviceDriver.AttributeComputation
             if (oldUnit != newUnit && oldUnit != 0)
             {
                 // unit has changed
-                if (idx == global::Types.eOnOfflineIdx.idxOnline)
+                if (idx == global::Types.eOnOfflineIdx.Online)
                 {
                     /* do NOT change values from inflight... */
                     if (me.m_DeviceInteraction.UpDownloadActive == false)
@@ -356,7 +354,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.InsertCalculationRequired);
+             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
  
@@ -397,7 +395,7 @@ namespace DeviceDriver.AttributeComputation
 
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.InsertCalculationRequired);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -417,7 +415,7 @@ namespace DeviceDriver.AttributeComputation
             if (oldUnit != newUnit && oldUnit != 0)
             {
                 // unit has changed
-                if (idx == global::Types.eOnOfflineIdx.idxOnline)
+                if (idx == global::Types.eOnOfflineIdx.Online)
                 {
                     /* do NOT change values from inflight... */
                     if (me.m_DeviceInteraction.UpDownloadActive == false)
@@ -450,7 +448,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.InsertCalculationRequired);
+             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
  
@@ -490,7 +488,7 @@ namespace DeviceDriver.AttributeComputation
 
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.InsertCalculationRequired);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }

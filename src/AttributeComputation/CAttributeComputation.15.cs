@@ -10,11 +10,6 @@ namespace DeviceDriver.AttributeComputation
 
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
-        /// <summary>
-        /// Indexed by the integer value of an eAttributeIdx. StartCompute may be null, so check it
-        /// before calling.
-        /// </summary>
-        internal static readonly tAttribute_const[] Attribute_const;
                 
         #region BlockAnalogInput
 
@@ -132,7 +127,7 @@ namespace DeviceDriver.AttributeComputation
             // parameters are converted or discarded, so observers never see the new unit next to
             // values still in the old one. The same holds on every path, including equal units and
             // an active upload or download.
-            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.Changed);
+            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -173,7 +168,7 @@ namespace DeviceDriver.AttributeComputation
 
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.Changed);
+                me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -240,7 +235,7 @@ namespace DeviceDriver.AttributeComputation
                 }
             }
 
-            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.Changed);
+            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -272,7 +267,7 @@ namespace DeviceDriver.AttributeComputation
 
             if (informObserver)
             {
-                me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.Changed);
+                me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -290,7 +285,7 @@ namespace DeviceDriver.AttributeComputation
             ushort newUnit = 0;
             ushort oldUnit = 0;
 
-            StartCompute_attrIdx___analog_input_block_2_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, out newUnit, out oldUnit);
+            StartCompute_attrIdx___analog_input_block_2_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 
             // Same rule as for block 1: nothing is converted when the units are equal or no unit
             // was stored before.
@@ -384,7 +379,7 @@ namespace DeviceDriver.AttributeComputation
 
 
             // Observers are told only after the block 2 parameters have been handled.
-            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.Changed);
+            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
 

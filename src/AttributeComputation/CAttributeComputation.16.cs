@@ -2,17 +2,11 @@ namespace DeviceDriver.AttributeComputation
 {
 	using global::Types;
 	using DeviceDriver.AttributeIdTable;
-	using DeviceDriver.CustomActions;
 	using DeviceDriver.DeviceInteraction;
-	using DeviceDriver.PostProcessingOfParams;
 	using DeviceDriver.Types;
 
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
-		/// <summary>
-		/// Per-attribute table indexed by eAttributeIdx. StartCompute may be null.
-		/// </summary>
-		internal static readonly tAttribute_const[] Attribute_const;
 
 		/// <summary>
 		/// Sets attr to the display unit that matches the block's current units index, and returns
@@ -51,7 +45,7 @@ namespace DeviceDriver.AttributeComputation
 			// one.
 			if (informObserver)
 			{
-				me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid);
+				me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 				me.AttributeInformObservers(attr, idx);
 			}
 		}
@@ -93,7 +87,7 @@ namespace DeviceDriver.AttributeComputation
 			// before, so there is no source unit to convert from.
 			if (oldUnit != newUnit && oldUnit != 0)
 			{
-				if (idx == eOnOfflineIdx.Offline)
+				if (idx == eOnOfflineIdx.Online)
 				{
 					// Values are left untouched while an upload or download is active.
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -106,8 +100,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 				else if (me.m_DeviceInteraction.RefreshMode != 1)
 				{
-					// Online, the values are discarded so they are read again in the new unit.
-					// When RefreshMode is 1 they are kept.
+					// Offline, the values are discarded. When RefreshMode is 1 they are kept.
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM10_XD_SCALE1_EU_100, idx);
@@ -116,7 +109,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			// Always clears Invalid and notifies, even when the unit is unchanged. This happens
 			// only after the dependent values are converted or discarded.
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -139,7 +132,7 @@ namespace DeviceDriver.AttributeComputation
 			StartCompute_attrIdx___analog_input_block_3_UNIT2___unit_ai_out_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 			if (oldUnit != newUnit && oldUnit != 0)
 			{
-				if (idx == eOnOfflineIdx.Offline)
+				if (idx == eOnOfflineIdx.Online)
 				{
 					if (!me.m_DeviceInteraction.UpDownloadActive)
 					{
@@ -178,7 +171,7 @@ namespace DeviceDriver.AttributeComputation
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE, idx);
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 
@@ -201,7 +194,7 @@ namespace DeviceDriver.AttributeComputation
 			StartCompute_attrIdx___analog_input_block_4_UNIT1___unit_ai_xd_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 			if (oldUnit != newUnit && oldUnit != 0)
 			{
-				if (idx == eOnOfflineIdx.Offline)
+				if (idx == eOnOfflineIdx.Online)
 				{
 					if (!me.m_DeviceInteraction.UpDownloadActive)
 					{
@@ -219,7 +212,7 @@ namespace DeviceDriver.AttributeComputation
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM10_XD_SCALE2_EU_0, idx);
 				}
 			}
-			me.AttributeDelFlags(attr, idx, tAttributeFlags.Invalid);
+			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 

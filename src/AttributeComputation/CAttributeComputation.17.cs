@@ -1,6 +1,5 @@
 using System;
 using DeviceDriver.AttributeIdTable;
-using DeviceDriver.Other.ForAttributeComputationHelper;
 using DeviceDriver.Types;
 using Types;
 #pragma warning disable 169, 660, 661, 1591
@@ -11,11 +10,6 @@ namespace DeviceDriver.AttributeComputation
 	public partial class CAttributeComputation
 		: IAttributeComputationDirect_ForDDMethods
 	{
-		/// <summary>
-		/// Per-attribute table shared with the helper and indexed by the integer value of
-		/// eAttributeIdx. An entry's StartCompute may be null.
-		/// </summary>
-		internal static readonly tAttribute_const[] Attribute_const = CAttributeComputationHelper.Attribute_const;
 		/*BEG___ANALYZE_AND_MERGE> //================ Clone of: attrIdx___analog_input_block_4_UNIT2___unit_ai_out_cil_unit_relation_attr */
 		/*BEG___ANALYZE_AND_MERGE> // NOTE: do NOT change this code, it is generated ! */
 		private static void StartCompute_attrIdx___analog_input_block_4_UNIT2___unit_ai_out_cil_unit_relation_attr(
@@ -48,7 +42,7 @@ namespace DeviceDriver.AttributeComputation
 				// RefreshMode is 1. While an upload or download is active nothing is rescaled, yet
 				// the new unit is still stored and the flag is still cleared below, so these
 				// values are not converted later for this change.
-				if (idx==eOnOfflineIdx.ONLINE) 
+				if (idx==eOnOfflineIdx.Online) 
 				{//BEG_idx_not_ONLINE
 					//upd-val_BEG------------
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -158,7 +152,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// Runs whether or not the unit changed, so attr is always marked up to date. Observers
 			// are informed only after every dependent value has been converted or destroyed.
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.AttrFlag_CalcOutOfDate); //=>attr is now up to date
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.flAttrState_dirty); //=>attr is now up to date
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -208,7 +202,7 @@ namespace DeviceDriver.AttributeComputation
 			// old and new equal and does not rescale the values a second time.
 			if (informObserver) 
 			{
-				me.AttributeDelFlags(attr,idx,tAttributeFlags.AttrFlag_CalcOutOfDate); //=>attr is now up to date
+				me.AttributeDelFlags(attr,idx,tAttributeFlags.flAttrState_dirty); //=>attr is now up to date
 				me.AttributeInformObservers(attr,idx);
 
 			}
@@ -247,7 +241,7 @@ namespace DeviceDriver.AttributeComputation
 				// This unit covers the PV-side values, setpoint limits and cascade values. It
 				// covers no output or transducer values; those follow the other unit of this
 				// block.
-				if (idx==eOnOfflineIdx.ONLINE) 
+				if (idx==eOnOfflineIdx.Online) 
 				{//BEG_idx_not_ONLINE
 					//upd-val_BEG------------
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -334,7 +328,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// Always clears the out-of-date flag and informs observers, whether or not anything
 			// was rescaled.
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.AttrFlag_CalcOutOfDate); //=>attr is now up to date
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.flAttrState_dirty); //=>attr is now up to date
 			me.AttributeInformObservers(attr,idx);
 		}
 
@@ -378,7 +372,7 @@ namespace DeviceDriver.AttributeComputation
 			// caller above passes false and does both itself.
 			if (informObserver) 
 			{
-				me.AttributeDelFlags(attr,idx,tAttributeFlags.AttrFlag_CalcOutOfDate); //=>attr is now up to date
+				me.AttributeDelFlags(attr,idx,tAttributeFlags.flAttrState_dirty); //=>attr is now up to date
 				me.AttributeInformObservers(attr,idx);
 
 			}
@@ -416,7 +410,7 @@ namespace DeviceDriver.AttributeComputation
 				// This unit covers the output, transducer scale, readback, simulate and
 				// fault-state values. It covers none of the PV-side values handled by the other
 				// unit of this block.
-				if (idx==eOnOfflineIdx.ONLINE) 
+				if (idx==eOnOfflineIdx.Online) 
 				{//BEG_idx_not_ONLINE
 					//upd-val_BEG------------
 					if (!me.m_DeviceInteraction.UpDownloadActive)
@@ -485,7 +479,7 @@ namespace DeviceDriver.AttributeComputation
 			}//END___STMT_____COND-CHANGED
 
 			// Runs in every case, so attr never stays flagged out of date after a computation.
-			me.AttributeDelFlags(attr,idx,tAttributeFlags.AttrFlag_CalcOutOfDate); //=>attr is now up to date
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.flAttrState_dirty); //=>attr is now up to date
 			me.AttributeInformObservers(attr,idx);
 		}
 		/*END___ANALYZE_AND_MERGE> //================ Clone of: attrIdx___analog_output_block_0_UNIT2___unit_ao_xd_cil_unit_relation_attr */

@@ -62,7 +62,7 @@ namespace DeviceDriver.AttributeComputation
             // Otherwise the flag stays as it was and this method notifies nobody.
             if(informObserver)
             {
-                me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.AttrFlag___Changed);
+                me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr, idx);
             }
         }
@@ -76,7 +76,7 @@ namespace DeviceDriver.AttributeComputation
         ((CAttrValueUnsignedInteger1)me.AttributeGetValue(attr, idx)).value = ((CAttrValueUnsignedInteger1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM31_MAX_NOTIFY, idx)).value;
             // The new value is final at this point, so the Changed flag is cleared before
             // observers are informed.
-            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.AttrFlag___Changed);
+            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -86,28 +86,28 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___resource_block_2_0_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, eAttributeIdx attr, Types.eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(Types.tListItemFlags.ENUMFlags___Allowed);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(Types.tListItemFlags.kListItem_Permitted);
             // All items were made disallowed just above, so only the bits set in the current mask
             // end up allowed. A mode removed from the mask does not stay selectable.
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, Types.tListItemFlags.kListItem_Permitted);
             // Observers are informed on every run, even when the mask leaves the allowed set
             // unchanged.
-            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.AttrFlag___Changed);
+            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -116,24 +116,24 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___resource_block_2_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, eAttributeIdx attr, Types.eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(Types.tListItemFlags.ENUMFlags___Allowed);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, Types.tListItemFlags.ENUMFlags___Allowed);
-            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.AttrFlag___Changed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, Types.tListItemFlags.kListItem_Permitted);
+            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -142,24 +142,24 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___resource_block_2_0_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, eAttributeIdx attr, Types.eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(Types.tListItemFlags.ENUMFlags___Allowed);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, Types.tListItemFlags.ENUMFlags___Allowed);
-            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.AttrFlag___Changed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, Types.tListItemFlags.kListItem_Permitted);
+            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -169,26 +169,26 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx___resource_block_2_0_PARAM18_FEATURE_SEL_enumerated(CAttributeComputation me, eAttributeIdx attr, Types.eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(Types.tListItemFlags.ENUMFlags___Allowed);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(Types.tListItemFlags.kListItem_Permitted);
             // Every item was made disallowed just above, so an item whose bit is clear stays
             // disallowed instead of keeping an allowance from an earlier mask.
             if((((CAttrValueBitEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 1) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 2) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 4) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 8) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 16) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 32) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM17_FEATURES, idx)).value & 64) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, Types.tListItemFlags.kListItem_Permitted);
             // The flag is cleared after all allowed marks are set, so observers see the complete
             // set and never a partial one.
-            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.AttrFlag___Changed);
+            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -197,24 +197,24 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_TmassTB_0_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, eAttributeIdx attr, Types.eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(Types.tListItemFlags.ENUMFlags___Allowed);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, Types.tListItemFlags.ENUMFlags___Allowed);
-            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.AttrFlag___Changed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, Types.tListItemFlags.kListItem_Permitted);
+            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
         /// <summary>
@@ -223,24 +223,24 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, eAttributeIdx attr, Types.eOnOfflineIdx idx)
         {
-            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(Types.tListItemFlags.ENUMFlags___Allowed);
+            ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 1) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 2) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 4) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 8) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 16) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 32) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 64) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, Types.tListItemFlags.ENUMFlags___Allowed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, Types.tListItemFlags.kListItem_Permitted);
             if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value & 128) != 0)
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, Types.tListItemFlags.ENUMFlags___Allowed);
-            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.AttrFlag___Changed);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, Types.tListItemFlags.kListItem_Permitted);
+            me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
 
@@ -251,7 +251,6 @@ namespace DeviceDriver.AttributeComputation
         ////////////////////////////////////////////////////////////////////////
         #region Konstantentabelle
 
-        static internal readonly tAttribute_const[] Attribute_const;
 
         #endregion Konstantentabelle
     }

@@ -1,15 +1,6 @@
 using DeviceDriver.Types;
-using DdLayer.ApplicationTask;
-using DeviceDriver.ClassFactory;
 using DeviceDriver.DeviceInteraction;
-using DeviceService;
-using DeviceDriver.DeviceDriver;
-using DeviceClass.Device;
-using DeviceInfo;
 using Types;
-using ObjAccessTypes;
-using INIFileHandling;
-using CommandFunctions;
 
 namespace DeviceDriver.AttributeComputation
 {
@@ -24,52 +15,52 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx_TmassTB_0_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) 
 		{
-			((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).ResetItem_Flags((tListItemFlags)eListItemFlagsIdx.available);
+			((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).ResetItem_Flags(tListItemFlags.kListItem_Permitted);
 			// Bit En of the permitted value maps to list entry n, so the list order must follow
 			// the bit order of the permitted parameter. Both index arguments are n, so each check
 			// touches one entry. For example, with only E0 and E3 set, entries 0 and 3 become
 			// available and entries 1, 2 and 4 to 7 do not.
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E0)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)0,(ushort)0,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)0,(ushort)0,tListItemFlags.kListItem_Permitted);
 			}
 			// The permitted value is read again for each bit with the same idx as the attribute,
 			// so each idx view is built from that view's own permitted value.
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E1)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)1,(ushort)1,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)1,(ushort)1,tListItemFlags.kListItem_Permitted);
 			}
 			// The explicit cast throws if the stored parameter value is not a CAttrValueBitEnum1.
 			// The method then exits here, the changing flag stays set and observers are not told.
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E2)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)2,(ushort)2,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)2,(ushort)2,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E3)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)3,(ushort)3,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)3,(ushort)3,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E4)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)4,(ushort)4,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)4,(ushort)4,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E5)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)5,(ushort)5,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)5,(ushort)5,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E6)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)6,(ushort)6,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)6,(ushort)6,tListItemFlags.kListItem_Permitted);
 			}
 			// E7 is the last bit checked. If all eight bits are zero, the list ends with no entry
 			// available, and the steps below still run.
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E7)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)7,(ushort)7,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)7,(ushort)7,tListItemFlags.kListItem_Permitted);
 			}
 			// Cleared only after every entry has its final flags, so anything that checks this
 			// flag never sees a half-built list marked as done.
-			me.AttributeDelFlags(attr,idx,(tAttributeFlags)eAttributeFlagsIdx.changing);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.flAttrState_dirty);
 			// Observers are told last, so they read the finished availability and the cleared
 			// changing state together.
 			me.AttributeInformObservers(attr, idx);
@@ -81,45 +72,45 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx_GasTB_0_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) 
 		{
-			((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).ResetItem_Flags((tListItemFlags)eListItemFlagsIdx.available);
+			((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).ResetItem_Flags(tListItemFlags.kListItem_Permitted);
 			// Entry n becomes available only when bit En is set. A zero permitted value leaves
 			// every target entry unavailable, because nothing but the reset above has touched
 			// them.
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E0)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)0,(ushort)0,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)0,(ushort)0,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E1)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)1,(ushort)1,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)1,(ushort)1,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E2)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)2,(ushort)2,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)2,(ushort)2,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E3)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)3,(ushort)3,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)3,(ushort)3,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E4)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)4,(ushort)4,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)4,(ushort)4,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E5)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)5,(ushort)5,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)5,(ushort)5,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E6)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)6,(ushort)6,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)6,(ushort)6,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E7)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)7,(ushort)7,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)7,(ushort)7,tListItemFlags.kListItem_Permitted);
 			}
 			// Cleared after all eight bits have been applied, so the flag never drops while the
 			// list is still partly built.
-			me.AttributeDelFlags(attr,idx,(tAttributeFlags)eAttributeFlagsIdx.changing);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.flAttrState_dirty);
 			// Told last, so observers see the final list and the cleared flag together.
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -130,43 +121,43 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx_GasTB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) 
 		{
-			((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).ResetItem_Flags((tListItemFlags)eListItemFlagsIdx.available);
+			((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).ResetItem_Flags(tListItemFlags.kListItem_Permitted);
 			// Same mapping as above: bit En allows entry n, and entries after 7 stay unavailable.
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E0)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)0,(ushort)0,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)0,(ushort)0,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E1)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)1,(ushort)1,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)1,(ushort)1,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E2)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)2,(ushort)2,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)2,(ushort)2,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E3)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)3,(ushort)3,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)3,(ushort)3,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E4)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)4,(ushort)4,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)4,(ushort)4,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E5)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)5,(ushort)5,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)5,(ushort)5,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E6)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)6,(ushort)6,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)6,(ushort)6,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E7)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)7,(ushort)7,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)7,(ushort)7,tListItemFlags.kListItem_Permitted);
 			}
 			// Cleared only once the list is complete. If a cast above throws, this line is not
 			// reached.
-			me.AttributeDelFlags(attr,idx,(tAttributeFlags)eAttributeFlagsIdx.changing);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -176,43 +167,43 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx_GasTB_0_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) 
 		{
-			((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).ResetItem_Flags((tListItemFlags)eListItemFlagsIdx.available);
+			((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).ResetItem_Flags(tListItemFlags.kListItem_Permitted);
 			// With only E1 set, for example, entry 1 is the single available entry after this run.
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E0)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)0,(ushort)0,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)0,(ushort)0,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E1)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)1,(ushort)1,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)1,(ushort)1,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E2)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)2,(ushort)2,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)2,(ushort)2,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E3)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)3,(ushort)3,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)3,(ushort)3,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E4)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)4,(ushort)4,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)4,(ushort)4,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E5)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)5,(ushort)5,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)5,(ushort)5,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E6)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)6,(ushort)6,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)6,(ushort)6,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E7)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)7,(ushort)7,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)7,(ushort)7,tListItemFlags.kListItem_Permitted);
 			}
 			// Order matters here as in the other lists: flags first, then the changing state, then
 			// observers.
-			me.AttributeDelFlags(attr,idx,(tAttributeFlags)eAttributeFlagsIdx.changing);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -222,42 +213,42 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx_Display2LTB_0_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) 
 		{
-			((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).ResetItem_Flags((tListItemFlags)eListItemFlagsIdx.available);
+			((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).ResetItem_Flags(tListItemFlags.kListItem_Permitted);
 			// Bit En allows entry n, so the list must keep the same order as the permitted bits.
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E0)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)0,(ushort)0,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)0,(ushort)0,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E1)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)1,(ushort)1,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)1,(ushort)1,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E2)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)2,(ushort)2,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)2,(ushort)2,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E3)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)3,(ushort)3,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)3,(ushort)3,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E4)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)4,(ushort)4,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)4,(ushort)4,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E5)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)5,(ushort)5,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)5,(ushort)5,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E6)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)6,(ushort)6,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)6,(ushort)6,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E7)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)7,(ushort)7,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)7,(ushort)7,tListItemFlags.kListItem_Permitted);
 			}
 			// Cleared after the last bit so the changing state covers the whole rebuild.
-			me.AttributeDelFlags(attr,idx,(tAttributeFlags)eAttributeFlagsIdx.changing);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -266,43 +257,43 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx_Display2LTB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) 
 		{
-			((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).ResetItem_Flags((tListItemFlags)eListItemFlagsIdx.available);
+			((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).ResetItem_Flags(tListItemFlags.kListItem_Permitted);
 			// Each check rereads the parameter with this idx, so the list follows the permitted
 			// value of the same view.
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E0)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)0,(ushort)0,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)0,(ushort)0,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E1)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)1,(ushort)1,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)1,(ushort)1,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E2)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)2,(ushort)2,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)2,(ushort)2,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E3)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)3,(ushort)3,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)3,(ushort)3,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E4)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)4,(ushort)4,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)4,(ushort)4,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E5)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)5,(ushort)5,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)5,(ushort)5,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E6)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)6,(ushort)6,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)6,(ushort)6,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E7)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)7,(ushort)7,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)7,(ushort)7,tListItemFlags.kListItem_Permitted);
 			}
 			// Changing state ends only once every entry has its final flag.
-			me.AttributeDelFlags(attr,idx,(tAttributeFlags)eAttributeFlagsIdx.changing);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -311,43 +302,43 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx_Display2LTB_0_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx) 
 		{
-			((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).ResetItem_Flags((tListItemFlags)eListItemFlagsIdx.available);
+			((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).ResetItem_Flags(tListItemFlags.kListItem_Permitted);
 			// With the permitted value at zero, no entry is available. Observers are still
 			// informed below.
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E0)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)0,(ushort)0,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)0,(ushort)0,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E1)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)1,(ushort)1,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)1,(ushort)1,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E2)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)2,(ushort)2,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)2,(ushort)2,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E3)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)3,(ushort)3,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)3,(ushort)3,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E4)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)4,(ushort)4,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)4,(ushort)4,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E5)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)5,(ushort)5,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)5,(ushort)5,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E6)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)6,(ushort)6,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)6,(ushort)6,tListItemFlags.kListItem_Permitted);
 			}
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E7)) 
 			{
-				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)7,(ushort)7,(tListItemFlags)eListItemFlagsIdx.available);
+				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)7,(ushort)7,tListItemFlags.kListItem_Permitted);
 			}
 			// Cleared after all entries are final, then observers are informed on the next line.
-			me.AttributeDelFlags(attr,idx,(tAttributeFlags)eAttributeFlagsIdx.changing);
+			me.AttributeDelFlags(attr,idx,tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
 	}

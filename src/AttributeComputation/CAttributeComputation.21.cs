@@ -1,8 +1,5 @@
 using DeviceDriver.Types;
 using Types;
-using DeviceDriver.Construction;
-using ConstructionWidgetBase;
-using Globals.GlobalFunctions;
 using DeviceDriver.DeviceInteraction;
 
 
@@ -23,7 +20,7 @@ namespace DeviceDriver.AttributeComputation
                 // clear all flags
                 // ===============
 
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.kListItem_Permitted);
 
 
 
@@ -37,35 +34,35 @@ namespace DeviceDriver.AttributeComputation
                     // a mask of 0x09 (binary 0000 1001) enables items 0 and 3 and leaves items 1,
                     // 2 and 4 to 7 disabled, while a mask of 0 leaves the whole list disabled.
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x01) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.kListItem_Permitted);
                     }
                     // Each check fetches and casts the parameter and the attribute again. If
                     // either value is not of the cast type, an InvalidCastException stops the
                     // method here. The list is then left partly updated and the CHANGED flag stays
                     // set, because the steps below are skipped.
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x02) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x04) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x08) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x10) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x20) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x40) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.kListItem_Permitted);
                     }
                     // 0x80 is the last bit tested, so only bits 0 to 7 of the value count. Higher
                     // bits are ignored, and any list item past index 7 stays disabled after the
                     // reset.
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x80) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.kListItem_Permitted);
                     }
                 }
 
@@ -75,7 +72,7 @@ namespace DeviceDriver.AttributeComputation
                 // delete the CHANGED-flag and notify ALL observers
                 // =====================================
 
-                me.AttributeDelFlags(attr, idx, global::Types.CSubject.FLAG.CHANGED);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
                 // This comes only after every flag is final, so what observers are told about is
                 // the finished list. They are informed even when the enabled items come out the
                 // same as before.
@@ -93,7 +90,7 @@ namespace DeviceDriver.AttributeComputation
                 // clear all flags
                 // ===============
 
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.kListItem_Permitted);
 
 
 
@@ -105,28 +102,28 @@ namespace DeviceDriver.AttributeComputation
                     // Bit n maps to item n, as in the other lists. For example, a mask of 0x81
                     // enables only items 0 and 7.
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x01) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x02) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x04) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x08) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x10) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x20) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x40) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x80) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.kListItem_Permitted);
                     }
                 }
 
@@ -136,7 +133,7 @@ namespace DeviceDriver.AttributeComputation
                 // delete the CHANGED-flag and notify ALL observers
                 // =====================================
 
-                me.AttributeDelFlags(attr, idx, global::Types.CSubject.FLAG.CHANGED);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
                 // Clearing CHANGED and then notifying must stay at the end, after the last
                 // SetItem_Flags call. Otherwise observers could be informed while items are still
                 // disabled from the reset.
@@ -154,7 +151,7 @@ namespace DeviceDriver.AttributeComputation
                 // clear all flags
                 // ===============
 
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.kListItem_Permitted);
 
 
 
@@ -166,30 +163,30 @@ namespace DeviceDriver.AttributeComputation
                     // Starts from the fully disabled list left by the reset. For example, a mask
                     // of 0x18 enables items 3 and 4 only.
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x01) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x02) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x04) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x08) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x10) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x20) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x40) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.kListItem_Permitted);
                     }
                     // The top bit of the byte closes the range, so a mode list of block 1 can show
                     // at most eight enabled items.
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x80) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.kListItem_Permitted);
                     }
                 }
 
@@ -199,7 +196,7 @@ namespace DeviceDriver.AttributeComputation
                 // delete the CHANGED-flag and notify ALL observers
                 // =====================================
 
-                me.AttributeDelFlags(attr, idx, global::Types.CSubject.FLAG.CHANGED);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
                 // Observers are told after CHANGED is removed, so they see the attribute as up to
                 // date while they handle the notification.
                 me.AttributeInformObservers(attr, idx);        
@@ -217,7 +214,7 @@ namespace DeviceDriver.AttributeComputation
                 // clear all flags
                 // ===============
 
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.kListItem_Permitted);
 
 
 
@@ -229,28 +226,28 @@ namespace DeviceDriver.AttributeComputation
                     // A mask of 0xFF enables items 0 to 7, and a mask of 0 leaves every item
                     // disabled, because nothing below re-enables what the reset cleared.
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x01) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x02) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x04) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x08) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x10) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x20) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x40) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x80) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.kListItem_Permitted);
                     }
                 }
 
@@ -260,7 +257,7 @@ namespace DeviceDriver.AttributeComputation
                 // delete the CHANGED-flag and notify ALL observers
                 // =====================================
 
-                me.AttributeDelFlags(attr, idx, global::Types.CSubject.FLAG.CHANGED);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
                 // This runs whether or not any bit was set, so clearing all permitted modes still
                 // reaches every observer.
                 me.AttributeInformObservers(attr, idx);        
@@ -276,7 +273,7 @@ namespace DeviceDriver.AttributeComputation
                 // clear all flags
                 // ===============
 
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.kListItem_Permitted);
 
 
 
@@ -288,29 +285,29 @@ namespace DeviceDriver.AttributeComputation
                     // The checks are independent and none of them clears a flag, so their order
                     // does not change the result, provided the reset has run first.
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x01) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x02) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x04) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x08) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x10) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x20) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x40) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.kListItem_Permitted);
                     }
                     // Items beyond index 7, if the list has any, are never re-enabled here.
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x80) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.kListItem_Permitted);
                     }
                 }
 
@@ -320,7 +317,7 @@ namespace DeviceDriver.AttributeComputation
                 // delete the CHANGED-flag and notify ALL observers
                 // =====================================
 
-                me.AttributeDelFlags(attr, idx, global::Types.CSubject.FLAG.CHANGED);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
                 // This has to stay last, after all eight checks, so the notification carries the
                 // completed enabled set.
                 me.AttributeInformObservers(attr, idx);        
@@ -337,7 +334,7 @@ namespace DeviceDriver.AttributeComputation
                 // clear all flags
                 // ===============
 
-                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags(tListItemFlags.kListItem_Permitted);
 
 
 
@@ -349,30 +346,30 @@ namespace DeviceDriver.AttributeComputation
                     // For example, a mask of 0x06 enables items 1 and 2. Every other item keeps
                     // the disabled state from the reset.
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x01) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(0, 0, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x02) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x04) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(2, 2, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x08) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(3, 3, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x10) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(4, 4, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x20) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(5, 5, tListItemFlags.kListItem_Permitted);
                     }
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x40) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(6, 6, tListItemFlags.kListItem_Permitted);
                     }
                     // Bit 7 is the last one tested, so any higher bits in the value never affect
                     // this list.
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_2_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x80) != 0) {
-                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, ListDefs.LISTITEM_FLAGS.BIT_STATE_ENABLED);
+                        ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(7, 7, tListItemFlags.kListItem_Permitted);
                     }
                 }
 
@@ -382,7 +379,7 @@ namespace DeviceDriver.AttributeComputation
                 // delete the CHANGED-flag and notify ALL observers
                 // =====================================
 
-                me.AttributeDelFlags(attr, idx, global::Types.CSubject.FLAG.CHANGED);
+                me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
                 // As in the other lists, CHANGED is cleared before observers are informed, and
                 // they are informed even if the mask left no item enabled.
                 me.AttributeInformObservers(attr, idx);        

@@ -1,20 +1,8 @@
 using DeviceDriver.Types;
 
 using Types;
-using CfgDT.ConfigTables;
-using CfgDT.ConfigMIBs;
-using CfgDT.ConfigDD;
-using DeviceDriver.AlertControl;
 using DeviceDriver.DeviceInteraction;
-using DeviceDriver.DebuggingAndDataView;
-using DeviceDriver.UserDialogs;
 using DeviceDriver.AttributeComputation;
-using DeviceDriver.FolderTree;
-using DeviceDriver.Methods;
-using DeviceDriver.UnitConversion;
-using ZDD_ForDDMethods;
-using ZDD_ForMethods;
-using ZDD_FromDT;
 
 
 namespace DeviceDriver.AttributeComputation{
@@ -29,28 +17,28 @@ namespace DeviceDriver.AttributeComputation{
         private static void StartCompute_attrIdx___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         //---------------------------------------------
         {
-          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.VALID_ENTRY );
+          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.kListItem_Permitted );
 
             // Bit n of the permitted mask enables list entry n, so the list order must match the
             // bit order of the mask. For example, a mask of 0x0A (bits 1 and 3) leaves only
             // entries 1 and 3 valid.
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.kListItem_Permitted );}
             // The mask is read again for each bit with the same idx, so the online and offline
             // views each follow their own permitted value. The cast throws InvalidCastException if
             // the stored parameter is not a CAttrValueBitEnum1.
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.kListItem_Permitted );}
             // Only the low eight bits are tested. A set bit at 0x100 or above never enables an
             // entry, and the list is not expected to hold more than eight entries.
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.kListItem_Permitted );}
           // This runs only after every entry is settled. The attribute counts as defined even when
           // the mask is zero and no entry is valid, so an empty choice list is a real result and
           // not a missing one.
-          me.AttributeDelFlags(attr,idx, tAttributeFlags.ATTR_VALUE_UNDEFINED);
+          me.AttributeDelFlags(attr,idx, tAttributeFlags.flAttrState_dirty);
           // Observers are told last, so they read the finished entry flags and not a partly built
           // list.
           me.AttributeInformObservers(  attr,  idx);
@@ -63,20 +51,20 @@ namespace DeviceDriver.AttributeComputation{
         private static void StartCompute_attrIdx___analog_input_block_4_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         //---------------------------------------------
         {
-          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.VALID_ENTRY );
+          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.kListItem_Permitted );
 
             // Same mapping as above: bit n of the mask enables entry n, and entries stay invalid
             // after the reset unless their bit is set.
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.kListItem_Permitted );}
           // The undefined flag is cleared even if no bit was set, matching the other mode lists.
-          me.AttributeDelFlags(attr,idx, tAttributeFlags.ATTR_VALUE_UNDEFINED);
+          me.AttributeDelFlags(attr,idx, tAttributeFlags.flAttrState_dirty);
           me.AttributeInformObservers(  attr,  idx);
         }
 
@@ -87,21 +75,21 @@ namespace DeviceDriver.AttributeComputation{
         private static void StartCompute_attrIdx___discrete_output_block_0_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         //---------------------------------------------
         {
-          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.VALID_ENTRY );
+          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.kListItem_Permitted );
 
             // Bit 0 (0x001) maps to entry 0, up to bit 7 (0x080) for entry 7. A mask of 0x81
             // enables only the first and last entries.
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.kListItem_Permitted );}
           // Mark the value defined only after all eight bits have been checked, so a reader never
           // sees a defined list that is still being filled.
-          me.AttributeDelFlags(attr,idx, tAttributeFlags.ATTR_VALUE_UNDEFINED);
+          me.AttributeDelFlags(attr,idx, tAttributeFlags.flAttrState_dirty);
           me.AttributeInformObservers(  attr,  idx);
         }
 
@@ -112,19 +100,19 @@ namespace DeviceDriver.AttributeComputation{
         private static void StartCompute_attrIdx___discrete_output_block_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         //---------------------------------------------
         {
-          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.VALID_ENTRY );
+          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.kListItem_Permitted );
 
             // The reset above is required. Without it, bits cleared in the mask would keep their
             // entries valid from an earlier computation.
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.VALID_ENTRY );}
-          me.AttributeDelFlags(attr,idx, tAttributeFlags.ATTR_VALUE_UNDEFINED);
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.kListItem_Permitted );}
+          me.AttributeDelFlags(attr,idx, tAttributeFlags.flAttrState_dirty);
           // Notify only after the undefined flag is gone, so observers see a defined value.
           me.AttributeInformObservers(  attr,  idx);
         }
@@ -136,19 +124,19 @@ namespace DeviceDriver.AttributeComputation{
         private static void StartCompute_attrIdx___discrete_output_block_0_PARAM5_MODE_BLK4_NORMAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         //---------------------------------------------
         {
-          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.VALID_ENTRY );
+          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.kListItem_Permitted );
 
             // Each check reads the parameter for this idx only, so an online change does not alter
             // the offline list.
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.VALID_ENTRY );}
-          me.AttributeDelFlags(attr,idx, tAttributeFlags.ATTR_VALUE_UNDEFINED);
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.kListItem_Permitted );}
+          me.AttributeDelFlags(attr,idx, tAttributeFlags.flAttrState_dirty);
           me.AttributeInformObservers(  attr,  idx);
         }
 
@@ -159,20 +147,20 @@ namespace DeviceDriver.AttributeComputation{
         private static void StartCompute_attrIdx___analog_output_block_0_PARAM5_MODE_BLK1_TARGET_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
         //---------------------------------------------
         {
-          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.VALID_ENTRY );
+          ((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).ResetItem_Flags(  tListItemFlags.kListItem_Permitted );
 
             // Bit n enables entry n. A mask of 0x10 leaves entry 4 as the only valid choice.
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.VALID_ENTRY );}
-            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.VALID_ENTRY );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x001) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 0,  0,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x002) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 1,  1,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x004) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 2,  2,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x008) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 3,  3,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x010) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 4,  4,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.kListItem_Permitted );}
+            if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.kListItem_Permitted );}
           // The undefined flag is cleared after the flags are final. If the permitted mask is
           // zero, the list is defined but has no valid entry.
-          me.AttributeDelFlags(attr,idx, tAttributeFlags.ATTR_VALUE_UNDEFINED);
+          me.AttributeDelFlags(attr,idx, tAttributeFlags.flAttrState_dirty);
           // Observers run after the flags and the undefined state are both final.
           me.AttributeInformObservers(  attr,  idx);
         }

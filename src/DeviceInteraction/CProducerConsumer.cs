@@ -74,7 +74,7 @@ namespace DeviceDriver.DeviceInteraction
 
         public IAttributeComputationProdCons_ForDeviceInteraction AttributeComputationProdCons { get; set; }
         internal bool UpDownloadActive;
-        internal eRefreshMode RefreshMode = eRefreshMode.rmDeviceData;
+        internal int RefreshMode;
 
         public CProducerConsumer(CSDKModule sdkModule)
         {
@@ -221,7 +221,7 @@ namespace DeviceDriver.DeviceInteraction
         }
 
         /// <summary>Writes a value: offline into the store, online down to the device first.</summary>
-        public void SetValue(eParamIdx param, eOnOfflineIdx OnOffl, object value, tSetValueCallBack callback)
+        public void SetValue(eParamIdx param, eOnOfflineIdx OnOffl, object value, tSetValueCallBack callback = null)
         {
             IParamValue v = m_Value[(int)param, (int)OnOffl];
             CAttrValueSingleValueBase newValue = (CAttrValueSingleValueBase)Param_const[(int)param].create();

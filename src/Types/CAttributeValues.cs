@@ -5,7 +5,7 @@ using System.Text;
 namespace DeviceDriver.Types
 {
     /// <summary>A parameter value as the device side hands it out: live, and convertible to bytes.</summary>
-    public interface IParamValue : global::Types.IAttributeValueBase
+    public interface IParamValue : global::Types.IAttrValueSingleValueBase
     {
         byte[] GetValueBytes();
         /// <summary>Reads the value from buf at offset and advances offset past it.</summary>
@@ -297,6 +297,34 @@ namespace DeviceDriver.Types
             StringBuilder sb = new StringBuilder("[");
             for (int i = 0; i < m_ItemFlags.Length; i++) sb.Append(i == 0 ? "" : " ").Append((int)m_ItemFlags[i]);
             return sb.Append("]").ToString();
+        }
+    }
+
+    /// <summary>
+    /// An enumeration: each item's value (ItemNo) and its label, the attribute that holds the
+    /// item's string id.
+    /// </summary>
+    public partial class CAttrValueEnumList
+    {
+        private readonly uint[] m_ItemNo;
+
+        public CAttrValueEnumList() : this(new uint[0], new eAttributeIdx[0]) { }
+
+        public CAttrValueEnumList(uint[] itemNo, eAttributeIdx[] labels) : base(itemNo.Length)
+        {
+            m_ItemNo = itemNo;
+            m_References = labels;
+        }
+
+        /// <summary>The item whose value is value, or -1.</summary>
+        public int GetItem_ItemNo(uint value)
+        {
+            return Array.IndexOf(m_ItemNo, value);
+        }
+
+        public eAttributeIdx GetItem_Label(ushort item)
+        {
+            return m_References[item];
         }
     }
 

@@ -66,6 +66,20 @@ namespace Types
         DevParamFlag_private = 0x80000000,
     }
 
+    /// <summary>The bits of a one-byte bit enumeration, bit n as En.</summary>
+    [Flags]
+    public enum eBitEnum1
+    {
+        E0 = 0x01,
+        E1 = 0x02,
+        E2 = 0x04,
+        E3 = 0x08,
+        E4 = 0x10,
+        E5 = 0x20,
+        E6 = 0x40,
+        E7 = 0x80,
+    }
+
     /// <summary>Flags of one item of a list attribute, kept per item.</summary>
     [Flags]
     public enum tListItemFlags
@@ -105,10 +119,13 @@ namespace Types
         OctetString,
     }
 
-    public enum eRefreshMode
+    /// <summary>
+    /// The device side's refresh mode, a number: OFF keeps the values that a changed unit or
+    /// refresh relation would otherwise discard so that they are read again.
+    /// </summary>
+    public static class eRefreshMode
     {
-        OFF,
-        rmDeviceData,
+        public const int OFF = 1;
     }
 
     public enum eChangeScopeStatus

@@ -121,6 +121,62 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
+        public void AnalogInputModeListFollowsPermittedBitsOnline()
+        {
+            eAttributeIdx list = eAttributeIdx.attrIdx___analog_input_block_0_PARAM5_MODE_BLK1_TARGET_enumerated;
+            m_AC.StartObserve(list, eOnOfflineIdx.Online, m_Observer);
+            WaitFor(list + " Online [0 0 0 1 1 1 1 1]");
+            Set(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED, 0x19);
+            WaitFor(list + " Online [1 0 0 1 1 0 0 0]");
+        }
+
+        [Fact]
+        public void OutScaleUnitChangeRescalesTheLimitsOnline()
+        {
+            eAttributeIdx relation = eAttributeIdx.attrIdx___analog_input_block_3_UNIT2___unit_ai_out_cil_unit_relation_attr;
+            eAttributeIdx limit = eAttributeIdx.attrIdx___analog_input_block_3_PARAM28_HI_LIM__ParamValueAttr;
+            m_AC.StartObserve(relation, eOnOfflineIdx.Online, m_Observer);
+            Set(eParamIdx.idxParam___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX, 1322);
+            WaitFor(relation + " Online 1322");
+            Set(eParamIdx.idxParam___analog_input_block_3_PARAM28_HI_LIM, 1);
+            m_AC.StartObserve(limit, eOnOfflineIdx.Online, m_Observer);
+            WaitFor(limit + " Online 1");
+            Set(eParamIdx.idxParam___analog_input_block_3_PARAM11_OUT_SCALE3_UNITS_INDEX, 1324);
+            WaitFor(limit + " Online 3600");
+        }
+
+        [Fact]
+        public void RefreshRelationReadsItsParameterAgainAfterAChange()
+        {
+            eAttributeIdx value = eAttributeIdx.attrIdx_TmassTB_0_PARAM61_SUPERVISIONSIMVAL__ParamValueAttr;
+            m_AC.StartObserve(value, eOnOfflineIdx.Online, m_Observer);
+            WaitFor(value + " Online 0");
+            var direct = (IAttributeComputationDirect_ForDDMethods)m_Driver.AttributeComputationDirect;
+            ((CSDKModule)direct.SDKModule).WriteItem((uint)direct.DeviceInteraction.DevParameterGetTLOId(eParamIdx.idxParam_TmassTB_0_PARAM61_SUPERVISIONSIMVAL), new byte[] { 0x40, 0xE0, 0, 0 });
+            Set(eParamIdx.idxParam_TmassTB_0_PARAM60_SUPERVISIONSIMMEASVAR, 2);
+            WaitFor(value + " Online 7");
+        }
+
+        [Fact]
+        public void MaximumValueFollowsMaxNotify()
+        {
+            eAttributeIdx max = eAttributeIdx.attrIdx___resource_block_2_0_PARAM32_LIM_NOTIFY_cil_maximum_value_attr_0;
+            m_AC.StartObserve(max, eOnOfflineIdx.Online, m_Observer);
+            Set(eParamIdx.idxParam___resource_block_2_0_PARAM31_MAX_NOTIFY, 7);
+            WaitFor(max + " Online 7");
+        }
+
+        [Fact]
+        public void OfflineMenuItemsDisabledFollowLocking()
+        {
+            eAttributeIdx menu = eAttributeIdx.attrIdx_DTMObjects_0_MENU51_FFPARABLOCK1_MENU_OFFLINE_cil_menu_items_attr;
+            m_AC.StartObserve(menu, eOnOfflineIdx.Offline, m_Observer);
+            WaitFor(menu + " Offline [4 4 0 4]");
+            m_AC.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING), eOnOfflineIdx.Offline, 2, null);
+            WaitFor(menu + " Offline [4 4 4 4]");
+        }
+
+        [Fact]
         public void ModeListFollowsPermittedBits()
         {
             eAttributeIdx list = eAttributeIdx.attrIdx___analog_output_block_0_PARAM5_MODE_BLK2_ACTUAL_enumerated;

@@ -74,5 +74,13 @@ namespace DeviceDriver.Tests
             Assert.False(CAttributeIdx.IsValueAttrIdx(eAttributeIdx.AttributeOffset_Lastcil_method_parameter_decls));
             Assert.True(CAttributeIdx.IsMethodAttrIdx(eAttributeIdx.attrIdx___DDC_addons_0_METHOD2___DDC__PerformIdentCheck_cil_method_definition_attr));
         }
+
+        [Fact]
+        public void UnitConversionScalesWithinAQuantityOnly()
+        {
+            Assert.Equal(212, CUnitConversion.UnitConversion(1002, 100, 1001), 9);
+            Assert.Equal(5, CUnitConversion.UnitConversion(1137, 5, 1322));
+            Assert.Equal(5, CUnitConversion.UnitConversion(0, 5, 1322));
+        }
     }
 }
