@@ -38,7 +38,7 @@ namespace Frame
                             ac.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(Param(w[1])), ds, w[2],
                                 (param, d, ok) => Console.WriteLine("SETVALUE " + (eParamIdx)param + " " + d + " " + (ok ? "done" : "failed")));
                             break;
-                        case "method": ac.TriggerMethodExecute(Attr(w[1]), eOnOfflineIdx.Online, true, true, done); break;
+                        case "method": ac.TriggerMethodExecute(Attr(w[1]), ds, true, true, done); break;
                         case "copy": ac.CopyDataset(Dataset(w, 1), Dataset(w, 2), done); break;
                         case "refresh": ac.RefreshDataset(Dataset(w, 1), done); break;
                         case "getod": ac.TriggerGetOD(done); break;

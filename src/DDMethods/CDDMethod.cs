@@ -1246,8 +1246,8 @@ hardware lock is active
 
 		public bool WaitGetReceivedData(int timeOutMsec, out global::Types.IAttributeValueBase value, out global::Types.tAttributeFlags attrflags, out global::Types.tParamFlags paramflags, out int Attr, out global::Types.eOnOfflineIdx Status)
 		{
-			bool timeout = !_ReceivedEvent.WaitOne(timeOutMsec, false);
-			if (!timeout)
+			bool timeout = _receivedCallbacks.Count == 0 && !_ReceivedEvent.WaitOne(timeOutMsec, false);
+			if (!timeout && _receivedCallbacks.Count > 0)
 			{
 				lock (_receivedCallbacks.SyncRoot)
 				{

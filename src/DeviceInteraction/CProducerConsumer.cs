@@ -206,17 +206,25 @@ namespace DeviceDriver.DeviceInteraction
             Changed(param, OnOffl);
         }
 
-        /// <summary>Brings back the default value; an online value still required is read again.</summary>
+        /// <summary>
+        /// An online value still required is read again (its dependents wait for it, and it keeps
+        /// its old value until then); otherwise the default value comes back.
+        /// </summary>
         public void Destroy(eParamIdx param, eOnOfflineIdx OnOffl)
         {
-            IParamValue v = m_Value[(int)param, (int)OnOffl];
-            int offset = 0;
-            lock (v) v.SetValueBytes(Param_const[(int)param].create().GetValueBytes(), ref offset);
             if (OnOffl == eOnOfflineIdx.Online && !IsLocal(param))
             {
                 ChangeFlags(param, OnOffl, tParamFlags.flParam_state_OnlineAvailable, false, false);
-                if (m_Required[(int)param, (int)OnOffl] > 0) { DevParameterUpdate(param, OnOffl); return; }
+                if (m_Required[(int)param, (int)OnOffl] > 0)
+                {
+                    ChangeFlags(param, OnOffl, tParamFlags.DevParamFlag_with_req_computation, true, true);
+                    DevParameterUpdate(param, OnOffl);
+                    return;
+                }
             }
+            IParamValue v = m_Value[(int)param, (int)OnOffl];
+            int offset = 0;
+            lock (v) v.SetValueBytes(Param_const[(int)param].create().GetValueBytes(), ref offset);
             Changed(param, OnOffl);
         }
 

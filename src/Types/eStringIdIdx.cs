@@ -1,8 +1,9 @@
 namespace DeviceDriver.Types
 {
     /// <summary>
-    /// Ids of the unit texts; a unit-string attribute holds one of them (unit code n of the mass
-    /// flow gives 6 + n). The ids run in the order the unit lists first name them, from 6.
+    /// Ids of the unit texts and of the identity check's status texts; a unit-string attribute
+    /// holds one of them (unit code n of the mass flow gives 6 + n). The unit ids run in the order
+    /// the unit lists first name them, from 6.
     /// </summary>
     public enum eStringIdIdx
     {
@@ -75,5 +76,11 @@ namespace DeviceDriver.Types
         idxString_SET_MCAL_PER_M,
         idxString_SET_MCAL_PER_H,
         idxString_SET_MCAL_PER_D,
+        idxString_IDENT_CHECK_OK,
+        idxString_IDENT_CHECK_MAN_ID_FAILED,
+        idxString_IDENT_CHECK_DEV_TYPE_FAILED,
+        idxString_IDENT_CHECK_DEV_REV_FAILED,
+        idxString_IDENT_CHECK_COMM_FAILED,
+        idxString_EDD_ENGINE_STATE_ONLINE,
     }
 }

@@ -79,9 +79,13 @@ namespace SDKFFPROTOCOLLib
             }
         }
 
-        /// <summary>Returns a copy of the item's bytes, or length zero bytes if the item was never set.</summary>
+        /// <summary>
+        /// Returns a copy of the item's bytes, or length zero bytes if the item was never set,
+        /// after the device's response time.
+        /// </summary>
         public byte[] Read(uint itemId, int length)
         {
+            Thread.Sleep(20);
             lock (sync)
             {
                 CheckConnected();

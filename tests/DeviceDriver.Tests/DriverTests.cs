@@ -75,9 +75,11 @@ namespace DeviceDriver.Tests
             WaitFor(handling + " Online eHandling_ReadWrite");
         }
 
-        private void Set(eParamIdx param, object value)
+        private void Set(eParamIdx param, object value, eOnOfflineIdx dataset = eOnOfflineIdx.Online)
         {
-            m_AC.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(param), eOnOfflineIdx.Online, value, null);
+            var done = new ManualResetEvent(false);
+            m_AC.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(param), dataset, value, (p, ds, ok) => done.Set());
+            Assert.True(done.WaitOne(10000));
         }
 
         [Fact]
@@ -172,8 +174,82 @@ namespace DeviceDriver.Tests
             eAttributeIdx menu = eAttributeIdx.attrIdx_DTMObjects_0_MENU51_FFPARABLOCK1_MENU_OFFLINE_cil_menu_items_attr;
             m_AC.StartObserve(menu, eOnOfflineIdx.Offline, m_Observer);
             WaitFor(menu + " Offline [4 4 0 4]");
-            m_AC.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING), eOnOfflineIdx.Offline, 2, null);
+            Set(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, 2, eOnOfflineIdx.Offline);
             WaitFor(menu + " Offline [4 4 4 4]");
+        }
+
+        private eMethodExecStatus RunMethod(eAttributeIdx method, eOnOfflineIdx ds)
+        {
+            var done = new ManualResetEvent(false);
+            var status = eMethodExecStatus.abortedStatus;
+            m_AC.TriggerMethodExecute(method, ds, true, true, s => { status = s; done.Set(); });
+            Assert.True(done.WaitOne(20000));
+            return status;
+        }
+
+        private object Value(eParamIdx param, eOnOfflineIdx ds)
+        {
+            var direct = (IAttributeComputationDirect_ForDDMethods)m_Driver.AttributeComputationDirect;
+            return ((CAttrValueSingleValueBase)direct.DeviceInteraction.DevParameterGetValue(param, ds)).GetValueAnyType();
+        }
+
+        [Fact]
+        public void SetDownloadActiveSetsTheDownloadFlag()
+        {
+            Assert.Equal(eMethodExecStatus.succeededStatus, RunMethod(eAttributeIdx.attrIdx_DTMObjects_0_METHOD1_SetDownloadActive_cil_method_definition_attr, eOnOfflineIdx.Online));
+            Assert.Equal((byte)1, Value(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, eOnOfflineIdx.Online));
+        }
+
+        [Fact]
+        public void CheckHardwareLockAbortsWhileTheDeviceIsLocked()
+        {
+            eAttributeIdx check = eAttributeIdx.attrIdx___resource_block_2_0_METHOD2_CheckHardwareLock_cil_method_definition_attr;
+            Assert.Equal(eMethodExecStatus.succeededStatus, RunMethod(check, eOnOfflineIdx.Online));
+            Set(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, 2);
+            Assert.Equal(eMethodExecStatus.abortedStatus, RunMethod(check, eOnOfflineIdx.Online));
+        }
+
+        [Fact]
+        public void SetAccessModeWithThePrivateCodeUnlocks()
+        {
+            Set(eParamIdx.idxParam_Display2LTB_0_PARAM14_HMIPRIVATECODE, 1234, eOnOfflineIdx.Offline);
+            Set(eParamIdx.idxParam_Display2LTB_0_PARAM11_HMIACCESSCODE, 1234, eOnOfflineIdx.Offline);
+            Assert.Equal(eMethodExecStatus.succeededStatus, RunMethod(eAttributeIdx.attrIdx_DTMObjects_0_METHOD5_set_Access_Mode_cil_method_definition_attr, eOnOfflineIdx.Offline));
+            Assert.Equal((byte)1, Value(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, eOnOfflineIdx.Offline));
+            Assert.Equal(0f, Value(eParamIdx.idxParam_Display2LTB_0_PARAM11_HMIACCESSCODE, eOnOfflineIdx.Offline));
+        }
+
+        [Fact]
+        public void DownloadPutsTheInstantiatedBlocksOutOfService()
+        {
+            Set(eParamIdx.idxParam___analog_input_block_0_LOCAL0__DDC_IsInstantiate, 1);
+            Assert.Equal(eMethodExecStatus.succeededStatus, RunMethod(eAttributeIdx.attrIdx___DDC_addons_0_METHOD1___DDC__method_download_set_device_out_of_service_cil_method_definition_attr, eOnOfflineIdx.Online));
+            Assert.Equal((byte)0x80, Value(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK2_ACTUAL, eOnOfflineIdx.Online));
+        }
+
+        [Fact]
+        public void IdentityCheckReportsOkAndThenTheWrongDeviceType()
+        {
+            var memory = new log4net.Appender.MemoryAppender();
+            log4net.Config.BasicConfigurator.Configure(memory);
+            try
+            {
+                var done = new AutoResetEvent(false);
+                m_AC.TriggerGetOD(s => done.Set());
+                Assert.True(done.WaitOne(20000));
+                Assert.Equal((byte)1, Value(eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult, eOnOfflineIdx.Online));
+                Assert.Equal((byte)1, Value(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, eOnOfflineIdx.Online));
+                var direct = (IAttributeComputationDirect_ForDDMethods)m_Driver.AttributeComputationDirect;
+                ((CSDKModule)direct.SDKModule).WriteItem(331, new byte[] { 0, 0x42 });
+                m_AC.TriggerGetOD(s => done.Set());
+                Assert.True(done.WaitOne(20000));
+                Assert.Equal((byte)3, Value(eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult, eOnOfflineIdx.Online));
+                Assert.Contains(memory.GetEvents(), e => e.LoggerName == typeof(CSDKModule).FullName && e.RenderedMessage.Contains("DEV_TYPE"));
+            }
+            finally
+            {
+                log4net.LogManager.ResetConfiguration();
+            }
         }
 
         [Fact]
