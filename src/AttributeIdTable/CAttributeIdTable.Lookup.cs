@@ -58,12 +58,11 @@ namespace DeviceDriver.AttributeIdTable
             }
             foreach (string name in Enum.GetNames(typeof(eAttributeIdx)))
             {
-                if (!name.EndsWith("_enumerated")) continue;
-                string stem = name.Substring("attrIdx_".Length, name.Length - "attrIdx_".Length - "_enumerated".Length);
-                _TLOAttributes[Key(_TLOIdByName[stem], (int)AttributeComputation.eValueAttributeKind.DetailedStatus)] = (eAttributeIdx)Enum.Parse(typeof(eAttributeIdx), name);
-            }
-            foreach (string name in Enum.GetNames(typeof(eAttributeIdx)))
-            {
+                if (name.EndsWith("_enumerated"))
+                {
+                    string list = name.Substring("attrIdx_".Length, name.Length - "attrIdx_".Length - "_enumerated".Length);
+                    _TLOAttributes[Key(_TLOIdByName[list], (int)AttributeComputation.eValueAttributeKind.DetailedStatus)] = (eAttributeIdx)Enum.Parse(typeof(eAttributeIdx), name);
+                }
                 if (!name.EndsWith("_cil_method_definition_attr")) continue;
                 eAttributeIdx attr = (eAttributeIdx)Enum.Parse(typeof(eAttributeIdx), name);
                 string stem = name.Substring("attrIdx_".Length, name.Length - "attrIdx_".Length - "_cil_method_definition_attr".Length);

@@ -324,7 +324,7 @@ namespace DeviceDriver.Types
 
         public eAttributeIdx GetItem_Label(ushort item)
         {
-            return m_References[item];
+            return GetItem_Reference(item);
         }
     }
 

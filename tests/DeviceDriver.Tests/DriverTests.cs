@@ -56,9 +56,9 @@ namespace DeviceDriver.Tests
             eAttributeIdx unit = eAttributeIdx.attrIdx_TmassTB_0_PARAM27_PROCPARALOWFLOWCUTONVAL_cil_constant_unit_attr;
             m_AC.StartObserve(unit, eOnOfflineIdx.Online, m_Observer);
             WaitFor(unit + " Online 89");
-            m_AC.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam_TmassTB_0_PARAM26_PROCPARAASSIGNLOWFLOW), eOnOfflineIdx.Online, 1, null);
+            Set(eParamIdx.idxParam_TmassTB_0_PARAM26_PROCPARAASSIGNLOWFLOW, 1);
             WaitFor(unit + " Online 6");
-            m_AC.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam_TmassTB_0_PARAM17_SYSUNITMASSFLOW), eOnOfflineIdx.Online, 3, null);
+            Set(eParamIdx.idxParam_TmassTB_0_PARAM17_SYSUNITMASSFLOW, 3);
             WaitFor(unit + " Online 9");
         }
 
@@ -68,10 +68,10 @@ namespace DeviceDriver.Tests
             eAttributeIdx handling = eAttributeIdx.attrIdx_TmassTB_0_PARAM19_SYSUNITPRESSURE_cil_handling_attr;
             m_AC.StartObserve(handling, eOnOfflineIdx.Online, m_Observer);
             WaitFor(handling + " Online eHandling_ReadWrite");
-            m_AC.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING), eOnOfflineIdx.Online, 1, null);
+            Set(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, 1);
             WaitFor(handling + " Online eHandling_ReadOnly");
             lock (m_Seen) m_Seen.Clear();
-            m_AC.SetValue(CAttributeIdx.ParamIdx2ValueAttrIdx(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE), eOnOfflineIdx.Online, 1, null);
+            Set(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, 1);
             WaitFor(handling + " Online eHandling_ReadWrite");
         }
 
@@ -153,8 +153,7 @@ namespace DeviceDriver.Tests
             eAttributeIdx value = eAttributeIdx.attrIdx_TmassTB_0_PARAM61_SUPERVISIONSIMVAL__ParamValueAttr;
             m_AC.StartObserve(value, eOnOfflineIdx.Online, m_Observer);
             WaitFor(value + " Online 0");
-            var direct = (IAttributeComputationDirect_ForDDMethods)m_Driver.AttributeComputationDirect;
-            ((CSDKModule)direct.SDKModule).WriteItem((uint)direct.DeviceInteraction.DevParameterGetTLOId(eParamIdx.idxParam_TmassTB_0_PARAM61_SUPERVISIONSIMVAL), new byte[] { 0x40, 0xE0, 0, 0 });
+            ((CSDKModule)Direct.SDKModule).WriteItem((uint)Direct.DeviceInteraction.DevParameterGetTLOId(eParamIdx.idxParam_TmassTB_0_PARAM61_SUPERVISIONSIMVAL), new byte[] { 0x40, 0xE0, 0, 0 });
             Set(eParamIdx.idxParam_TmassTB_0_PARAM60_SUPERVISIONSIMMEASVAR, 2);
             WaitFor(value + " Online 7");
         }
@@ -187,10 +186,14 @@ namespace DeviceDriver.Tests
             return status;
         }
 
+        private IAttributeComputationDirect_ForDDMethods Direct
+        {
+            get { return (IAttributeComputationDirect_ForDDMethods)m_Driver.AttributeComputationDirect; }
+        }
+
         private object Value(eParamIdx param, eOnOfflineIdx ds)
         {
-            var direct = (IAttributeComputationDirect_ForDDMethods)m_Driver.AttributeComputationDirect;
-            return ((CAttrValueSingleValueBase)direct.DeviceInteraction.DevParameterGetValue(param, ds)).GetValueAnyType();
+            return ((CAttrValueSingleValueBase)Direct.DeviceInteraction.DevParameterGetValue(param, ds)).GetValueAnyType();
         }
 
         [Fact]
@@ -239,8 +242,7 @@ namespace DeviceDriver.Tests
                 Assert.True(done.WaitOne(20000));
                 Assert.Equal((byte)1, Value(eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult, eOnOfflineIdx.Online));
                 Assert.Equal((byte)1, Value(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, eOnOfflineIdx.Online));
-                var direct = (IAttributeComputationDirect_ForDDMethods)m_Driver.AttributeComputationDirect;
-                ((CSDKModule)direct.SDKModule).WriteItem(331, new byte[] { 0, 0x42 });
+                ((CSDKModule)Direct.SDKModule).WriteItem(331, new byte[] { 0, 0x42 });
                 m_AC.TriggerGetOD(s => done.Set());
                 Assert.True(done.WaitOne(20000));
                 Assert.Equal((byte)3, Value(eParamIdx.idxParam___DDC_addons_0_LOCAL37___DDC__IdentCheckResult, eOnOfflineIdx.Online));
@@ -279,12 +281,12 @@ namespace DeviceDriver.Tests
             m_AC.SetValue(eAttributeIdx.attrIdx_TmassTB_0_PARAM17_SYSUNITMASSFLOW__ParamValueAttr, eOnOfflineIdx.Offline, 4, null);
             m_AC.CopyDataset(eOnOfflineIdx.Offline, eOnOfflineIdx.Online, s => { lock (done) done.Add("copy " + s); });
             for (int i = 0; i < 500 && done.Count < 1; i++) Thread.Sleep(20);
-            var di = ((IAttributeComputationDirect_ForDDMethods)m_Driver.AttributeComputationDirect).DeviceInteraction;
+            var di = Direct.DeviceInteraction;
             Assert.Equal((tParamFlags)0, di.DevParameterGetFlags(eParamIdx.last_idxParam) & tParamFlags.DevParamFlag_with_req_computation);
             m_AC.RefreshDataset(eOnOfflineIdx.Offline, s => { lock (done) done.Add("refresh " + s); });
             for (int i = 0; i < 500 && done.Count < 2; i++) Thread.Sleep(20);
             Assert.Equal(new[] { "copy succeededStatus", "refresh succeededStatus" }, done);
-            Assert.Equal(4, ((CAttrValueEnum1)di.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM17_SYSUNITMASSFLOW, eOnOfflineIdx.Online)).value);
+            Assert.Equal((byte)4, Value(eParamIdx.idxParam_TmassTB_0_PARAM17_SYSUNITMASSFLOW, eOnOfflineIdx.Online));
         }
 
         [Fact]
