@@ -58,7 +58,13 @@ namespace Frame
                             break;
                         case "suspend": driver.AttributeComputationDirect.SuspendComputeThread(); Console.WriteLine("SUSPENDED"); break;
                         case "resume": driver.AttributeComputationDirect.ResumeComputeThread(); Console.WriteLine("RESUMED"); break;
-                        case "stats": driver.AttributeComputationDirect.GetStatistics(); break;
+                        case "stats":
+                            // The statistics are written at debug level: this one logger shows them, for this call only.
+                            var stats = (log4net.Repository.Hierarchy.Logger)log4net.LogManager.GetLogger(typeof(CAttributeComputation)).Logger;
+                            stats.Level = log4net.Core.Level.Debug;
+                            driver.AttributeComputationDirect.GetStatistics();
+                            stats.Level = null;
+                            break;
                         case "wait": Thread.Sleep(int.Parse(w[1])); break;
                         case "quit": driver.Stop(); return;
                         default: Console.WriteLine("ERROR unknown command " + w[0]); break;
@@ -67,6 +73,10 @@ namespace Frame
                 catch (ArgumentException e)
                 {
                     Console.WriteLine("ERROR " + e.Message);
+                }
+                catch (IndexOutOfRangeException)
+                {
+                    Console.WriteLine("ERROR " + w[0] + ": a field is missing");
                 }
             }
             driver.Stop();

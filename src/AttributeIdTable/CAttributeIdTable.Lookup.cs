@@ -12,6 +12,7 @@ namespace DeviceDriver.AttributeIdTable
         e_TLOKind_DataClass,
         e_TLOKind_Constract,
         e_TLOKind_Transaction,
+        e_TLOKind_Unknown,
     }
 
     /// <summary>The action slots of a TLO entry: pre/post-edit of a variable, trigger/exit of a construct.</summary>
@@ -83,9 +84,11 @@ namespace DeviceDriver.AttributeIdTable
             return (m.Groups[1].Value + "." + m.Groups[2].Value + "." + (isMethod ? "METHOD." : "") + m.Groups[4].Value).ToUpperInvariant();
         }
 
-        /// <summary>Blocks and view lists are data classes, menus, methods and records constructs, variables transactions.</summary>
+        /// <summary>Blocks and view lists are data classes, menus, methods and records constructs, variables transactions; an id not in the table is unknown.</summary>
         internal static eTLOKind GetTLOKind(short TLOId)
         {
+            if (TLOId < 1 || TLOId >= _offsets_1stAttribIdx.Length)
+                return eTLOKind.e_TLOKind_Unknown;
             int first = _offsets_1stAttribIdx[TLOId];
             if (first < eTLO1stAttrIdx.TLOIdx_1stAttr___resource_block_2_0_GEN_MENU
                 || first >= eTLO1stAttrIdx.TLOIdx_1stAttr___resource_block_2_0_PARAM_LIST1_VIEW_1)

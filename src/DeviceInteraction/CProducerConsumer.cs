@@ -233,7 +233,16 @@ namespace DeviceDriver.DeviceInteraction
         {
             IParamValue v = m_Value[(int)param, (int)OnOffl];
             CAttrValueSingleValueBase newValue = (CAttrValueSingleValueBase)Param_const[(int)param].create();
-            newValue.SetValueAnyType(value);
+            try
+            {
+                newValue.SetValueAnyType(value);
+            }
+            catch (Exception e)
+            {
+                log.Warn(Param_const[(int)param].name + " cannot take " + value + ": " + e.Message);
+                if (callback != null) callback((int)param, OnOffl, false);
+                return;
+            }
             byte[] bytes = newValue.GetValueBytes();
             if (OnOffl == eOnOfflineIdx.Offline || IsLocal(param))
             {

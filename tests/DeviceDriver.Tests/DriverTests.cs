@@ -275,6 +275,20 @@ namespace DeviceDriver.Tests
         }
 
         [Fact]
+        public void UnknownTLOIdAndUnconvertibleValueEndInTheirCallbacks()
+        {
+            var ended = new List<string>();
+            object before = Value(eParamIdx.idxParam_TmassTB_0_PARAM20_SYSUNITTEMPERATURE, eOnOfflineIdx.Offline);
+            m_AC.EnterScope((short)9999, eOnOfflineIdx.Offline, false, s => { lock (ended) ended.Add("enter " + s); });
+            m_AC.ExitScope((short)9999, eOnOfflineIdx.Offline, false, s => { lock (ended) ended.Add("exit " + s); });
+            m_AC.SetValue(eAttributeIdx.attrIdx_TmassTB_0_PARAM20_SYSUNITTEMPERATURE__ParamValueAttr, eOnOfflineIdx.Offline, "abc",
+                (param, ds, ok) => { lock (ended) ended.Add("set " + ok); });
+            for (int i = 0; i < 100 && ended.Count < 3; i++) Thread.Sleep(20);
+            Assert.Equal(new[] { "enter Finished", "exit Finished", "set False" }, ended);
+            Assert.Equal(before, Value(eParamIdx.idxParam_TmassTB_0_PARAM20_SYSUNITTEMPERATURE, eOnOfflineIdx.Offline));
+        }
+
+        [Fact]
         public void CopyAndRefreshDatasetsCallBack()
         {
             var done = new List<string>();
