@@ -284,6 +284,7 @@ namespace DeviceDriver.Tests
             m_AC.SetValue(eAttributeIdx.attrIdx_TmassTB_0_PARAM20_SYSUNITTEMPERATURE__ParamValueAttr, eOnOfflineIdx.Offline, "abc",
                 (param, ds, ok) => { lock (ended) ended.Add("set " + ok); });
             for (int i = 0; i < 100 && ended.Count < 3; i++) Thread.Sleep(20);
+            ended.Sort(); // the set callback may come before the scope callbacks
             Assert.Equal(new[] { "enter Finished", "exit Finished", "set False" }, ended);
             Assert.Equal(before, Value(eParamIdx.idxParam_TmassTB_0_PARAM20_SYSUNITTEMPERATURE, eOnOfflineIdx.Offline));
         }
