@@ -131,15 +131,15 @@ namespace DeviceDriver.AttributeComputation
                 eAttributeIdx attr = (eAttributeIdx)((int)param + (int)eAttributeIdx.AttributeOffset_Lastcil_method_parameter_decls); // 2659
                 AttributeDelFlags(attr, eOnOfflineIdx.Offline, tAttributeFlags.AttributeFlag_paramhasreqcomputeflag);	// initialy none of the attributes
                 AttributeDelFlags(attr, eOnOfflineIdx.Online, tAttributeFlags.AttributeFlag_paramhasreqcomputeflag);	// has requiered attributes
-                // The flag is set only when the parameter has no required attributes. A cleared
-                // flag therefore means required attributes exist.
-                if ((Attribute_const[(int)attr].RequiredForCompute.isEmpty()))
+                // The flag is set only when the parameter has required attributes. A cleared
+                // flag therefore means no required attributes exist.
+                if (!(Attribute_const[(int)attr].RequiredForCompute.isEmpty()))
                 {
                     AttributeSetFlags(attr, eOnOfflineIdx.Offline, tAttributeFlags.AttributeFlag_paramhasreqcomputeflag);
                     AttributeSetFlags(attr, eOnOfflineIdx.Online, tAttributeFlags.AttributeFlag_paramhasreqcomputeflag);
                 }
 
-                // So offline gets complex computation only for parameters with required
+                // So offline gets complex computation only for parameters without required
                 // attributes, while online gets it for every parameter.
                 if ((AttributeGetFlags(attr, eOnOfflineIdx.Offline) & tAttributeFlags.AttributeFlag_paramhasreqcomputeflag) == 0)	// if no RequiredForCompute: ...
                     AttributeSetFlags(attr, eOnOfflineIdx.Offline, tAttributeFlags.AttributeFlag_complexcomputation);			// ... set AttributeFlag_complexcomputation flag
