@@ -113,29 +113,34 @@ namespace DeviceDriver.AttributeComputation
 								Thread.CurrentThread.Suspend();
 
 							m_ComputationQueue.QueueLock();
-
-							for (OnOffIdx = 0; OnOffIdx < eOnOfflineIdx.MaxOnOfflineIdx; OnOffIdx++) 
+							try
 							{
-								AttributeIdx = m_ComputationQueue.DestructiveGetFirst (OnOffIdx);
-								// The walk ends on noAttribute, which therefore has to be
-								// negative.
-								while (AttributeIdx >= 0)
+								for (OnOffIdx = 0; OnOffIdx < eOnOfflineIdx.MaxOnOfflineIdx; OnOffIdx++) 
 								{
-									tStartCompute StartCompute
-										= CAttributeComputation.Attribute_const[(int)AttributeIdx].StartCompute;
+									AttributeIdx = m_ComputationQueue.DestructiveGetFirst (OnOffIdx);
+									// The walk ends on noAttribute, which therefore has to be
+									// negative.
+									while (AttributeIdx >= 0)
+									{
+										tStartCompute StartCompute
+											= CAttributeComputation.Attribute_const[(int)AttributeIdx].StartCompute;
 
-									if (StartCompute != null)
-										StartCompute(m_AttributeComputation, AttributeIdx, OnOffIdx);
-									else
-										log.Error ("About to call Attribute-Compute -- but ComputeMethod is not set:  " 
-										+ AttributeIdx);
+										if (StartCompute != null)
+											StartCompute(m_AttributeComputation, AttributeIdx, OnOffIdx);
+										else
+											log.Error ("About to call Attribute-Compute -- but ComputeMethod is not set:  " 
+											+ AttributeIdx);
 
-									m_AttributeComputation.EmitAttributeStatus(AttributeIdx, OnOffIdx, "post-compute ");
+										m_AttributeComputation.EmitAttributeStatus(AttributeIdx, OnOffIdx, "post-compute ");
 
-									AttributeIdx = m_ComputationQueue.DestructiveGetNext (AttributeIdx, OnOffIdx);
+										AttributeIdx = m_ComputationQueue.DestructiveGetNext (AttributeIdx, OnOffIdx);
+									}
 								}
 							}
-							m_ComputationQueue.QueueUnlock();
+							finally
+							{
+								m_ComputationQueue.QueueUnlock();
+							}
 						}
 
 						// the signalled queue is consumed together with all queues following it
