@@ -370,9 +370,9 @@ namespace DeviceDriver.AttributeComputation
             {
                 int length = ((IAttrValueSingleValueBase)val).GetValueString().Length;
 
-                byte[] siso = new byte[length];
-                Array.Copy( buffer, siso, length);
-                buffer = siso;
+                byte[] trimmed = new byte[length];
+                Array.Copy( buffer, trimmed, length);
+                buffer = trimmed;
             }
             return buffer;
         }

@@ -466,8 +466,8 @@ namespace DeviceDriver.AttributeComputation
 
             bool isOnline = OnOffl == eOnOfflineIdx.Online;
             // The private bit is read from the flags before the change, not after it.
-            bool offlreqmask = (oldParamFlags & tParamFlags.DevParamFlag_private) == 0;
-            bool isTrigOnl = isOnline && offlreqmask;
+            bool isPublicParam = (oldParamFlags & tParamFlags.DevParamFlag_private) == 0;
+            bool isTrigOnl = isOnline && isPublicParam;
 
             bool decreq, increq;
             if (isTrigOnl)

@@ -313,7 +313,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 		}
 	
-		public void TriggerMethodExecute(eAttributeIdx paramvalue_attr, 
+		public void TriggerMethodExecute(eAttributeIdx methodDefinitionAttr, 
 			eOnOfflineIdx idx, bool allowGUIAccess,	bool allowGUILock, 
 			tMethodExecCallBack callback)
 		{
@@ -323,7 +323,7 @@ namespace DeviceDriver.AttributeComputation
 			
 				lock (m_TriggerMethodExecuteQueue.SyncRoot)
 				{
-					m_TriggerMethodExecuteQueue.Enqueue(paramvalue_attr);
+					m_TriggerMethodExecuteQueue.Enqueue(methodDefinitionAttr);
 					m_TriggerMethodExecuteQueue.Enqueue(idx);
 					m_TriggerMethodExecuteQueue.Enqueue(allowGUIAccess);
 					m_TriggerMethodExecuteQueue.Enqueue(allowGUILock);
@@ -332,7 +332,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 			else
 			{
-				m_AttributeComputation.TriggerMethodExecute(paramvalue_attr, idx,
+				m_AttributeComputation.TriggerMethodExecute(methodDefinitionAttr, idx,
 					allowGUIAccess,	allowGUILock, 	callback);
 			}
 		}
@@ -341,7 +341,7 @@ namespace DeviceDriver.AttributeComputation
 		{	
 			while (m_TriggerMethodExecuteQueue.Count > 0)
 			{
-				eAttributeIdx	paramvalue_attr;
+				eAttributeIdx	methodDefinitionAttr;
 				eOnOfflineIdx	idx;
 				bool			allowGUIAccess;		
 				bool			allowGUILock;		
@@ -349,14 +349,14 @@ namespace DeviceDriver.AttributeComputation
 
 				lock (m_TriggerMethodExecuteQueue.SyncRoot)
 				{	
-					paramvalue_attr = (eAttributeIdx)m_TriggerMethodExecuteQueue.Dequeue();
+					methodDefinitionAttr = (eAttributeIdx)m_TriggerMethodExecuteQueue.Dequeue();
 					idx = (eOnOfflineIdx)m_TriggerMethodExecuteQueue.Dequeue();
 					allowGUIAccess = (bool)m_TriggerMethodExecuteQueue.Dequeue();
 					allowGUILock = (bool)m_TriggerMethodExecuteQueue.Dequeue();
 					callback = (tMethodExecCallBack)m_TriggerMethodExecuteQueue.Dequeue();
 				}
 
-				m_AttributeComputation.TriggerMethodExecute(paramvalue_attr, idx,
+				m_AttributeComputation.TriggerMethodExecute(methodDefinitionAttr, idx,
 					allowGUIAccess, allowGUILock,callback);
 			}
 		}

@@ -36,11 +36,11 @@ namespace DeviceDriver.DDMethods
 
             try
             {
-                uint monitor_special = 0;
+                uint simulation_bit = 0;
 
-                get_unsigned_value(c, __ddc__item_id(312), 0, ref monitor_special);
-                monitor_special = monitor_special & 0x8;
-                put_unsigned_value(c, __ddc__item_id(303), 0, monitor_special);
+                get_unsigned_value(c, __ddc__item_id(312), 0, ref simulation_bit);
+                simulation_bit = simulation_bit & 0x8;
+                put_unsigned_value(c, __ddc__item_id(303), 0, simulation_bit);
 
                 save_on_exit(c);
             }
@@ -78,13 +78,13 @@ hardware lock is active
 
             try
             {
-                uint __ddc__item_id_1289 = 0;
+                uint write_lock_item_id = 0;
                 uint HW_LOCK_STATE = 0;
 
-                __ddc__item_id_1289 = __ddc__item_id(355);
+                write_lock_item_id = __ddc__item_id(355);
 
-                read_value(c, __ddc__item_id_1289, 0);
-                get_unsigned_value(c, __ddc__item_id_1289, 0, ref HW_LOCK_STATE);
+                read_value(c, write_lock_item_id, 0);
+                get_unsigned_value(c, write_lock_item_id, 0, ref HW_LOCK_STATE);
                 if (HW_LOCK_STATE != 1) method_abort(c, "Hardwarelock is active. Parameters can't be written.");
             }
             catch (System.Threading.ThreadAbortException tae)
@@ -151,7 +151,7 @@ hardware lock is active
             try
             {
                 uint DeviceLocked = 0;
-                float OldLockState = 0;
+                float PrivateCode = 0;
 
                 read_value(c, __ddc__item_id(629), 0);
                 get_unsigned_value(c, __ddc__item_id(629), 0, ref DeviceLocked);
@@ -160,8 +160,8 @@ hardware lock is active
                 if (DeviceLocked != 1)
                 {
                     read_value(c, __ddc__item_id(631), 0);
-                    get_float_value(c, __ddc__item_id(631), 0, ref OldLockState);
-                    put_float_value(c, __ddc__item_id(628), 0, OldLockState);
+                    get_float_value(c, __ddc__item_id(631), 0, ref PrivateCode);
+                    put_float_value(c, __ddc__item_id(628), 0, PrivateCode);
                     send_value(c, __ddc__item_id(628), 0);
                     read_value(c, __ddc__item_id(629), 0);
                     get_unsigned_value(c, __ddc__item_id(629), 0, ref DeviceLocked);
@@ -234,19 +234,19 @@ hardware lock is active
 
             try
             {
-                uint DD_local_setup = 0;
+                uint LockStateBackup = 0;
                 uint DeviceLocked = 0;
 
-                get_unsigned_value(c, __ddc__item_id(1367), 0, ref DD_local_setup);
+                get_unsigned_value(c, __ddc__item_id(1367), 0, ref LockStateBackup);
 
-                if (DD_local_setup == 2)
+                if (LockStateBackup == 2)
                 {
                     put_float_value(c, __ddc__item_id(628), 0, 4685);
                     send_value(c, __ddc__item_id(628), 0);
                     read_value(c, __ddc__item_id(629), 0);
                     get_unsigned_value(c, __ddc__item_id(629), 0, ref DeviceLocked);
                 }
-                else if (DD_local_setup != 1)
+                else if (LockStateBackup != 1)
                 {
                     put_float_value(c, __ddc__item_id(628), 0, 0.1);
                     send_value(c, __ddc__item_id(628), 0);
@@ -419,7 +419,7 @@ hardware lock is active
         try
         {
             byte MODE_OOS_BYTEVALUE = 0x80;
-            uint monitor_special = 0;
+            uint is_instantiated = 0;
 
             {
                 uint iteration_counter_2 = 0;
@@ -432,8 +432,8 @@ hardware lock is active
                 uint __DDC__monitor_detailed_mode_target_1_2 = 0;
                 uint __DDC__monitor_detailed_mode_1_2 = 0;
 
-                get_unsigned_value(c, __ddc__item_id(406), 0, ref monitor_special);
-                if (monitor_special == 1)
+                get_unsigned_value(c, __ddc__item_id(406), 0, ref is_instantiated);
+                if (is_instantiated == 1)
                 {
                     __DDC_item_id_2 = __ddc__item_id(134);
                     __DDC_member_id_2 = __ddc__member_id(eUsedMemberIds.TARGET);
@@ -471,8 +471,8 @@ hardware lock is active
                 uint __DDC__monitor_detailed_mode_target_1 = 0;
                 uint __DDC__monitor_detailed_mode_1 = 0;
 
-                get_unsigned_value(c, __ddc__item_id(1227), 0, ref monitor_special);
-                if (monitor_special == 1)
+                get_unsigned_value(c, __ddc__item_id(1227), 0, ref is_instantiated);
+                if (is_instantiated == 1)
                 {
                     __DDC_item_id = __ddc__item_id(162);
                     __DDC_member_id = __ddc__member_id(eUsedMemberIds.TARGET);
@@ -510,8 +510,8 @@ hardware lock is active
                 uint __DDC__monitor_detailed_mode_target_12 = 0;
                 uint __DDC__monitor_detailed_mode_12 = 0;
 
-                get_unsigned_value(c, __ddc__item_id(1226), 0, ref monitor_special);
-                if (monitor_special == 1)
+                get_unsigned_value(c, __ddc__item_id(1226), 0, ref is_instantiated);
+                if (is_instantiated == 1)
                 {
                     __DDC_item_id2 = __ddc__item_id(178);
                     __DDC_member_id2 = __ddc__member_id(eUsedMemberIds.TARGET);
@@ -549,8 +549,8 @@ hardware lock is active
                 uint __DDC__monitor_detailed_mode_target_13 = 0;
                 uint __DDC__monitor_detailed_mode_13 = 0;
 
-                get_unsigned_value(c, __ddc__item_id(1225), 0, ref monitor_special);
-                if (monitor_special == 1)
+                get_unsigned_value(c, __ddc__item_id(1225), 0, ref is_instantiated);
+                if (is_instantiated == 1)
                 {
                     __DDC_item_id3 = __ddc__item_id(194);
                     __DDC_member_id3 = __ddc__member_id(eUsedMemberIds.TARGET);
@@ -588,8 +588,8 @@ hardware lock is active
                 uint __DDC__monitor_detailed_mode_target_14 = 0;
                 uint __DDC__monitor_detailed_mode_14 = 0;
 
-                get_unsigned_value(c, __ddc__item_id(1224), 0, ref monitor_special);
-                if (monitor_special == 1)
+                get_unsigned_value(c, __ddc__item_id(1224), 0, ref is_instantiated);
+                if (is_instantiated == 1)
                 {
                     __DDC_item_id4 = __ddc__item_id(210);
                     __DDC_member_id4 = __ddc__member_id(eUsedMemberIds.TARGET);
@@ -627,8 +627,8 @@ hardware lock is active
                 uint __DDC__monitor_detailed_mode_target_15 = 0;
                 uint __DDC__monitor_detailed_mode_15 = 0;
 
-                get_unsigned_value(c, __ddc__item_id(1223), 0, ref monitor_special);
-                if (monitor_special == 1)
+                get_unsigned_value(c, __ddc__item_id(1223), 0, ref is_instantiated);
+                if (is_instantiated == 1)
                 {
                     __DDC_item_id5 = __ddc__item_id(226);
                     __DDC_member_id5 = __ddc__member_id(eUsedMemberIds.TARGET);
@@ -666,8 +666,8 @@ hardware lock is active
                 uint __DDC__monitor_detailed_mode_target_16 = 0;
                 uint __DDC__monitor_detailed_mode_16 = 0;
 
-                get_unsigned_value(c, __ddc__item_id(1291), 0, ref monitor_special);
-                if (monitor_special == 1)
+                get_unsigned_value(c, __ddc__item_id(1291), 0, ref is_instantiated);
+                if (is_instantiated == 1)
                 {
                     __DDC_item_id6 = __ddc__item_id(242);
                     __DDC_member_id6 = __ddc__member_id(eUsedMemberIds.TARGET);
@@ -705,8 +705,8 @@ hardware lock is active
                 uint __DDC__monitor_detailed_mode_target_17 = 0;
                 uint __DDC__monitor_detailed_mode_17 = 0;
 
-                get_unsigned_value(c, __ddc__item_id(512), 0, ref monitor_special);
-                if (monitor_special == 1)
+                get_unsigned_value(c, __ddc__item_id(512), 0, ref is_instantiated);
+                if (is_instantiated == 1)
                 {
                     __DDC_item_id7 = __ddc__item_id(142);
                     __DDC_member_id7 = __ddc__member_id(eUsedMemberIds.TARGET);
@@ -744,8 +744,8 @@ hardware lock is active
                 uint __DDC__monitor_detailed_mode_target_18 = 0;
                 uint __DDC__monitor_detailed_mode_18 = 0;
 
-                get_unsigned_value(c, __ddc__item_id(700), 0, ref monitor_special);
-                if (monitor_special == 1)
+                get_unsigned_value(c, __ddc__item_id(700), 0, ref is_instantiated);
+                if (is_instantiated == 1)
                 {
                     __DDC_item_id8 = __ddc__item_id(154);
                     __DDC_member_id8 = __ddc__member_id(eUsedMemberIds.TARGET);
@@ -783,8 +783,8 @@ hardware lock is active
                 uint __DDC__monitor_detailed_mode_target_19 = 0;
                 uint __DDC__monitor_detailed_mode_19 = 0;
 
-                get_unsigned_value(c, __ddc__item_id(655), 0, ref monitor_special);
-                if (monitor_special == 1)
+                get_unsigned_value(c, __ddc__item_id(655), 0, ref is_instantiated);
+                if (is_instantiated == 1)
                 {
                     __DDC_item_id9 = __ddc__item_id(150);
                     __DDC_member_id9 = __ddc__member_id(eUsedMemberIds.TARGET);
@@ -822,8 +822,8 @@ hardware lock is active
                 uint __DDC__monitor_detailed_mode_target_110 = 0;
                 uint __DDC__monitor_detailed_mode_110 = 0;
 
-                get_unsigned_value(c, __ddc__item_id(757), 0, ref monitor_special);
-                if (monitor_special == 1)
+                get_unsigned_value(c, __ddc__item_id(757), 0, ref is_instantiated);
+                if (is_instantiated == 1)
                 {
                     __DDC_item_id10 = __ddc__item_id(158);
                     __DDC_member_id10 = __ddc__member_id(eUsedMemberIds.TARGET);
@@ -897,7 +897,7 @@ hardware lock is active
             byte IDENT_CHECK_DEV_TYPE_FAILED = 0x3;
             byte IDENT_CHECK_DEV_REV_FAILED = 0x4;
             byte IDENT_CHECK_COMM_FAILED = 0x5;
-            byte MONITOR_DETAILED_MODE_0 = 0;
+            byte GETOD_RESULT_0 = 0;
             byte EDD_ENGINE_STATE_ONLINE = 0x6;
             int ReadResult = 0;
             int BUILTIN_COMM_ERROR = (int) eBIRC.BLTIN_FAIL_COMM_ERROR;
@@ -906,9 +906,9 @@ hardware lock is active
 
             IDENT_CHECK_CURRENT_STATUS_0 = IDENT_CHECK_COMM_FAILED;
 
-            get_unsigned_value(c, __ddc__item_id(1406), 0, ref MONITOR_DETAILED_MODE_0);
-            if (MONITOR_DETAILED_MODE_0 == EDD_ENGINE_STATE_ONLINE)
-                IDENT_CHECK_CURRENT_STATUS_0 = MONITOR_DETAILED_MODE_0;
+            get_unsigned_value(c, __ddc__item_id(1406), 0, ref GETOD_RESULT_0);
+            if (GETOD_RESULT_0 == EDD_ENGINE_STATE_ONLINE)
+                IDENT_CHECK_CURRENT_STATUS_0 = GETOD_RESULT_0;
             else
             {
                 uint DEV_MAN_ID_0 = 0;
@@ -3238,7 +3238,7 @@ hardware lock is active
                 CT.IParamValue ParamValue
                      = context.m_AttributeComputation.DeviceInteraction.DevParameterGetValue(ParamIdx, context.m_OnOffl);
                 CT.CAttrValueMembers Value = ParamValue as CT.CAttrValueMembers;
-                CD.Types.eAttributeIdx x = (CD.Types.eAttributeIdx) Value.GetItem_Reference((ushort) Index);
+                CD.Types.eAttributeIdx referenceAttr = Value.GetItem_Reference((ushort) Index);
                 return (uint) eBIRC.BLTIN_NOT_IMPLEMENTED;
             }
 

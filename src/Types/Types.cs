@@ -135,7 +135,7 @@ namespace Types
     }
 
     public delegate void tChangeScopeCallback(eChangeScopeStatus status);
-    public delegate void tObserverCallBack(IAttributeValueBase value, tAttributeFlags attrflags, tParamFlags paramflags, int attr, eOnOfflineIdx Status);
+    public delegate void tObserverCallBack(IAttributeValueBase value, tAttributeFlags attrflags, tParamFlags paramflags, int attr, eOnOfflineIdx OnOffl);
     public delegate void tMethodExecCallBack(eMethodExecStatus status);
     /// <summary>Called when a written value has reached its dataset (or failed, then success is false).</summary>
     public delegate void tSetValueCallBack(int param, eOnOfflineIdx OnOffl, bool success);

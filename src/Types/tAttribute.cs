@@ -77,16 +77,16 @@ namespace DeviceDriver.Types
         private List<global::Types.tObserverCallBack>[] m_Observers;
         private short[] m_NumAvailableRequired;
 
-        private const int n = (int)global::Types.eOnOfflineIdx.MaxOnOfflineIdx;
+        private const int DatasetCount = (int)global::Types.eOnOfflineIdx.MaxOnOfflineIdx;
 
-        public void InitValue() { m_Value = new global::Types.IAttributeValueBase[n]; }
-        public void InitFlags() { m_Flags = new global::Types.tAttributeFlags[n]; }
-        public void InitNumAvailableRequired() { m_NumAvailableRequired = new short[n]; }
+        public void InitValue() { m_Value = new global::Types.IAttributeValueBase[DatasetCount]; }
+        public void InitFlags() { m_Flags = new global::Types.tAttributeFlags[DatasetCount]; }
+        public void InitNumAvailableRequired() { m_NumAvailableRequired = new short[DatasetCount]; }
 
         public void InitObserver()
         {
-            m_Observers = new List<global::Types.tObserverCallBack>[n];
-            for (int i = 0; i < n; i++) m_Observers[i] = new List<global::Types.tObserverCallBack>();
+            m_Observers = new List<global::Types.tObserverCallBack>[DatasetCount];
+            for (int i = 0; i < DatasetCount; i++) m_Observers[i] = new List<global::Types.tObserverCallBack>();
         }
 
         public global::Types.IAttributeValueBase GetValue(global::Types.eOnOfflineIdx idx) { return m_Value[(int)idx]; }
