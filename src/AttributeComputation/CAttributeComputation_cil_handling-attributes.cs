@@ -1,7 +1,7 @@
 #region Using directives
 using System;
 
-using Sg = global::Types;
+using Types;
 using DeviceDriver;
 using DeviceDriver.Types;
 using DeviceDriver.DeviceInteraction;
@@ -20,7 +20,7 @@ namespace DeviceDriver.AttributeComputation
 		/// on/offline data set given by idx. All parameter reads and the attribute write use that
 		/// same idx.
 		/// </summary>
-		private static void StartCompute_attrIdx_Display2LTB_0_PARAM18_HMIHUNDREDPERCENTVALLINE2_cil_constant_unit_attr(CAttributeComputation me, eAttributeIdx attr, Sg.eOnOfflineIdx idx)
+		private static void StartCompute_attrIdx_Display2LTB_0_PARAM18_HMIHUNDREDPERCENTVALLINE2_cil_constant_unit_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			// The unit label follows whatever quantity is assigned to display line 2. Assignments
 			// 2 and 3 use the mass flow unit, 12 and 13 the standard volume flow unit, and 21 and
@@ -569,7 +569,7 @@ namespace DeviceDriver.AttributeComputation
 			me.AttributeDelFlags(
 				attr,
 				idx,
-				Sg.tAttributeFlags.flAttrState_dirty
+				tAttributeFlags.flAttrState_dirty
 				);
 			// Observers are notified last, so they read the final string id and the cleared flag
 			// rather than an intermediate state.
@@ -581,7 +581,7 @@ namespace DeviceDriver.AttributeComputation
 		/// Decides whether the mass flow unit may be edited. The result is either READONLY or
 		/// DEVICEDRIVER_WRITEABLE and nothing else.
 		/// </summary>
-		private static void StartCompute_attrIdx_TmassTB_0_PARAM17_SYSUNITMASSFLOW_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, Sg.eOnOfflineIdx idx)
+		private static void StartCompute_attrIdx_TmassTB_0_PARAM17_SYSUNITMASSFLOW_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			// Read-only when either of two things holds. First: the data set is in state 0, or the
 			// write lock is 1 while bit 0x80 of the actual mode is set, and in either case HMI
@@ -595,11 +595,11 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = Sg.eHandling.eHandling_ReadOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = Sg.eHandling.eHandling_ReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 			}
 
 			// The flag is cleared after the handling value is set, so the attribute never appears
@@ -607,7 +607,7 @@ namespace DeviceDriver.AttributeComputation
 			me.AttributeDelFlags(
 				attr,
 				idx,
-				Sg.tAttributeFlags.flAttrState_dirty
+				tAttributeFlags.flAttrState_dirty
 				);
 			// Observers run after both the value and the flag are final, so any UI that reacts
 			// sees the new editability.
@@ -618,7 +618,7 @@ namespace DeviceDriver.AttributeComputation
 		/// Decides whether the standard volume flow unit may be edited, following the same rule as
 		/// the mass flow unit.
 		/// </summary>
-		private static void StartCompute_attrIdx_TmassTB_0_PARAM18_SYSUNITSTDVOLFLOW_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, Sg.eOnOfflineIdx idx)
+		private static void StartCompute_attrIdx_TmassTB_0_PARAM18_SYSUNITSTDVOLFLOW_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			// The condition must stay identical to the mass flow unit handling above. Both unit
 			// settings are meant to lock and unlock together. Read-only when (data set state is 0,
@@ -631,18 +631,18 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)||
 				((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = Sg.eHandling.eHandling_ReadOnly;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 			}
 			else
 			{
-				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = Sg.eHandling.eHandling_ReadWrite;
+				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 			}
 
 			// Clear AsOutRef only once the handling has been decided.
 			me.AttributeDelFlags(
 				attr,
 				idx,
-				Sg.tAttributeFlags.flAttrState_dirty
+				tAttributeFlags.flAttrState_dirty
 				);
 			// Notify observers last so they see the final handling.
 			me.AttributeInformObservers(attr, idx);

@@ -1,6 +1,4 @@
 #pragma warning disable 168
-using System.Globalization;
-using CultureInfo = System.Globalization.CultureInfo;
 using DeviceDriver.Types;
 using Types;
 using DeviceDriver.DeviceInteraction;
