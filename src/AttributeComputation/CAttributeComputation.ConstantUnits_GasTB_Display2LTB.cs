@@ -92,14 +92,14 @@ else if( paramVal_GasTB_0_PARAM66_SYSUNITCALORIFICVALUECORVOLUME == 12 )
 else if( paramVal_GasTB_0_PARAM66_SYSUNITCALORIFICVALUECORVOLUME == 13 )
                         ((CAttrValueStringId)me.AttributeGetValue(attr,idx)).value = 141;
 }// -- Delete attribute flags:
-			// Flag 0x0004 is cleared and observers are notified on every path, including the paths
+			// The dirty flag is cleared and observers are notified on every path, including the paths
 			// above that assign no string id. Observers may therefore get a notification while the
 			// old unit text is still in place. Both calls must stay after the assignment, so that
 			// an observer reading the attribute in its notification sees the new string id and not
 			// a stale one.
 			me.AttributeDelFlags( attr,
                                       idx,
-                                      (global::Types.tAttributeFlags)0x0004 );
+                                      global::Types.tAttributeFlags.flAttrState_dirty );
 
 			// -- Inform observers that attribute has been computed
 			me.AttributeInformObservers( attr, idx );
@@ -301,7 +301,7 @@ else if( paramVal_TmassTB_0_PARAM22_SYSUNITHEATFLOW == 47 )
 			// -- Delete attribute flags:
 			me.AttributeDelFlags( attr,
                                       idx,
-                                      (global::Types.tAttributeFlags)0x0004 );
+                                      global::Types.tAttributeFlags.flAttrState_dirty );
 
 			// -- Inform observers that attribute has been computed
 			me.AttributeInformObservers( attr, idx );

@@ -47,7 +47,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				// When RefreshMode is 1 the snapshot is not updated either. A change made
 				// meanwhile is therefore still detected by a later compute in another mode.
-				if (me.m_DeviceInteraction.RefreshMode != 1) {
+				if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_TmassTB_0_PARAM60_SUPERVISIONSIMMEASVAR, idx);
 					CAttrValueEnum1 destinationValue = (CAttrValueEnum1) me.AttributeGetValue (attr, idx);
 					// A missing snapshot on the first compute counts as a change, so the
@@ -70,7 +70,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			if (idx == eOnOfflineIdx.Online)
 			{
-				if (me.m_DeviceInteraction.RefreshMode != 1) {
+				if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_GasTB_0_PARAM36_GASPARASAVEMIXTURE, idx);
 					CAttrValueEnum1 destinationValue = (CAttrValueEnum1) me.AttributeGetValue (attr, idx);
 					if (destinationValue == null || destinationValue.value != sourceValue.value) {
@@ -91,7 +91,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			if (idx == eOnOfflineIdx.Online)
 			{
-				if (me.m_DeviceInteraction.RefreshMode != 1) {
+				if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) {
 					CAttrValueReal4 sourceValue = (CAttrValueReal4) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_GasTB_0_PARAM15_GASPARAMIXCOUNTS, idx);
 					CAttrValueReal4 destinationValue = (CAttrValueReal4) me.AttributeGetValue (attr, idx);
 					// Real4 values are compared with !=, so any difference in the stored value
@@ -109,7 +109,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			if (idx == eOnOfflineIdx.Online)
 			{
-				if (me.m_DeviceInteraction.RefreshMode != 1) {
+				if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_GasTB_0_PARAM16_GASPARACOMPONENT1, idx);
 					CAttrValueEnum1 destinationValue = (CAttrValueEnum1) me.AttributeGetValue (attr, idx);
 					if (destinationValue == null || destinationValue.value != sourceValue.value) {
@@ -125,7 +125,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			if (idx == eOnOfflineIdx.Online)
 			{
-				if (me.m_DeviceInteraction.RefreshMode != 1) {
+				if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) {
 					CAttrValueReal4 sourceValue = (CAttrValueReal4) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM11_HMIACCESSCODE, idx);
 					CAttrValueReal4 destinationValue = (CAttrValueReal4) me.AttributeGetValue (attr, idx);
 					if (destinationValue == null || destinationValue.value != sourceValue.value) {
@@ -145,7 +145,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			if (idx == eOnOfflineIdx.Online)
 			{
-				if (me.m_DeviceInteraction.RefreshMode != 1) {
+				if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) {
 					CAttrValueReal4 sourceValue = (CAttrValueReal4) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM14_HMIPRIVATECODE, idx);
 					CAttrValueReal4 destinationValue = (CAttrValueReal4) me.AttributeGetValue (attr, idx);
 					if (destinationValue == null || destinationValue.value != sourceValue.value) {
@@ -162,7 +162,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			if (idx == eOnOfflineIdx.Online)
 			{
-				if (me.m_DeviceInteraction.RefreshMode != 1) {
+				if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM24_HMITST, idx);
 					CAttrValueEnum1 destinationValue = (CAttrValueEnum1) me.AttributeGetValue (attr, idx);
 					if (destinationValue == null || destinationValue.value != sourceValue.value) {
@@ -178,7 +178,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			if (idx == eOnOfflineIdx.Online)
 			{
-				if (me.m_DeviceInteraction.RefreshMode != 1) {
+				if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM20_QUICKSETUPTRANSMDAT, idx);
 					CAttrValueEnum1 destinationValue = (CAttrValueEnum1) me.AttributeGetValue (attr, idx);
 					if (destinationValue == null || destinationValue.value != sourceValue.value) {
@@ -194,7 +194,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			if (idx == eOnOfflineIdx.Online)
 			{
-				if (me.m_DeviceInteraction.RefreshMode != 1) {
+				if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM17_SUPERVISIONRST, idx);
 					CAttrValueEnum1 destinationValue = (CAttrValueEnum1) me.AttributeGetValue (attr, idx);
 					if (destinationValue == null || destinationValue.value != sourceValue.value) {
@@ -210,7 +210,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			if (idx == eOnOfflineIdx.Online)
 			{
-				if (me.m_DeviceInteraction.RefreshMode != 1) {
+				if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM18_TOTRST1, idx);
 					CAttrValueEnum1 destinationValue = (CAttrValueEnum1) me.AttributeGetValue (attr, idx);
 					if (destinationValue == null || destinationValue.value != sourceValue.value) {
@@ -227,7 +227,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			if (idx == eOnOfflineIdx.Online)
 			{
-				if (me.m_DeviceInteraction.RefreshMode != 1) {
+				if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM24_TOTRST2, idx);
 					CAttrValueEnum1 destinationValue = (CAttrValueEnum1) me.AttributeGetValue (attr, idx);
 					if (destinationValue == null || destinationValue.value != sourceValue.value) {
@@ -244,7 +244,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			if (idx == eOnOfflineIdx.Online)
 			{
-				if (me.m_DeviceInteraction.RefreshMode != 1) {
+				if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM30_TOTALLRST, idx);
 					CAttrValueEnum1 destinationValue = (CAttrValueEnum1) me.AttributeGetValue (attr, idx);
 					if (destinationValue == null || destinationValue.value != sourceValue.value) {
@@ -264,7 +264,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			if (idx == eOnOfflineIdx.Online)
 			{
-				if (me.m_DeviceInteraction.RefreshMode != 1) {
+				if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM15_TOTASSIGN1, idx);
 					CAttrValueEnum1 destinationValue = (CAttrValueEnum1) me.AttributeGetValue (attr, idx);
 					if (destinationValue == null || destinationValue.value != sourceValue.value) {
@@ -283,7 +283,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			if (idx == eOnOfflineIdx.Online)
 			{
-				if (me.m_DeviceInteraction.RefreshMode != 1) {
+				if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM21_TOTASSIGN2, idx);
 					CAttrValueEnum1 destinationValue = (CAttrValueEnum1) me.AttributeGetValue (attr, idx);
 					if (destinationValue == null || destinationValue.value != sourceValue.value) {
@@ -300,7 +300,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			if (idx == eOnOfflineIdx.Online)
 			{
-				if (me.m_DeviceInteraction.RefreshMode != 1) {
+				if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM14_TOTUNIT1, idx);
 					CAttrValueEnum1 destinationValue = (CAttrValueEnum1) me.AttributeGetValue (attr, idx);
 					if (destinationValue == null || destinationValue.value != sourceValue.value) {
@@ -319,7 +319,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			if (idx == eOnOfflineIdx.Online)
 			{
-				if (me.m_DeviceInteraction.RefreshMode != 1) {
+				if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) {
 					CAttrValueEnum1 sourceValue = (CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue (DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM20_TOTUNIT2, idx);
 					CAttrValueEnum1 destinationValue = (CAttrValueEnum1) me.AttributeGetValue (attr, idx);
 					if (destinationValue == null || destinationValue.value != sourceValue.value) {
@@ -367,7 +367,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 				else
 				{
-					if (me.m_DeviceInteraction.RefreshMode != 1)
+					if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF)
 						me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM13_TOTSUM1, idx);
 				}
 			}
@@ -435,7 +435,7 @@ namespace DeviceDriver.AttributeComputation
 				}
 				else
 				{
-					if (me.m_DeviceInteraction.RefreshMode != 1)
+					if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF)
 						me.m_DeviceInteraction.Destroy(DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM19_TOTSUM2, idx);
 				}
 			}

@@ -104,7 +104,7 @@ namespace DeviceDriver.AttributeComputation
                 {
                     // Offline values are discarded rather than converted, so they are read again
                     // in the new unit. This is skipped while RefreshMode equals 1.
-                    if (me.m_DeviceInteraction.RefreshMode != 1)
+                    if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF)
                     {
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_1_PARAM8_OUT2_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_1_PARAM11_OUT_SCALE1_EU_100, idx);
@@ -225,7 +225,7 @@ namespace DeviceDriver.AttributeComputation
                 {
                     // Offline copies of the four converted parameters are discarded instead of
                     // converted, except while RefreshMode equals 1.
-                    if (me.m_DeviceInteraction.RefreshMode != 1)
+                    if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF)
                     {
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_2_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);
@@ -358,7 +358,7 @@ namespace DeviceDriver.AttributeComputation
                 {
                     // Offline block 2 values are discarded for a fresh read, unless RefreshMode
                     // equals 1.
-                    if (me.m_DeviceInteraction.RefreshMode != 1)
+                    if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF)
                     {
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_2_PARAM8_OUT2_VALUE, idx);
                         me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_2_PARAM11_OUT_SCALE1_EU_100, idx);

@@ -98,7 +98,7 @@ namespace DeviceDriver.AttributeComputation
 						ConvertParamToUnit(me, eAttributeIdx.attrIdx___analog_input_block_3_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, eParamIdx.idxParam___analog_input_block_3_PARAM10_XD_SCALE2_EU_0, idx, newUnit, oldUnit);
 					}
 				}
-				else if (me.m_DeviceInteraction.RefreshMode != 1)
+				else if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF)
 				{
 					// Offline, the values are discarded. When RefreshMode is 1 they are kept.
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
@@ -154,7 +154,7 @@ namespace DeviceDriver.AttributeComputation
 						ConvertParamToUnit(me, eAttributeIdx.attrIdx___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE__ParamValueAttr, eParamIdx.idxParam___analog_input_block_3_PARAM36_LO_LO_ALM5_VALUE, idx, newUnit, oldUnit);
 					}
 				}
-				else if (me.m_DeviceInteraction.RefreshMode != 1)
+				else if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF)
 				{
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM8_OUT2_VALUE, idx);
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_3_PARAM11_OUT_SCALE1_EU_100, idx);
@@ -204,7 +204,7 @@ namespace DeviceDriver.AttributeComputation
 						ConvertParamToUnit(me, eAttributeIdx.attrIdx___analog_input_block_4_PARAM10_XD_SCALE2_EU_0__ParamValueAttr, eParamIdx.idxParam___analog_input_block_4_PARAM10_XD_SCALE2_EU_0, idx, newUnit, oldUnit);
 					}
 				}
-				else if (me.m_DeviceInteraction.RefreshMode != 1)
+				else if (me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF)
 				{
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM9_SIMULATE4_TRANSDUCER_VALUE, idx);
 					me.m_DeviceInteraction.Destroy(eParamIdx.idxParam___analog_input_block_4_PARAM9_SIMULATE2_SIMULATE_VALUE, idx);

@@ -125,7 +125,7 @@ namespace DeviceDriver.AttributeComputation
 					//upd-val_END------------
 					
 				}//END___idx_not_ONLINE
-				else if(me.m_DeviceInteraction.RefreshMode != 1) //!=rmDeviceData -> other's refreshmode means destroy the param-values - valid for all configs != ONLINE
+				else if(me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) //!=rmDeviceData -> other's refreshmode means destroy the param-values - valid for all configs != ONLINE
 				{//BEG___REFRESHMODE!=rmDeviceData
 					//#PRAGMA MARKER_IS_REPLACED_USE_CASE_SENSITIVE_DO_REPLACE_ALGORITHM
 					//param-destroy_BEG------------
@@ -304,7 +304,7 @@ namespace DeviceDriver.AttributeComputation
 					//upd-val_END------------
 					
 				}//END___idx_not_ONLINE
-				else if(me.m_DeviceInteraction.RefreshMode != 1) //!=rmDeviceData -> other's refreshmode means destroy the param-values - valid for all configs != ONLINE
+				else if(me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) //!=rmDeviceData -> other's refreshmode means destroy the param-values - valid for all configs != ONLINE
 				{//BEG___REFRESHMODE!=rmDeviceData
 					//#PRAGMA MARKER_IS_REPLACED_USE_CASE_SENSITIVE_DO_REPLACE_ALGORITHM
 					//param-destroy_BEG------------
@@ -459,7 +459,7 @@ namespace DeviceDriver.AttributeComputation
 					//upd-val_END------------
 					
 				}//END___idx_not_ONLINE
-				else if(me.m_DeviceInteraction.RefreshMode != 1) //!=rmDeviceData -> other's refreshmode means destroy the param-values - valid for all configs != ONLINE
+				else if(me.m_DeviceInteraction.RefreshMode != global::Types.eRefreshMode.OFF) //!=rmDeviceData -> other's refreshmode means destroy the param-values - valid for all configs != ONLINE
 				{//BEG___REFRESHMODE!=rmDeviceData
 					//#PRAGMA MARKER_IS_REPLACED_USE_CASE_SENSITIVE_DO_REPLACE_ALGORITHM
 					//param-destroy_BEG------------

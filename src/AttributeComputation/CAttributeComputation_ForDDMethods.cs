@@ -24,7 +24,7 @@ namespace DeviceDriver.AttributeComputation
         private eParamIdx __DDC__DATASETMODIFIED = eParamIdxConvinient.__DDC__DATASETMODIFIED;
         protected object _SyncObject = new object();
         protected uint _uiObserverCounter = 0; // count Observers
-        private tMenuItem_var[] allMenuItems_var = new tMenuItem_var[2295];
+        private tMenuItem_var[] allMenuItems_var = new tMenuItem_var[(int)eMenuItemListIdx.MenuItemListMaxIdx];
         internal bool DownloadActive = false;
 
 
@@ -298,7 +298,7 @@ namespace DeviceDriver.AttributeComputation
             // finds it. The value 1 marks the dataset as ok after the identity check.
             paramValueAttr = CAttributeIdTable.GetParameterValueAttribute(_strDataSetState);
             if (paramValueAttr != eAttributeIdx.noAttribute)
-                SetValue(paramValueAttr, eOnOfflineIdx.Online, 1, null);	// set dataset ok after Identcheck
+                SetValue(paramValueAttr, eOnOfflineIdx.Online, _ciDataSetOnline, null);	// set dataset ok after Identcheck
 
             if (isDebugEnabled) log.Debug("GetOD()");
         }

@@ -2127,7 +2127,7 @@ hardware lock is active
                 {
                     global::Types.tAttributeFlags recveivedFlags;
                     global::Types.tParamFlags recveivedParams;
-                    global::Types.IAttributeValueBase value = (global::Types.IAttributeValueBase) (context.m_AttributeComputation.TriggerObserve(CMethodGUIBase.eMGUIParams.__DDC__MethodGUI_DialogButton1_Enum__ParamValueAttr,0, out recveivedFlags, out recveivedParams));
+                    global::Types.IAttributeValueBase value = (global::Types.IAttributeValueBase) (context.m_AttributeComputation.TriggerObserve(CMethodGUIBase.eMGUIParams.__DDC__MethodGUI_DialogButton1_Enum__ParamValueAttr,global::Types.eOnOfflineIdx.Offline, out recveivedFlags, out recveivedParams));
                     if ((recveivedFlags & global::Types.tAttributeFlags.FirstRoundJustObserving) != 0)
                     {
                         CMethodGUIBase.eButtonStatus status = (CMethodGUIBase.eButtonStatus) ((global::Types.IAttrValueUnsignedInteger1) (((global::Types.IAttrValueEnum1) value))).GetValue();
@@ -2793,7 +2793,7 @@ hardware lock is active
 		    global::Types.tAttributeFlags recveivedFlags;
 		    global::Types.tParamFlags recveivedParams;
 		    global::Types.IAttributeValueBase value = context.m_AttributeComputation.TriggerObserve(observedatr, context.m_OnOffl, out recveivedFlags, out recveivedParams);
-		    if ((recveivedFlags & (global::Types.tAttributeFlags) 1) == 0)
+		    if ((recveivedFlags & global::Types.tAttributeFlags.flAttrState_observed) == 0)
 		    {
 			global::Types.tObserverCallBack cb = (context.myCallBackMethod4GetStatusString);			
 			((CD.AttributeComputation.CProducerConsumer) context.m_AttributeComputation).StartObserve(observedatr, context.m_OnOffl, cb);
@@ -3197,7 +3197,7 @@ hardware lock is active
                 		while (true)
           			{
                     		global::Types.tParamFlags Flags    = context.m_AttributeComputation.DeviceInteraction.DevParameterGetFlags(ParamIdx);
-                    		if ((Flags & (global::Types.tParamFlags) 0x40000)  != 0)
+                    		if ((Flags & global::Types.tParamFlags.tParamFlags_ResultAvailable)  != 0)
                     		{
                         		Result = eBIRC.BLTIN_SUCCESS;
                         		break;

@@ -115,7 +115,7 @@ namespace DeviceDriver.DeviceInteraction
 
         public tParamType DevParameterGetValueType(eParamIdx param)
         {
-            IParamValue v = m_Value[(int)param, 0];
+            IParamValue v = m_Value[(int)param, (int)eOnOfflineIdx.Offline];
             if (v is CAttrValueBitEnum1 || v is CAttrValueBitEnum2) return tParamType.BitEnumerated;
             if (v is CAttrValueEnum1 || v is CAttrValueEnum2) return tParamType.Enumerated;
             if (v is CAttrValueUnsignedInteger1 || v is CAttrValueUnsignedInteger2 || v is CAttrValueUnsignedInteger4) return tParamType.Unsigned;
