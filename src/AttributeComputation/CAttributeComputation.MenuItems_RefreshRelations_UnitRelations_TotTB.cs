@@ -338,8 +338,8 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx_TotTB_0_UNIT1_TOTSUM1_UNITREL_cil_unit_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			ushort newUnit = (ushort) 0;
-			ushort oldUnit = (ushort) 0;
+			ushort newUnit = 0;
+			ushort oldUnit = 0;
 
 			// False keeps this step from informing observers. The caller informs them at the end,
 			// after the sum has been converted or destroyed, so observers are told about the new
@@ -348,7 +348,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// 0 is what the lookup yields when no unit is found. With 0 as the old unit there is
 			// nothing to convert from, so the sum is left alone and only the new unit is recorded.
-			if ((oldUnit != newUnit) && (oldUnit != (ushort) 0))
+			if ((oldUnit != newUnit) && (oldUnit != 0))
 			{
 				// Online, the stored sum is converted to the new unit. Offline it is destroyed
 				// instead, and only when RefreshMode is not 1.
@@ -358,7 +358,7 @@ namespace DeviceDriver.AttributeComputation
 					// new unit has already been written to the attribute.
 					if (me.m_DeviceInteraction.UpDownloadActive == false)
 					{
-						double value = Convert.ToDouble(((IAttrValueSingleValueBase)(DeviceDriver.Types.IParamValue)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)(DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM13_TOTSUM1__ParamValueAttr), idx)).GetValueAnyType());
+						double value = Convert.ToDouble(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM13_TOTSUM1__ParamValueAttr, idx)).GetValueAnyType());
 						// Both unit arguments are StringId unit codes taken from the list lookup,
 						// not TOTUNIT1 enum values.
 						double value2 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
@@ -379,7 +379,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			// The unit is reset to 0 first. If the enum value is not found in the list, 0 is then
 			// written to the attribute and handed back to the caller.
-			newUnit = (ushort) 0;
+			newUnit = 0;
 			uint HaystackValue = ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM14_TOTUNIT1, idx)).value;
 			eAttributeIdx HaystackOutAttr = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(725, 8);
 			// The list attribute is computed before it is read, so its items match the current
@@ -393,7 +393,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				// The item's label is itself an attribute index. The unit code is the StringId
 				// value of that attribute, not the TOTUNIT1 enum value.
-				eAttributeIdx NeedleAttr = (eAttributeIdx)pHaystackOutAttrValue.GetItem_Label((ushort)index);
+				eAttributeIdx NeedleAttr = pHaystackOutAttrValue.GetItem_Label((ushort)index);
 				CAttrValueStringId NeedleOutAttrValue = ((CAttrValueStringId)me.AttributeGetValue(NeedleAttr, idx));
 				newUnit = NeedleOutAttrValue.value;
 			}
@@ -415,20 +415,20 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx_TotTB_0_UNIT2_TOTSUM2_UNITREL_cil_unit_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
-			ushort newUnit = (ushort) 0;
-			ushort oldUnit = (ushort) 0;
+			ushort newUnit = 0;
+			ushort oldUnit = 0;
 
 			// newUnit and oldUnit start at 0. If they come back equal, or oldUnit is 0, TOTSUM2 is
 			// left untouched.
 			StartCompute_attrIdx_TotTB_0_UNIT2_TOTSUM2_UNITREL_cil_unit_relation_attr_cond(me, attr, idx, false, ref newUnit, ref oldUnit);
 
-			if ((oldUnit != newUnit) && (oldUnit != (ushort) 0))
+			if ((oldUnit != newUnit) && (oldUnit != 0))
 			{
 				if (idx == eOnOfflineIdx.Online)
 				{
 					if (me.m_DeviceInteraction.UpDownloadActive == false)
 					{
-						double value = Convert.ToDouble(((IAttrValueSingleValueBase)(DeviceDriver.Types.IParamValue)me.AttributeGetValue((DeviceDriver.Types.eAttributeIdx)(DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM19_TOTSUM2__ParamValueAttr), idx)).GetValueAnyType());
+						double value = Convert.ToDouble(((DeviceDriver.Types.IParamValue)me.AttributeGetValue(DeviceDriver.Types.eAttributeIdx.attrIdx_TotTB_0_PARAM19_TOTSUM2__ParamValueAttr, idx)).GetValueAnyType());
 						double value2 = CUnitConversion.UnitConversion(newUnit, value, oldUnit);
 						me.m_DeviceInteraction.SetValue(DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM19_TOTSUM2, idx, value2, null);
 					}

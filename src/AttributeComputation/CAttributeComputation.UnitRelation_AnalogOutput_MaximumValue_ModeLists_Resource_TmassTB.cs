@@ -48,7 +48,7 @@ namespace DeviceDriver.AttributeComputation
                 // Each list item carries, as its label, the index of a string-id attribute. The
                 // label is cast to an attribute index and that attribute is read to get the string
                 // id of the unit.
-                eAttributeIdx statvarAttrId = (eAttributeIdx)OutList.GetItem_Label((ushort)pos);
+                eAttributeIdx statvarAttrId = OutList.GetItem_Label((ushort)pos);
 
 				CAttrValueStringId item = (CAttrValueStringId)me.AttributeGetValue(statvarAttrId, idx);
                 newUnit = item.value;

@@ -32,7 +32,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				// The item's label is itself an attribute index, and that attribute holds the
 				// unit's string id.
-				eAttributeIdx unitAttr = (eAttributeIdx)relationList.GetItem_Label((ushort)itemNo);
+				eAttributeIdx unitAttr = relationList.GetItem_Label((ushort)itemNo);
 				newUnit = ((CAttrValueStringId)me.AttributeGetValue(unitAttr, idx)).value;
 			}
 			// The old unit must be read before the write below. Otherwise oldUnit would equal
@@ -57,7 +57,7 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void ConvertParamToUnit(CAttributeComputation me, eAttributeIdx valueAttr, eParamIdx param, eOnOfflineIdx idx, ushort newUnit, ushort oldUnit)
 		{
-			object currentValue = ((IAttrValueSingleValueBase)(IParamValue)me.AttributeGetValue(valueAttr, idx)).GetValueAnyType();
+			object currentValue = ((IParamValue)me.AttributeGetValue(valueAttr, idx)).GetValueAnyType();
 			double converted = CUnitConversion.UnitConversion(newUnit, System.Convert.ToDouble(currentValue), oldUnit);
 			me.m_DeviceInteraction.SetValue(param, idx, converted, null);
 		}

@@ -176,7 +176,7 @@ namespace DeviceDriver.AttributeComputation
 
 			// Each cast here throws InvalidCastException if the stored value has another type.
 			CAttrValueEnum2 keyVal = (CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_input_block_4_PARAM11_OUT_SCALE3_UNITS_INDEX, idx)); // %CE#XDCG2#%
-			eAttributeIdx choListAttr = (eAttributeIdx)CAttributeIdTable.GetTLOAttributeId( 1154, 8);
+			eAttributeIdx choListAttr = CAttributeIdTable.GetTLOAttributeId( 1154, 8);
 			// Computes the list attribute first, if it has a computation, so the lookup below
 			// works on the current list and not a stale one.
 			if(Attribute_const[ (int)choListAttr].StartCompute != null) Attribute_const[ (int)choListAttr].StartCompute( me, choListAttr, idx);
@@ -188,7 +188,7 @@ namespace DeviceDriver.AttributeComputation
 
 				// The item's label holds an attribute index, not text. That attribute carries the
 				// unit as a string id.
-				eAttributeIdx correspondAttrIdx = (eAttributeIdx)enumList.GetItem_Label( (ushort)itemNo); // %CE#XDCG1#%
+				eAttributeIdx correspondAttrIdx = enumList.GetItem_Label( (ushort)itemNo); // %CE#XDCG1#%
 
 				CAttrValueStringId unitValue = (CAttrValueStringId)(me.AttributeGetValue( correspondAttrIdx, idx)); // %CE#XDCG#%
 				newUnit = unitValue.value; // %CE#XDCI#%
@@ -348,7 +348,7 @@ namespace DeviceDriver.AttributeComputation
 			newUnit = 0;
 
 			CAttrValueEnum2 keyVal = (CAttrValueEnum2)(me.m_DeviceInteraction.DevParameterGetValue( eParamIdx.idxParam___analog_output_block_0_PARAM11_PV_SCALE3_UNITS_INDEX, idx)); // %CE#XDCG2#%
-			eAttributeIdx choListAttr = (eAttributeIdx)CAttributeIdTable.GetTLOAttributeId( 1314, 8);
+			eAttributeIdx choListAttr = CAttributeIdTable.GetTLOAttributeId( 1314, 8);
 			// Brings the list attribute up to date before it is searched.
 			if(Attribute_const[ (int)choListAttr].StartCompute != null) Attribute_const[ (int)choListAttr].StartCompute( me, choListAttr, idx);
 			CAttrValueEnumList enumList = (CAttrValueEnumList)(me.AttributeGetValue( choListAttr, idx)); // %CE#XDCG#%
@@ -358,7 +358,7 @@ namespace DeviceDriver.AttributeComputation
 			{ //key found
 
 				// The label is the index of the attribute that holds the unit string id.
-				eAttributeIdx correspondAttrIdx = (eAttributeIdx)enumList.GetItem_Label( (ushort)itemNo); // %CE#XDCG1#%
+				eAttributeIdx correspondAttrIdx = enumList.GetItem_Label( (ushort)itemNo); // %CE#XDCG1#%
 
 				CAttrValueStringId unitValue = (CAttrValueStringId)(me.AttributeGetValue( correspondAttrIdx, idx)); // %CE#XDCG#%
 				newUnit = unitValue.value; // %CE#XDCI#%

@@ -50,9 +50,9 @@ namespace DeviceDriver.AttributeComputation
             
             if (index != -1)
             {
-                // The item label stores an attribute index, not text. Casting it back gives the
+                // The item label stores an attribute index, not text. That index is the
                 // attribute that carries the unit string id.
-                eAttributeIdx unitAttId = (eAttributeIdx)att772_enumListAttrId.GetItem_Label((ushort)index);
+                eAttributeIdx unitAttId = att772_enumListAttrId.GetItem_Label((ushort)index);
                 CAttrValueStringId rel369_strId = (CAttrValueStringId)me.AttributeGetValue(unitAttId, idx);
                 newUnit = rel369_strId.value;
             }
@@ -150,7 +150,7 @@ namespace DeviceDriver.AttributeComputation
 
             if (index != -1)
             {
-                eAttributeIdx unitAttId = (eAttributeIdx)att778_enumListAttrId.GetItem_Label((ushort)index);
+                eAttributeIdx unitAttId = att778_enumListAttrId.GetItem_Label((ushort)index);
                 CAttrValueStringId rel371_strId = (CAttrValueStringId)me.AttributeGetValue(unitAttId, idx);
                 newUnit = rel371_strId.value;
             }
@@ -251,7 +251,7 @@ namespace DeviceDriver.AttributeComputation
             // With no matching item, the unit becomes 0 and the caller does no conversion.
             if (index != -1)
             {
-                eAttributeIdx unitAttId = (eAttributeIdx)att807_enumListAttrId.GetItem_Label((ushort)index);
+                eAttributeIdx unitAttId = att807_enumListAttrId.GetItem_Label((ushort)index);
                 CAttrValueStringId rel436_strId = (CAttrValueStringId)me.AttributeGetValue(unitAttId, idx);
                 newUnit = rel436_strId.value;
             }
@@ -385,7 +385,7 @@ namespace DeviceDriver.AttributeComputation
             // An unmatched OUT unit index yields 0 and suppresses conversion.
             if (index != -1)
             {
-                eAttributeIdx unitAttId = (eAttributeIdx)att811_enumListAttrId.GetItem_Label((ushort)index);
+                eAttributeIdx unitAttId = att811_enumListAttrId.GetItem_Label((ushort)index);
                 CAttrValueStringId rel440_strId = (CAttrValueStringId)me.AttributeGetValue(unitAttId, idx);
                 newUnit = rel440_strId.value;
             }
@@ -478,7 +478,7 @@ namespace DeviceDriver.AttributeComputation
             // No match leaves newUnit at 0.
             if (index != -1)
             {
-                eAttributeIdx unitAttId = (eAttributeIdx)att900_enumListAttrId.GetItem_Label((ushort)index);
+                eAttributeIdx unitAttId = att900_enumListAttrId.GetItem_Label((ushort)index);
                 CAttrValueStringId rel533_strId = (CAttrValueStringId)me.AttributeGetValue(unitAttId, idx);
                 newUnit = rel533_strId.value;
             }

@@ -169,10 +169,9 @@ namespace DeviceDriver.AttributeComputation
 		{
 			get
 			{
-				// The cast goes through object so that it compiles whatever the static types are.
-				// It succeeds at run time only if this instance really is a CProducerConsumer;
+				// It succeeds only if this instance really is a CProducerConsumer;
 				// otherwise it throws InvalidCastException.
-				return (CProducerConsumer)(object)this;
+				return (CProducerConsumer)this;
 			}
 		}
 

@@ -531,7 +531,7 @@ namespace DeviceDriver.AttributeComputation
                 // the callback reports Finished straight away. A null callback is allowed.
                 if (PreEditIdx != eAttributeIdx.noAttribute
                     && PreEditIdx != eAttributeIdx.AttributeOffset_Lastcil_method_parameter_decls)	// no PreEditActions()
-                    m_ActionsComputation.EnqueueActionsForComputing((eAttributeIdx)PreEditIdx,
+                    m_ActionsComputation.EnqueueActionsForComputing(PreEditIdx,
                         OnOffl, allowLockGUI, callback);
                 else if (callback != null)
                     callback(eChangeScopeStatus.Finished);
@@ -575,7 +575,7 @@ namespace DeviceDriver.AttributeComputation
 
             if (EnterScopeIdx != eAttributeIdx.AttributeOffset_Lastcil_method_parameter_decls
                 && EnterScopeIdx != eAttributeIdx.noAttribute)	// no PreEditActions()
-                m_ActionsComputation.EnqueueActionsForComputing((eAttributeIdx)EnterScopeIdx,
+                m_ActionsComputation.EnqueueActionsForComputing(EnterScopeIdx,
                     OnOffl, allowLockGUI, callback);
             else if (callback != null)
                 callback(eChangeScopeStatus.Finished);
@@ -595,7 +595,7 @@ namespace DeviceDriver.AttributeComputation
                 // offset instead of AttributeOffset_Lastcil_method_parameter_decls.
                 if (PostEditIdx != eAttributeIdx.noAttribute
                     && PostEditIdx != eAttributeIdx.AttributeOffset_Lastcil_pre_edit_actions_attr)	// no PostEditActions()
-                    m_ActionsComputation.EnqueueActionsForComputing((eAttributeIdx)PostEditIdx,
+                    m_ActionsComputation.EnqueueActionsForComputing(PostEditIdx,
                         OnOffl, allowLockGUI, callback);
                 else if (callback != null)
                     callback(eChangeScopeStatus.Finished);
@@ -635,7 +635,7 @@ namespace DeviceDriver.AttributeComputation
             // one.
             if (ExitScopeIdx != eAttributeIdx.AttributeOffset_Lastcil_pre_edit_actions_attr
                 && ExitScopeIdx != eAttributeIdx.noAttribute)	// no PostEditActions()
-                m_ActionsComputation.EnqueueActionsForComputing((eAttributeIdx)ExitScopeIdx,
+                m_ActionsComputation.EnqueueActionsForComputing(ExitScopeIdx,
                     OnOffl, allowLockGUI, callback);
             else if (callback != null)
                 callback(eChangeScopeStatus.Finished);

@@ -95,8 +95,7 @@ namespace DeviceDriver.AttributeComputation
 					if (SignalledEvent < eventArrayIdx.evDefault 
 						|| SignalledEvent > eventArrayIdx.numEvents)
 					{
-						string ErrMsg = "unhandled event kind";
-						DeviceDriver.CDeviceDriver.Fail(ErrMsg, log);
+						DeviceDriver.CDeviceDriver.Fail("unhandled event kind", log);
 					}
 					else
 					{
@@ -212,9 +211,8 @@ namespace DeviceDriver.AttributeComputation
 		{
 
 			m_AttributeComputation = AttributeComputation;
-			// The cast goes through object, so it compiles for any type; the passed object must
-			// also be a CProducerConsumer, or this throws InvalidCastException.
-			m_AttributeComputationConsProd = (CProducerConsumer)(object)AttributeComputation;
+			// The passed object must also be a CProducerConsumer, or this throws InvalidCastException.
+			m_AttributeComputationConsProd = (CProducerConsumer)AttributeComputation;
 			m_DebuggerLayer = DebuggerLayer;
 			m_ComputationQueue = CompQueue;
 

@@ -1564,8 +1564,7 @@ hardware lock is active
          	//whole string in dst array
              	for (int i = 0; i < src.Length; i++)
              	{
-                   byte sourceByte = Convert.ToByte(src[i]);
-                   dst[i] = unchecked((sbyte) sourceByte);
+                   dst[i] = unchecked((sbyte) Convert.ToByte(src[i]));
              	}
 
          	//NULL-terminated
@@ -1576,8 +1575,7 @@ hardware lock is active
          {
              for (int i = 0; i < MaxConvertLen; i++)
              {
-                 byte sourceByte = Convert.ToByte(src[i]);
-                 dst[i] = unchecked((sbyte) sourceByte);
+                 dst[i] = unchecked((sbyte) Convert.ToByte(src[i]));
              }
          	
              //NOT NULL terminated string -> too small
@@ -1960,8 +1958,7 @@ hardware lock is active
                 {
                     AppendToBackup(context, dst_id, dst_member_id, DstParamValue.GetValueBytes() );
                         int ByteIndex = 0;
-		        byte[] SrcValueAsStream = SrcParamValue.GetValueBytes();
-    			DstParamValue.SetValueBytes(SrcValueAsStream, ref ByteIndex);                  
+    			DstParamValue.SetValueBytes(SrcParamValue.GetValueBytes(), ref ByteIndex);                  
                 }
                 else
                 {
@@ -2127,10 +2124,10 @@ hardware lock is active
                 {
                     global::Types.tAttributeFlags recveivedFlags;
                     global::Types.tParamFlags recveivedParams;
-                    global::Types.IAttributeValueBase value = (global::Types.IAttributeValueBase) (context.m_AttributeComputation.TriggerObserve(CMethodGUIBase.eMGUIParams.__DDC__MethodGUI_DialogButton1_Enum__ParamValueAttr,global::Types.eOnOfflineIdx.Offline, out recveivedFlags, out recveivedParams));
+                    global::Types.IAttributeValueBase value = context.m_AttributeComputation.TriggerObserve(CMethodGUIBase.eMGUIParams.__DDC__MethodGUI_DialogButton1_Enum__ParamValueAttr,global::Types.eOnOfflineIdx.Offline, out recveivedFlags, out recveivedParams);
                     if ((recveivedFlags & global::Types.tAttributeFlags.FirstRoundJustObserving) != 0)
                     {
-                        CMethodGUIBase.eButtonStatus status = (CMethodGUIBase.eButtonStatus) ((global::Types.IAttrValueUnsignedInteger1) (((global::Types.IAttrValueEnum1) value))).GetValue();
+                        CMethodGUIBase.eButtonStatus status = (CMethodGUIBase.eButtonStatus) ((global::Types.IAttrValueEnum1) value).GetValue();
                         if (status == CMethodGUIBase.eButtonStatus.Activated)
                         {
                             LoopFlag = false;
@@ -2811,7 +2808,7 @@ hardware lock is active
 	                if (itemIndex != -1)
 	                {
 	                
-	        	    CD.Types.eAttributeIdx shtextarrayelem = (CD.Types.eAttributeIdx) enumlist.GetItem_Label((ushort) itemIndex);
+	        	    CD.Types.eAttributeIdx shtextarrayelem = enumlist.GetItem_Label((ushort) itemIndex);
 			    global::Types.IAttributeValueBase tmplabel = context.m_AttributeComputation.AttributeGetValue(shtextarrayelem, context.m_OnOffl);
 			    ausgabevalue = (tmplabel as CD.Types.CAttrValueStringId).GetValue();
 			}
@@ -2829,8 +2826,7 @@ hardware lock is active
 				{
 					System.Text.Encoding.UTF7.GetBytes(ausgabevalue, i, 1, ISO_Char, 0);
 				}
-			    sbyte valuechar = unchecked((sbyte) ISO_Char[0]);
-			    _string[i] = valuechar;
+			    _string[i] = unchecked((sbyte) ISO_Char[0]);
 			}	
 			   Result = eBIRC.BLTIN_SUCCESS;
 		    }
@@ -2885,7 +2881,7 @@ hardware lock is active
             {
              	int Result;
              	
-             	if (double.IsNaN((double)dvalue))
+             	if (double.IsNaN(dvalue))
                  	Result = 1;
              	else
                  	Result = 0;
@@ -2897,7 +2893,7 @@ hardware lock is active
             {
              	int Result;
              	
-             	if (float.IsNaN((float)value))
+             	if (float.IsNaN(value))
                  	Result = 1;
              	else
                  	Result = 0;
@@ -3317,8 +3313,7 @@ hardware lock is active
 		}
 		if (!Found)
 		{
-            		CParamBackup b = new CParamBackup(itemId,memberId,value);
-            		context.m_ParamBackup.Add(b);
+            		context.m_ParamBackup.Add(new CParamBackup(itemId,memberId,value));
 		}
             }
 	    private static void RemoveFromBackup(CDDMethodContext context, uint itemId, uint memberId)

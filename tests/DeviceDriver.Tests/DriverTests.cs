@@ -8,7 +8,7 @@ using Xunit;
 
 namespace DeviceDriver.Tests
 {
-    /// <summary>The jobs, each through the driver's own start and the frame's interface.</summary>
+    /// <summary>The driver's work, each test through the driver's own start and the frame's interface.</summary>
     public class DriverTests : IDisposable
     {
         private readonly CDeviceDriver m_Driver = new CDeviceDriver("test");
@@ -188,7 +188,7 @@ namespace DeviceDriver.Tests
 
         private IAttributeComputationDirect_ForDDMethods Direct
         {
-            get { return (IAttributeComputationDirect_ForDDMethods)m_Driver.AttributeComputationDirect; }
+            get { return m_Driver.AttributeComputationDirect; }
         }
 
         private object Value(eParamIdx param, eOnOfflineIdx ds)
@@ -296,8 +296,7 @@ namespace DeviceDriver.Tests
             m_AC.SetValue(eAttributeIdx.attrIdx_TmassTB_0_PARAM17_SYSUNITMASSFLOW__ParamValueAttr, eOnOfflineIdx.Offline, 4, null);
             m_AC.CopyDataset(eOnOfflineIdx.Offline, eOnOfflineIdx.Online, s => { lock (done) done.Add("copy " + s); });
             for (int i = 0; i < 500 && done.Count < 1; i++) Thread.Sleep(20);
-            var di = Direct.DeviceInteraction;
-            Assert.Equal((tParamFlags)0, di.DevParameterGetFlags(eParamIdx.last_idxParam) & tParamFlags.DevParamFlag_with_req_computation);
+            Assert.Equal((tParamFlags)0, Direct.DeviceInteraction.DevParameterGetFlags(eParamIdx.last_idxParam) & tParamFlags.DevParamFlag_with_req_computation);
             m_AC.RefreshDataset(eOnOfflineIdx.Offline, s => { lock (done) done.Add("refresh " + s); });
             for (int i = 0; i < 500 && done.Count < 2; i++) Thread.Sleep(20);
             Assert.Equal(new[] { "copy succeededStatus", "refresh succeededStatus" }, done);
