@@ -380,22 +380,22 @@ namespace DeviceDriver.AttributeComputation
 			// The unit is reset to 0 first. If the enum value is not found in the list, 0 is then
 			// written to the attribute and handed back to the caller.
 			newUnit = 0;
-			uint HaystackValue = ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM14_TOTUNIT1, idx)).value;
-			eAttributeIdx HaystackOutAttr = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(725, 8);
+			uint unitsIndex = ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM14_TOTUNIT1, idx)).value;
+			eAttributeIdx relationListAttr = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(725, 8);
 			// The list attribute is computed before it is read, so its items match the current
 			// state. Entries without a compute function are read as they stand.
-			if(Attribute_const[(int)HaystackOutAttr].StartCompute != null)
-				Attribute_const[(int)HaystackOutAttr].StartCompute(me, HaystackOutAttr, idx);
-			CAttrValueEnumList pHaystackOutAttrValue = ((CAttrValueEnumList)me.AttributeGetValue(HaystackOutAttr, idx));
+			if(Attribute_const[(int)relationListAttr].StartCompute != null)
+				Attribute_const[(int)relationListAttr].StartCompute(me, relationListAttr, idx);
+			CAttrValueEnumList relationList = ((CAttrValueEnumList)me.AttributeGetValue(relationListAttr, idx));
 			// -1 is treated as no match, and newUnit then stays 0.
-			int index = pHaystackOutAttrValue.GetItem_ItemNo(HaystackValue);
+			int index = relationList.GetItem_ItemNo(unitsIndex);
 			if (index != -1)
 			{
 				// The item's label is itself an attribute index. The unit code is the StringId
 				// value of that attribute, not the TOTUNIT1 enum value.
-				eAttributeIdx NeedleAttr = pHaystackOutAttrValue.GetItem_Label((ushort)index);
-				CAttrValueStringId NeedleOutAttrValue = ((CAttrValueStringId)me.AttributeGetValue(NeedleAttr, idx));
-				newUnit = NeedleOutAttrValue.value;
+				eAttributeIdx unitAttr = relationList.GetItem_Label((ushort)index);
+				CAttrValueStringId unitStringId = ((CAttrValueStringId)me.AttributeGetValue(unitAttr, idx));
+				newUnit = unitStringId.value;
 			}
 			// The old unit must be read before the new one is written over it. Reversing these two
 			// steps makes oldUnit always equal newUnit, and the caller then never converts or

@@ -30,27 +30,27 @@ namespace DeviceDriver.AttributeComputation
             newUnit = 0;
             // Unit index currently set in the output block's XD_SCALE, read from the same online
             // or offline side as the attribute being computed.
-            uint alt = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM12_XD_SCALE3_UNITS_INDEX, idx)).value;
-            eAttributeIdx ListId = CAttributeIdTable.GetTLOAttributeId(1318, 8);
+            uint unitsIndex = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM12_XD_SCALE3_UNITS_INDEX, idx)).value;
+            eAttributeIdx relationListAttr = CAttributeIdTable.GetTLOAttributeId(1318, 8);
             // The unit list is itself a computed attribute. Running its computation first makes
             // the lookup below see the list for the current parameter values rather than an
             // earlier state. A list without a compute function is used as stored.
-            if(Attribute_const[(int)ListId].StartCompute != null)
+            if(Attribute_const[(int)relationListAttr].StartCompute != null)
             {
-                Attribute_const[(int)ListId].StartCompute(me, ListId, idx);
+                Attribute_const[(int)relationListAttr].StartCompute(me, relationListAttr, idx);
             }
-            CAttrValueEnumList OutList = (CAttrValueEnumList)me.AttributeGetValue(ListId, idx);
+            CAttrValueEnumList relationList = (CAttrValueEnumList)me.AttributeGetValue(relationListAttr, idx);
             // Returns the position of the item whose number equals the unit index, or -1 when no
             // item matches.
-            int pos = OutList.GetItem_ItemNo(alt);
-            if (pos != -1)
+            int itemNo = relationList.GetItem_ItemNo(unitsIndex);
+            if (itemNo != -1)
             {
                 // Each list item carries, as its label, the index of a string-id attribute. The
-                // label is cast to an attribute index and that attribute is read to get the string
+                // label is that attribute index, and the attribute is read to get the string
                 // id of the unit.
-                eAttributeIdx statvarAttrId = OutList.GetItem_Label((ushort)pos);
+                eAttributeIdx unitAttr = relationList.GetItem_Label((ushort)itemNo);
 
-				CAttrValueStringId item = (CAttrValueStringId)me.AttributeGetValue(statvarAttrId, idx);
+				CAttrValueStringId item = (CAttrValueStringId)me.AttributeGetValue(unitAttr, idx);
                 newUnit = item.value;
             }
             // oldUnit is taken before the overwrite, so the caller gets both the old and the new

@@ -156,9 +156,9 @@ namespace DeviceDriver.AttributeComputation
             {
                 // The label of the matching list item is itself an attribute index; that attribute
                 // holds the unit id which becomes newUnit.
-                eAttributeIdx units_idx = cil_unit_rel.GetItem_Label((UInt16)cil_unit_rel_idx);
-                CAttrValueStringId unit_id_attr = (CAttrValueStringId)me.AttributeGetValue(units_idx, idx);
-                newUnit = unit_id_attr.value;
+                eAttributeIdx unitAttr = cil_unit_rel.GetItem_Label((UInt16)cil_unit_rel_idx);
+                CAttrValueStringId unitStringId = (CAttrValueStringId)me.AttributeGetValue(unitAttr, idx);
+                newUnit = unitStringId.value;
             }
 
             // The previous value must be read before the assignment on the next line overwrites
@@ -256,9 +256,9 @@ namespace DeviceDriver.AttributeComputation
             int cil_unit_rel_idx = cil_unit_rel.GetItem_ItemNo(ai_xd_units_index);
             if (cil_unit_rel_idx != -1)
             {
-                eAttributeIdx units_idx = cil_unit_rel.GetItem_Label((UInt16)cil_unit_rel_idx);
-                CAttrValueStringId unit_id_attr = (CAttrValueStringId)me.AttributeGetValue(units_idx, idx);
-                newUnit = unit_id_attr.value;
+                eAttributeIdx unitAttr = cil_unit_rel.GetItem_Label((UInt16)cil_unit_rel_idx);
+                CAttrValueStringId unitStringId = (CAttrValueStringId)me.AttributeGetValue(unitAttr, idx);
+                newUnit = unitStringId.value;
             }
 
             // The old value is read before it is overwritten, as for block 1.

@@ -32,29 +32,29 @@ namespace DeviceDriver.AttributeComputation
             newUnit = 0;
             // The totalizer unit parameter holds an enum item number. It is not a unit code, so it
             // has to be mapped through the unit relation list below.
-            UInt32 par20_oldRefIndex = ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM20_TOTUNIT2, idx)).value;
+            UInt32 unitsIndex = ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM20_TOTUNIT2, idx)).value;
             // Looks up the enum list that relates each selectable unit item to the attribute
             // holding its unit text id.
-            eAttributeIdx att772_attrId = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(731, 8);
+            eAttributeIdx relationListAttr = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(731, 8);
             // The list attribute may depend on other values. Its StartCompute runs first, when one
             // is defined, so the lookup below reads a current list and not a stale one.
-            if (Attribute_const[(int)att772_attrId].StartCompute != null)
+            if (Attribute_const[(int)relationListAttr].StartCompute != null)
             {
-                Attribute_const[(int)att772_attrId].StartCompute(me, att772_attrId, idx);
+                Attribute_const[(int)relationListAttr].StartCompute(me, relationListAttr, idx);
             }
-            CAttrValueEnumList att772_enumListAttrId = (CAttrValueEnumList)me.AttributeGetValue(att772_attrId, idx);
+            CAttrValueEnumList relationList = (CAttrValueEnumList)me.AttributeGetValue(relationListAttr, idx);
 
             // -1 means the configured item is not in the list. newUnit then stays 0, and the
             // caller treats that as "unit cleared", not as a change to convert.
-            int index = att772_enumListAttrId.GetItem_ItemNo(par20_oldRefIndex);
+            int index = relationList.GetItem_ItemNo(unitsIndex);
             
             if (index != -1)
             {
                 // The item label stores an attribute index, not text. That index is the
                 // attribute that carries the unit string id.
-                eAttributeIdx unitAttId = att772_enumListAttrId.GetItem_Label((ushort)index);
-                CAttrValueStringId rel369_strId = (CAttrValueStringId)me.AttributeGetValue(unitAttId, idx);
-                newUnit = rel369_strId.value;
+                eAttributeIdx unitAttId = relationList.GetItem_Label((ushort)index);
+                CAttrValueStringId unitStringId = (CAttrValueStringId)me.AttributeGetValue(unitAttId, idx);
+                newUnit = unitStringId.value;
             }
             // The previous unit must be captured before the attribute is overwritten. Otherwise
             // the caller could not tell whether the unit changed or which unit to convert from.
@@ -134,25 +134,25 @@ namespace DeviceDriver.AttributeComputation
             newUnit = 0;
             // Same mapping as for the second totalizer: an enum item number of PARAM26, resolved
             // through its own relation list.
-            UInt32 par26_oldRefIndex = ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM26_TOTUNIT3, idx)).value;
-            eAttributeIdx att778_attrId = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(737, 8);
+            UInt32 unitsIndex = ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TotTB_0_PARAM26_TOTUNIT3, idx)).value;
+            eAttributeIdx relationListAttr = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(737, 8);
             // The relation list is computed on demand before it is read, as in the other unit
             // computations.
-            if (Attribute_const[(int)att778_attrId].StartCompute != null)
+            if (Attribute_const[(int)relationListAttr].StartCompute != null)
             {
-                Attribute_const[(int)att778_attrId].StartCompute(me, att778_attrId, idx);
+                Attribute_const[(int)relationListAttr].StartCompute(me, relationListAttr, idx);
             }
-            CAttrValueEnumList att778_enumListAttrId = (CAttrValueEnumList)me.AttributeGetValue(att778_attrId, idx);
+            CAttrValueEnumList relationList = (CAttrValueEnumList)me.AttributeGetValue(relationListAttr, idx);
 
             // An item missing from the list leaves newUnit at 0.
-            int index = att778_enumListAttrId.GetItem_ItemNo(par26_oldRefIndex);
+            int index = relationList.GetItem_ItemNo(unitsIndex);
             
 
             if (index != -1)
             {
-                eAttributeIdx unitAttId = att778_enumListAttrId.GetItem_Label((ushort)index);
-                CAttrValueStringId rel371_strId = (CAttrValueStringId)me.AttributeGetValue(unitAttId, idx);
-                newUnit = rel371_strId.value;
+                eAttributeIdx unitAttId = relationList.GetItem_Label((ushort)index);
+                CAttrValueStringId unitStringId = (CAttrValueStringId)me.AttributeGetValue(unitAttId, idx);
+                newUnit = unitStringId.value;
             }
             // The old value is read before the new one is stored, so that a change can be
             // detected.
@@ -235,25 +235,25 @@ namespace DeviceDriver.AttributeComputation
             // Analog-input units come from the units index inside XD_SCALE. Here the value is a
             // two-byte enum, unlike the totalizer's one-byte enum.
             UInt32 par10_idx = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX, idx)).value;
-            eAttributeIdx att807_attrId = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(778, 8);
-            if (Attribute_const[(int)att807_attrId].StartCompute != null)
+            eAttributeIdx relationListAttr = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(778, 8);
+            if (Attribute_const[(int)relationListAttr].StartCompute != null)
             {
                 // The XD relation list is brought up to date before the item lookup.
-                Attribute_const[(int)att807_attrId].StartCompute(me, att807_attrId, idx);
+                Attribute_const[(int)relationListAttr].StartCompute(me, relationListAttr, idx);
             }
-            CAttrValueEnumList att807_enumListAttrId = (CAttrValueEnumList)me.AttributeGetValue(att807_attrId, idx);
+            CAttrValueEnumList relationList = (CAttrValueEnumList)me.AttributeGetValue(relationListAttr, idx);
 
             int index;
 
-            index = att807_enumListAttrId.GetItem_ItemNo(par10_idx);
+            index = relationList.GetItem_ItemNo(par10_idx);
             
 
             // With no matching item, the unit becomes 0 and the caller does no conversion.
             if (index != -1)
             {
-                eAttributeIdx unitAttId = att807_enumListAttrId.GetItem_Label((ushort)index);
-                CAttrValueStringId rel436_strId = (CAttrValueStringId)me.AttributeGetValue(unitAttId, idx);
-                newUnit = rel436_strId.value;
+                eAttributeIdx unitAttId = relationList.GetItem_Label((ushort)index);
+                CAttrValueStringId unitStringId = (CAttrValueStringId)me.AttributeGetValue(unitAttId, idx);
+                newUnit = unitStringId.value;
             }
             // The unit held before this computation is kept for the caller's comparison.
             oldUnit = ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value; 
@@ -370,24 +370,24 @@ namespace DeviceDriver.AttributeComputation
             // The OUT unit comes from the OUT_SCALE units index, which is separate from the
             // transducer unit, so each side converts its own values.
             UInt32 par11_idx = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM11_OUT_SCALE3_UNITS_INDEX, idx)).value;
-            eAttributeIdx att811_attrId = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(782, 8);
-            if (Attribute_const[(int)att811_attrId].StartCompute != null)
+            eAttributeIdx relationListAttr = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(782, 8);
+            if (Attribute_const[(int)relationListAttr].StartCompute != null)
             {
-                Attribute_const[(int)att811_attrId].StartCompute(me, att811_attrId, idx);
+                Attribute_const[(int)relationListAttr].StartCompute(me, relationListAttr, idx);
             }
-            CAttrValueEnumList att811_enumListAttrId = (CAttrValueEnumList)me.AttributeGetValue(att811_attrId, idx);
+            CAttrValueEnumList relationList = (CAttrValueEnumList)me.AttributeGetValue(relationListAttr, idx);
 
             int index;
 
-            index = att811_enumListAttrId.GetItem_ItemNo(par11_idx);
+            index = relationList.GetItem_ItemNo(par11_idx);
             
 
             // An unmatched OUT unit index yields 0 and suppresses conversion.
             if (index != -1)
             {
-                eAttributeIdx unitAttId = att811_enumListAttrId.GetItem_Label((ushort)index);
-                CAttrValueStringId rel440_strId = (CAttrValueStringId)me.AttributeGetValue(unitAttId, idx);
-                newUnit = rel440_strId.value;
+                eAttributeIdx unitAttId = relationList.GetItem_Label((ushort)index);
+                CAttrValueStringId unitStringId = (CAttrValueStringId)me.AttributeGetValue(unitAttId, idx);
+                newUnit = unitStringId.value;
             }
             // The old OUT unit is saved before it is replaced.
             oldUnit = ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value; 
@@ -463,24 +463,24 @@ namespace DeviceDriver.AttributeComputation
             newUnit = 0;
             // Block 1 uses its own XD_SCALE units index and relation list, independent of block 0.
             UInt32 par10_idx = ((CAttrValueEnum2)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_1_PARAM10_XD_SCALE3_UNITS_INDEX, idx)).value;
-            eAttributeIdx att900_attrId = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(871, 8);
-            if (Attribute_const[(int)att900_attrId].StartCompute != null)
+            eAttributeIdx relationListAttr = AttributeIdTable.CAttributeIdTable.GetTLOAttributeId(871, 8);
+            if (Attribute_const[(int)relationListAttr].StartCompute != null)
             {
-                Attribute_const[(int)att900_attrId].StartCompute(me, att900_attrId, idx);
+                Attribute_const[(int)relationListAttr].StartCompute(me, relationListAttr, idx);
             }
-            CAttrValueEnumList att900_enumListAttrId = (CAttrValueEnumList)me.AttributeGetValue(att900_attrId, idx);
+            CAttrValueEnumList relationList = (CAttrValueEnumList)me.AttributeGetValue(relationListAttr, idx);
 
             int index;
 
-            index = att900_enumListAttrId.GetItem_ItemNo(par10_idx);
+            index = relationList.GetItem_ItemNo(par10_idx);
             
 
             // No match leaves newUnit at 0.
             if (index != -1)
             {
-                eAttributeIdx unitAttId = att900_enumListAttrId.GetItem_Label((ushort)index);
-                CAttrValueStringId rel533_strId = (CAttrValueStringId)me.AttributeGetValue(unitAttId, idx);
-                newUnit = rel533_strId.value;
+                eAttributeIdx unitAttId = relationList.GetItem_Label((ushort)index);
+                CAttrValueStringId unitStringId = (CAttrValueStringId)me.AttributeGetValue(unitAttId, idx);
+                newUnit = unitStringId.value;
             }
             // The previous unit is captured before the overwrite.
             oldUnit = ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value; 
