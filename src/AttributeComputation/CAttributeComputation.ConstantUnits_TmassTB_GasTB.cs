@@ -9,21 +9,13 @@ namespace DeviceDriver.AttributeComputation
 {
 	/*-----------------------------------------------------------------------*/
 	/* This class holds all constant computations, thus avoid the delegate as
-	   constant pointers are not allowed. Replace psCallback->AttributeGetValue
-	   by me->AttributeGetValue, psCallback->GetAttributeFlags by
-	   me->GetAttributeFlags, psCallback->AttributeDelFlags by
-	   me->AttributeDelFlags, psCallback->AttributeInformObservers by
-	   me->AttributeInformObservers.*/
+	   constant pointers are not allowed.*/
 	public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
 	{
 		/*--------------------------------------------------------------------------- */
 		/// <summary>
 		/// This function was generated out of a constant attribute. It computes the 
 		/// low flow cut-on unit resulting from system quantities and device parameters.
-		/// Replace psCallback->AttributeGetValue by me->AttributeGetValue, 
-		/// psCallback->GetAttributeFlags by me->GetAttributeFlags, 
-		/// psCallback->AttributeDelFlags by me->AttributeDelFlags, 
-		/// psCallback->AttributeInformObservers by me->AttributeInformObservers.
 		/// </summary>
 		/// <param name="me"></param>
 		/// <param name="attr">The attribute.</param>
@@ -31,7 +23,7 @@ namespace DeviceDriver.AttributeComputation
 
 		private static void StartCompute_attrIdx_TmassTB_0_PARAM27_PROCPARALOWFLOWCUTONVAL_cil_constant_unit_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
-			// switch unit selector: only if low flow cut-on should be assigned according to the given mass flow unit
+			// switch unit selector: whether low flow cut-on should be assigned according to the given mass or volume flow unit
 
 			switch (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM26_PROCPARAASSIGNLOWFLOW, idx)).value)
 			{
@@ -368,10 +360,6 @@ namespace DeviceDriver.AttributeComputation
 		/// <summary>
 		/// This function was generated out of a constant attribute. It computes external pressure unit 
 		/// resulting from selected system pressure unit.
-		/// Replace psCallback->AttributeGetValue by me->AttributeGetValue, 
-		/// psCallback->GetAttributeFlags by me->GetAttributeFlags, 
-		/// psCallback->AttributeDelFlags by me->AttributeDelFlags, 
-		/// psCallback->AttributeInformObservers by me->AttributeInformObservers.
 		/// </summary>
 		/// <param name="me"></param>
 		/// <param name="attr">The attribute.</param>
@@ -436,10 +424,6 @@ namespace DeviceDriver.AttributeComputation
 		/// <summary>
 		/// This function was generated out of a constant attribute. It computes external density unit 
 		/// resulting from selected system density unit.
-		/// Replace psCallback->AttributeGetValue by me->AttributeGetValue, 
-		/// psCallback->GetAttributeFlags by me->GetAttributeFlags, 
-		/// psCallback->AttributeDelFlags by me->AttributeDelFlags, 
-		/// psCallback->AttributeInformObservers by me->AttributeInformObservers.
 		/// </summary>
 		/// <param name="me"></param>
 		/// <param name="attr">The attribute.</param>
@@ -568,10 +552,6 @@ namespace DeviceDriver.AttributeComputation
 		/// <summary>
 		/// This function was generated out of a constant attribute. It computes the value for gross cv-value 
 		/// resulting from system quantities and device parameters.
-		/// Replace psCallback->AttributeGetValue by me->AttributeGetValue, 
-		/// psCallback->GetAttributeFlags by me->GetAttributeFlags, 
-		/// psCallback->AttributeDelFlags by me->AttributeDelFlags, 
-		/// psCallback->AttributeInformObservers by me->AttributeInformObservers.
 		/// </summary>
 		/// <param name="me"></param>
 		/// <param name="attr">The attribute.</param>
@@ -579,7 +559,7 @@ namespace DeviceDriver.AttributeComputation
 
 		private static void StartCompute_attrIdx_TmassTB_0_PARAM38_PROCPARAGROSSCALORIFICVAL_cil_constant_unit_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
-			// switch unit selector: only if gas cv-type is mass cv-type
+			// switch unit selector: only if gas cv-type is mass or volume cv-type
 
 			switch (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM60_GASPARACALORIFICVALTYPE, idx)).value)
 			{
@@ -772,10 +752,6 @@ namespace DeviceDriver.AttributeComputation
 		/// <summary>
 		/// This function was generated out of a constant attribute. It computes the value for net cv-value 
 		/// resulting from system quantities and device parameters.
-		/// Replace psCallback->AttributeGetValue by me->AttributeGetValue, 
-		/// psCallback->GetAttributeFlags by me->GetAttributeFlags, 
-		/// psCallback->AttributeDelFlags by me->AttributeDelFlags, 
-		/// psCallback->AttributeInformObservers by me->AttributeInformObservers.
 		/// </summary>
 		/// <param name="me"></param>
 		/// <param name="attr">The attribute.</param>
@@ -783,7 +759,7 @@ namespace DeviceDriver.AttributeComputation
 
 		private static void StartCompute_attrIdx_TmassTB_0_PARAM39_PROCPARANETCALORIFICVAL_cil_constant_unit_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
-			// switch unit selector: only if gas cv-type is mass cv-type
+			// switch unit selector: only if gas cv-type is mass or volume cv-type
 
 			switch (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM60_GASPARACALORIFICVALTYPE, idx)).value)
 			{
@@ -977,10 +953,6 @@ namespace DeviceDriver.AttributeComputation
 		/// <summary>
 		/// This function was generated out of a constant attribute. It computes the value for gross cv-value 
 		/// resulting from system quantities and device parameters.
-		/// Replace psCallback->AttributeGetValue by me->AttributeGetValue, 
-		/// psCallback->GetAttributeFlags by me->GetAttributeFlags, 
-		/// psCallback->AttributeDelFlags by me->AttributeDelFlags, 
-		/// psCallback->AttributeInformObservers by me->AttributeInformObservers.
 		/// </summary>
 		/// <param name="me"></param>
 		/// <param name="attr">The attribute.</param>
@@ -988,7 +960,7 @@ namespace DeviceDriver.AttributeComputation
 
 		private static void StartCompute_attrIdx_GasTB_0_PARAM62_GASPARACALORIFICVAL1_cil_constant_unit_attr(CAttributeComputation me, eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
 		{
-			// switch unit selector: only if gas cv-type is mass cv-type
+			// switch unit selector: only if gas cv-type is mass or volume cv-type
 
 			switch (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM60_GASPARACALORIFICVALTYPE, idx)).value)
 			{

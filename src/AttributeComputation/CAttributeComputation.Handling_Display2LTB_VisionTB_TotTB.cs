@@ -9,19 +9,19 @@ namespace DeviceDriver.AttributeComputation
 		#region complex handling_attr computation
 
 		/// <summary>
-		/// Sets the handling of attr for data set idx to hidden or input from the display locking
-		/// rule, then clears HANDLINGISNOTOK and notifies observers. Both branches write the value,
+		/// Sets the handling of attr for data set idx to read-only or read-write from the display locking
+		/// rule, then clears the dirty flag and notifies observers. Both branches write the value,
 		/// so an earlier handling never survives a run.
 		/// </summary>
 		private static void StartCompute_attrIdx_Display2LTB_0_PARAM16_HMIHUNDREDPERCENTVAL_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 			{
 				// Because && binds tighter than ||, this reads as ((DATASETSTATE == 0 ||
 				// (WRITE_LOCK == 1 && (mode & 128) != 0)) && locking is 1 or 2) || DOWNLOAD_ACTIVE
-				// == 1. An active download hides the setting whatever the other values are.
-				// Otherwise, a locking value other than 1 or 2 keeps the setting as input.
-				// Example: state 1, lock 1, mode 136 (136 & 128 = 128), locking 2 gives hidden;
-				// the same values with locking 0 and no download give input. Moving a parenthesis
-				// or regrouping the terms changes which combinations hide.
+				// == 1. An active download makes the setting read-only whatever the other values are.
+				// Otherwise, a locking value other than 1 or 2 keeps the setting read-write.
+				// Example: state 1, lock 1, mode 136 (136 & 128 = 128), locking 2 gives read-only;
+				// the same values with locking 0 and no download give read-write. Moving a parenthesis
+				// or regrouping the terms changes which combinations are read-only.
 				if ((
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 ||
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1 && 
@@ -37,7 +37,7 @@ namespace DeviceDriver.AttributeComputation
 
 				// The flag is cleared only after the new handling is written and before observers
 				// are told. Anything reacting to the notification therefore sees a computed value
-				// without the not-ok flag.
+				// without the dirty flag.
 				me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
 				// Observers are notified on every run, even when the handling did not change.
 				me.AttributeInformObservers(attr, idx);
@@ -92,7 +92,7 @@ namespace DeviceDriver.AttributeComputation
 			}
 
 		/// <summary>
-		/// Same rule as the other Display2LTB handlers. The language setting is hidden during a
+		/// Same rule as the other Display2LTB handlers. The language setting is read-only during a
 		/// download like the rest.
 		/// </summary>
 		private static void StartCompute_attrIdx_Display2LTB_0_PARAM19_HMILANGUAGE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -251,7 +251,7 @@ namespace DeviceDriver.AttributeComputation
 		/// </summary>
 		private static void StartCompute_attrIdx_VisionTB_0_PARAM16_SUPERVISIONSIMFAILSAFEMODE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 			{
-				// Example: DATASETSTATE 0 with locking 1 gives hidden even when WRITE_LOCK is 0,
+				// Example: DATASETSTATE 0 with locking 1 gives read-only even when WRITE_LOCK is 0,
 				// because the state term alone satisfies the first group.
 				if ((
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 ||
@@ -321,9 +321,9 @@ namespace DeviceDriver.AttributeComputation
 		private static void StartCompute_attrIdx_TotTB_0_PARAM13_TOTSUM1_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 			{
 				// Unlike the other handlers in this region, this rule has no download-active term
-				// and hides only when display locking is 2. With the precedence of && over ||, it
+				// and locks only when display locking is 2. With the precedence of && over ||, it
 				// reads as (DATASETSTATE == 0 || (WRITE_LOCK == 1 && mode bit 128 set)) && locking
-				// == 2. Locking 1 therefore leaves the total as input. The mode bit comes from
+				// == 2. Locking 1 therefore leaves the total read-write. The mode bit comes from
 				// TotTB, but the locking setting still comes from Display2LTB.
 				if ((
 					((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0 ||

@@ -25,7 +25,7 @@ namespace DeviceDriver.AttributeComputation {
             else {
                 ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.eHandling_ReadWrite;
             }
-            // The user-action flag is removed on both branches, so every recomputation ends with
+            // The dirty flag is removed on both branches, so every recomputation ends with
             // it cleared.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             // Observers are informed last, after the handling and the flag have both changed, so a
@@ -77,7 +77,7 @@ namespace DeviceDriver.AttributeComputation {
             else {
                 ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.eHandling_ReadWrite;
             }
-            // The user-action flag is cleared whichever handling was chosen.
+            // The dirty flag is cleared whichever handling was chosen.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -121,7 +121,7 @@ namespace DeviceDriver.AttributeComputation {
             else {
                 ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.eHandling_ReadWrite;
             }
-            // The user-action flag is removed on every run.
+            // The dirty flag is removed on every run.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -165,7 +165,7 @@ namespace DeviceDriver.AttributeComputation {
             else {
                 ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.eHandling_ReadWrite;
             }
-            // The user-action flag is cleared after the handling is set.
+            // The dirty flag is cleared after the handling is set.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -210,7 +210,7 @@ namespace DeviceDriver.AttributeComputation {
             else {
                 ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.eHandling_ReadWrite;
             }
-            // The user-action flag is removed on every run.
+            // The dirty flag is removed on every run.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -254,7 +254,7 @@ namespace DeviceDriver.AttributeComputation {
             else {
                 ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.eHandling_ReadWrite;
             }
-            // The user-action flag is cleared on both branches.
+            // The dirty flag is cleared on both branches.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);
         }
@@ -309,7 +309,7 @@ namespace DeviceDriver.AttributeComputation {
             else {
                 ((DeviceDriver.Types.CAttrValueHandling)(me.AttributeGetValue(attr, idx))).value = global::Types.eHandling.eHandling_ReadWrite;
             }
-            // The user-action flag is cleared whichever handling was chosen.
+            // The dirty flag is cleared whichever handling was chosen.
             me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
             // Observers are notified last, so they see both changes.
             me.AttributeInformObservers(attr, idx);

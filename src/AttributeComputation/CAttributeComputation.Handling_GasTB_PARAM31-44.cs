@@ -10,7 +10,7 @@ namespace DeviceDriver.AttributeComputation
 		#region DD call file
 		#region Attribute start computation
 		/// <summary>
-		/// Computes the handling of this gas-mixture attribute as Denied or Used from five device
+		/// Computes the handling of this gas-mixture attribute as read-only or read-write from five device
 		/// parameters. It writes the result into the attribute for idx, clears flAttrState_dirty
 		/// and notifies observers. Both branches assign a value, so no earlier handling survives a
 		/// run.
@@ -19,15 +19,15 @@ namespace DeviceDriver.AttributeComputation
 		{
 			// Operator precedence decides this rule, because && binds tighter than ||. It reads as
 			// ((dataset state 0, or write lock 1 with mode bit 0x80 set) and display locking 1 or
-			// 2), or download active 1. A running download alone gives Denied. Dataset state 0 or
-			// the write lock with mode bit gives Denied only together with display locking 1 or 2.
-			// Example: dataset state 0, display locking 0, download 0 gives Used.
+			// 2), or download active 1. A running download alone gives read-only. Dataset state 0 or
+			// the write lock with mode bit gives read-only only together with display locking 1 or 2.
+			// Example: dataset state 0, display locking 0, download 0 gives read-write.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 || (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_GasTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 0x80) != 0)) && (((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 1 || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2) || ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_DTMObjects_0_LOCAL1_DOWNLOAD_ACTIVE, idx)).value == 1)
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadOnly;
 			else
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 			// The flag is cleared on every run, whichever branch was taken. This keeps the
-			// computed handling from being marked as overwritable.
+			// computed handling from staying marked as dirty.
 			me.AttributeDelFlags(attr, idx, tAttributeFlags.flAttrState_dirty);
 			// Observers are notified only after both the value and the flags are set, so they
 			// never see a new handling with a stale flag.

@@ -8,13 +8,13 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
     {
 		
         /// <summary>
-        /// Sets the handling of this attribute for the given online or offline set to HandlingRead
-        /// or HandlingFull. Because &amp;&amp; binds tighter than ||, the condition reads as
+        /// Sets the handling of this attribute for the given online or offline set to read-only
+        /// or read-write. Because &amp;&amp; binds tighter than ||, the condition reads as
         /// ((dataset state is 0 or (write lock is 1 and bit 128 of the actual mode is set)) and
         /// display locking is 1 or 2) or download active is 1. So an active download alone always
-        /// forces HandlingRead. A zero dataset state or a write lock only makes the attribute
+        /// forces read-only. A zero dataset state or a write lock only makes the attribute
         /// read-only while the display locking is also 1 or 2. With display locking at any other
-        /// value, such as 0, the attribute stays HandlingFull unless a download is active. The mode
+        /// value, such as 0, the attribute stays read-write unless a download is active. The mode
         /// test masks a single bit: an actual mode of 136 (128 + 8) counts as set, and 8 alone does
         /// not. Every parameter is read for the same idx, so online and offline values never mix.
         /// Each cast throws InvalidCastException if the stored value has another type. If
@@ -26,9 +26,6 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	       //
 	        // Check DDC dataset state
 	        // WebbasedASDM can now disable DTM 
-	        //
-	        // CAS-278564 accepted the implementation of the active download GAP.
-	        // Now the HAndling is evaluated and returned like before the GAP.
 	        //
 	        if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 	            || (  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -52,17 +49,14 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         }
         /// <summary>
         /// Same rule as the SYSUNITPRESSURE handling above: an active download alone forces
-        /// HandlingRead. A zero dataset state, or a write lock together with mode bit 128, forces
-        /// it only while display locking is 1 or 2. Otherwise the result is HandlingFull.
+        /// read-only. A zero dataset state, or a write lock together with mode bit 128, forces
+        /// it only while display locking is 1 or 2. Otherwise the result is read-write.
         /// </summary>
         private static void StartCompute_attrIdx_TmassTB_0_PARAM20_SYSUNITTEMPERATURE_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 	    {
 	       //
 	        // Check DDC dataset state
 	        // WebbasedASDM can now disable DTM 
-	        //
-	        // CAS-278564 accepted the implementation of the active download GAP.
-	        // Now the HAndling is evaluated and returned like before the GAP.
 	        //
 	        if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 	            || (  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -93,9 +87,6 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	        // Check DDC dataset state
 	        // WebbasedASDM can now disable DTM 
 	        //
-	        // CAS-278564 accepted the implementation of the active download GAP.
-	        // Now the HAndling is evaluated and returned like before the GAP.
-	        //
 	        if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 	            || (  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
                     &&((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
@@ -125,9 +116,6 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	        // Check DDC dataset state
 	        // WebbasedASDM can now disable DTM 
 	        //
-	        // CAS-278564 accepted the implementation of the active download GAP.
-	        // Now the HAndling is evaluated and returned like before the GAP.
-	        //
 	        if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 	            || (  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
                     &&((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
@@ -155,9 +143,6 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	       //
 	        // Check DDC dataset state
 	        // WebbasedASDM can now disable DTM 
-	        //
-	        // CAS-278564 accepted the implementation of the active download GAP.
-	        // Now the HAndling is evaluated and returned like before the GAP.
 	        //
 	        if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 	            || (  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -187,9 +172,6 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	        // Check DDC dataset state
 	        // WebbasedASDM can now disable DTM 
 	        //
-	        // CAS-278564 accepted the implementation of the active download GAP.
-	        // Now the HAndling is evaluated and returned like before the GAP.
-	        //
 	        if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 	            || (  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
                     &&((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
@@ -218,9 +200,6 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	        // Check DDC dataset state
 	        // WebbasedASDM can now disable DTM 
 	        //
-	        // CAS-278564 accepted the implementation of the active download GAP.
-	        // Now the HAndling is evaluated and returned like before the GAP.
-	        //
 	        if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 	            || (  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
                     &&((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
@@ -241,16 +220,13 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
         }
         /// <summary>
         /// Low-flow assignment handling with the shared condition. An active download yields
-        /// HandlingRead whatever the other parameters hold.
+        /// read-only whatever the other parameters hold.
         /// </summary>
         private static void StartCompute_attrIdx_TmassTB_0_PARAM26_PROCPARAASSIGNLOWFLOW_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 	    {
 	       //
 	        // Check DDC dataset state
 	        // WebbasedASDM can now disable DTM 
-	        //
-	        // CAS-278564 accepted the implementation of the active download GAP.
-	        // Now the HAndling is evaluated and returned like before the GAP.
 	        //
 	        if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 	            || (  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -278,9 +254,6 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	       //
 	        // Check DDC dataset state
 	        // WebbasedASDM can now disable DTM 
-	        //
-	        // CAS-278564 accepted the implementation of the active download GAP.
-	        // Now the HAndling is evaluated and returned like before the GAP.
 	        //
 	        if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 	            || (  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -310,9 +283,6 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	        // Check DDC dataset state
 	        // WebbasedASDM can now disable DTM 
 	        //
-	        // CAS-278564 accepted the implementation of the active download GAP.
-	        // Now the HAndling is evaluated and returned like before the GAP.
-	        //
 	        if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 	            || (  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
                     &&((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
@@ -341,9 +311,6 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	        // Check DDC dataset state
 	        // WebbasedASDM can now disable DTM 
 	        //
-	        // CAS-278564 accepted the implementation of the active download GAP.
-	        // Now the HAndling is evaluated and returned like before the GAP.
-	        //
 	        if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 	            || (  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
                     &&((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128) != 0)))
@@ -370,9 +337,6 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	       //
 	        // Check DDC dataset state
 	        // WebbasedASDM can now disable DTM 
-	        //
-	        // CAS-278564 accepted the implementation of the active download GAP.
-	        // Now the HAndling is evaluated and returned like before the GAP.
 	        //
 	        if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 	            || (  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1
@@ -401,9 +365,6 @@ public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMe
 	       //
 	        // Check DDC dataset state
 	        // WebbasedASDM can now disable DTM 
-	        //
-	        // CAS-278564 accepted the implementation of the active download GAP.
-	        // Now the HAndling is evaluated and returned like before the GAP.
 	        //
 	        if((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0
 	            || (  ((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1

@@ -3,8 +3,8 @@ namespace DeviceDriver.AttributeComputation
     public partial class CAttributeComputation : IAttributeComputationDirect_ForDDMethods
     {
         /// <summary>
-        /// Sets the handling of one attribute to busy or normal from device parameters, clears its
-        /// unsaved flag and tells observers. Every read and the write use the same idx, so each
+        /// Sets the handling of one attribute to read-only or read-write from device parameters, clears its
+        /// dirty flag and tells observers. Every read and the write use the same idx, so each
         /// dataset copy is computed from its own parameter values only. Each cast throws
         /// InvalidCastException if the parameter holds a different value type.
         /// </summary>
@@ -12,7 +12,7 @@ namespace DeviceDriver.AttributeComputation
         {                   
                 // C# binds && tighter than ||, so this reads as ((dataset state 0 or (write lock 1
                 // and mode bit 0x80 set)) and locking 1 or 2) or download active 1. A running
-                // download alone gives busy. Without a download, the first group and the locking
+                // download alone gives read-only. Without a download, the first group and the locking
                 // test must both hold.
                 if (
                     (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0
@@ -30,7 +30,7 @@ namespace DeviceDriver.AttributeComputation
 
                         }
                 // Cleared after the new handling is stored, so a recomputed handling does not stay
-                // marked as an unsaved change.
+                // marked as dirty.
                 me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
                 // Runs last so observers see both the new handling and the cleared flag.
                 me.AttributeInformObservers(attr,idx);
@@ -38,14 +38,14 @@ namespace DeviceDriver.AttributeComputation
         }
 
         /// <summary>
-        /// Computes the busy or normal handling for the mounting set length from the shared lock
+        /// Computes the read-only or read-write handling for the mounting set length from the shared lock
         /// parameters and the TmassTB mode.
         /// </summary>
         private static void StartCompute_attrIdx_TmassTB_0_PARAM52_SENSTMASS_MOUNTINGSETLENGTH_cil_handling_attr(CAttributeComputation me,DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {                   
                 // Same rule as the mounting direction. Example: dataset state 1, write lock 1,
                 // mode 0x08, locking 2 and no download give 0x08 & 128 = 0. The first group fails,
-                // so the handling is normal.
+                // so the handling is read-write.
                 if (
                     (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0
                                             || (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1
@@ -76,16 +76,16 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_TmassTB_0_PARAM56_SENSTMASS_ZEROPOINT_cil_handling_attr(CAttributeComputation me,DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {                   
                 // This rule differs from the mounting direction and gas settings. The download
-                // flag is not read, and only locking value 2 gives busy. Example: dataset state 1,
+                // flag is not read, and only locking value 2 gives read-only. Example: dataset state 1,
                 // write lock 1 and mode 0x88 give 0x88 & 128 = 128, so this test holds. Locking 2
-                // then gives busy, while locking 1 gives normal.
+                // then gives read-only, while locking 1 gives read-write.
                 if (
                     (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0
                                             || (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1
                     && (((Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)))
                         {
-                    // Locking 1, 0 or any other value falls through to normal. When the outer test
-                    // fails, the result is normal whatever the locking value.
+                    // Locking 1, 0 or any other value falls through to read-write. When the outer test
+                    // fails, the result is read-write whatever the locking value.
                     if (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2)
                     {
                             ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadOnly;
@@ -103,7 +103,7 @@ namespace DeviceDriver.AttributeComputation
 
                 }
                 // Reached on every branch, so the flag is cleared even when the handling ends up
-                // normal.
+                // read-write.
                 me.AttributeDelFlags(attr,idx,global::Types.tAttributeFlags.flAttrState_dirty);
                 me.AttributeInformObservers(attr,idx);
            
@@ -151,8 +151,8 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_TmassTB_0_PARAM60_SUPERVISIONSIMMEASVAR_cil_handling_attr(CAttributeComputation me,DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {                   
-                // Example: dataset state 0, locking 0 and download 0 give normal, because locking
-                // must be 1 or 2. The same values with download 1 give busy.
+                // Example: dataset state 0, locking 0 and download 0 give read-write, because locking
+                // must be 1 or 2. The same values with download 1 give read-only.
                 if (
                     (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0
                                             || (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1
@@ -180,7 +180,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx_TmassTB_0_PARAM61_SUPERVISIONSIMVAL_cil_handling_attr(CAttributeComputation me,DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {                   
                 // Write lock 1 without mode bit 0x80, with dataset state not 0, leaves the first
-                // group false. Only a download can then make this busy.
+                // group false. Only a download can then make this read-only.
                 if (
                     (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0
                                             || (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1
@@ -214,8 +214,8 @@ namespace DeviceDriver.AttributeComputation
                                             || (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1
                     && (((Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)))
                         {
-                    // Busy needs both the outer test and locking 2. Any other combination yields
-                    // normal.
+                    // Read-only needs both the outer test and locking 2. Any other combination yields
+                    // read-write.
                     if (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2)
                     {
                             ((Types.CAttrValueHandling)me.AttributeGetValue(attr,idx)).value= global::Types.eHandling.eHandling_ReadOnly;
@@ -248,7 +248,7 @@ namespace DeviceDriver.AttributeComputation
                                             || (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK,idx)).value == 1
                     && (((Types.CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL,idx)).value & 128) != 0)))
                         {
-                    // Locking 1 does not make this setting busy, unlike the mounting direction and
+                    // Locking 1 does not make this setting read-only, unlike the mounting direction and
                     // gas settings.
                     if (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING,idx)).value == 2)
                     {
@@ -276,7 +276,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_TmassTB_0_PARAM75_SERVICETMASS_SENSDIAG_cil_handling_attr(CAttributeComputation me,DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {                   
-                // The download flag is not read, so this setting can stay normal while a download
+                // The download flag is not read, so this setting can stay read-write while a download
                 // runs.
                 if (
                     (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0
@@ -341,7 +341,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_GasTB_0_PARAM14_GASPARADYNAMICUPDATE_cil_handling_attr(CAttributeComputation me,DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {                   
-                // Example: dataset state 1, write lock 1, GasTB mode 0x80 and locking 1 give busy.
+                // Example: dataset state 1, write lock 1, GasTB mode 0x80 and locking 1 give read-only.
                 // The TmassTB mode is not read here, so its value has no effect on this result.
                 if (
                     (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0
@@ -395,7 +395,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_GasTB_0_PARAM16_GASPARACOMPONENT1_cil_handling_attr(CAttributeComputation me,DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {                   
-                // A download sets busy on its own, regardless of the dataset state, write lock,
+                // A download sets read-only on its own, regardless of the dataset state, write lock,
                 // mode and locking values.
                 if (
                     (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0
@@ -422,7 +422,7 @@ namespace DeviceDriver.AttributeComputation
         /// </summary>
         private static void StartCompute_attrIdx_GasTB_0_PARAM17_GASPARAFRACTION1_cil_handling_attr(CAttributeComputation me,DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)
         {                   
-                // Example: dataset state 0, locking 2 and no download give busy. The write lock
+                // Example: dataset state 0, locking 2 and no download give read-only. The write lock
                 // and mode are never read, because the first operand already holds.
                 if (
                     (((Types.CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE,idx)).value == 0

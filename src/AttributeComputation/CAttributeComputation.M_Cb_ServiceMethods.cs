@@ -4,7 +4,7 @@ namespace DeviceDriver.AttributeComputation
     {
         /// <summary>
         /// Sets this attribute's handling to disabled or enabled from five device parameters, then
-        /// clears COMPUTATIONENABLED and informs observers. Every read uses the same idx, so the
+        /// clears flAttrState_dirty and informs observers. Every read uses the same idx, so the
         /// decision never mixes online and offline values. The method is static and keeps no state;
         /// me supplies both the device interaction and the attribute store.
         /// </summary>
@@ -31,15 +31,15 @@ namespace DeviceDriver.AttributeComputation
 			me.AttributeInformObservers(attr, idx);			
         }
         /// <summary>
-        /// Same rule as for PROCPARAPRESSURE2. All twelve methods in this file share one condition,
+        /// Same rule as for PROCPARAPRESSURE2. All thirteen methods in this file share one condition,
         /// so a change meant for every setting must be made in each of them.
         /// </summary>
         private static void StartCompute_attrIdx_TmassTB_0_PARAM34_PROCPARAPRESSURE_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)	//HandlingCILDef
         {	
 			// Short-circuiting limits the reads. Write lock and mode are read only when dataset
 			// state is not 0. Locking is read only when the first group holds, and a second time
-			// when its first read is not 1. Download active is read only when the locking group
-			// fails.
+			// when its first read is not 1. Download active is read whenever the first group or the
+			// locking group fails.
 			if  ((((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 
 				 || ( ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 && (((Types.CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value & 128)!=0 ))
 				 && (((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 1 || ((Types.CAttrValueEnum1) me.m_DeviceInteraction.DevParameterGetValue(Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING     ,idx)).value == 2)
@@ -223,7 +223,7 @@ namespace DeviceDriver.AttributeComputation
         }
         /// <summary>
         /// Same rule as above, applied to the pipe wall thickness setting. It is the last of the
-        /// twelve methods sharing it.
+        /// thirteen methods sharing it.
         /// </summary>
         private static void StartCompute_attrIdx_TmassTB_0_PARAM50_SENSTMASS_PIPEWALLTHICKNESS_cil_handling_attr(CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, global::Types.eOnOfflineIdx idx)	//HandlingCILDef
         {	

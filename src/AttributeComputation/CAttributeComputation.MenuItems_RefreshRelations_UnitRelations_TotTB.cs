@@ -15,16 +15,16 @@ namespace DeviceDriver.AttributeComputation
 
 
 		/// <summary>
-		/// Recomputes which offline menu entries are hidden. All NOT_AVAILABLE flags are cleared
-		/// first, so an item hidden under an earlier lock state becomes visible again. Items 0 to 1
-		/// and item 3 are then always hidden, and item 2 only while the locking state is 2.
+		/// Recomputes which offline menu entries are disabled. All Disabled flags are cleared
+		/// first, so an item disabled under an earlier lock state becomes enabled again. Items 0 to 1
+		/// and item 3 are then always disabled, and item 2 only while the locking state is 2.
 		/// </summary>
 		private static void StartCompute_attrIdx_DTMObjects_0_MENU51_FFPARABLOCK1_MENU_OFFLINE_cil_menu_items_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
 		{
 			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).ResetItem_Flags (tListItemFlags.list_item_flag_Disabled);
 			((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags ((ushort)0, (ushort)1, tListItemFlags.list_item_flag_Disabled);
 			// The lock state is read from the same dataset, online or offline, as the menu being
-			// computed. Any value other than 2 leaves item 2 visible.
+			// computed. Any value other than 2 leaves item 2 enabled.
 			if(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx)).value == 2)
 			{
 				((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags ((ushort)2, (ushort)2, tListItemFlags.list_item_flag_Disabled);
@@ -38,7 +38,7 @@ namespace DeviceDriver.AttributeComputation
 		/// <summary>
 		/// Refresh relation. The attribute keeps a snapshot of one watched parameter. Online, when
 		/// the snapshot is missing or differs from the parameter, the dependent parameters are
-		/// destroyed and the snapshot is replaced. Offline nothing is compared, but the inform flag
+		/// destroyed and the snapshot is replaced. Offline nothing is compared, but the dirty flag
 		/// is still cleared. Every refresh-relation compute below follows this pattern.
 		/// </summary>
 		private static void StartCompute_attrIdx_TmassTB_0_REFRESH1_Refr_SuperVisionSimMeasVar_cil_refresh_relation_attr (CAttributeComputation me, DeviceDriver.Types.eAttributeIdx attr, eOnOfflineIdx idx)
@@ -132,7 +132,7 @@ namespace DeviceDriver.AttributeComputation
 						log.Debug ("REFRESH Refr_HmiAccessCode Destroying Parameters");
 						me.m_DeviceInteraction.Destroy (DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM11_HMIACCESSCODE, idx);
 						// A changed access code also discards the locking state, which the offline
-						// menu compute reads to decide whether item 2 is hidden.
+						// menu compute reads to decide whether item 2 is disabled.
 						me.m_DeviceInteraction.Destroy (DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM12_HMISTATELOCKING, idx);
 						me.m_DeviceInteraction.Destroy (DeviceDriver.Types.eParamIdx.idxParam_Display2LTB_0_PARAM13_HMIACCESSCODECOUNTER, idx);
 						me.AttributeSetValue (attr, idx, (CAttributeValueBase) sourceValue.Clone ());

@@ -38,7 +38,7 @@ namespace DeviceDriver.AttributeComputation
                     }
                     // Each check fetches and casts the parameter and the attribute again. If
                     // either value is not of the cast type, an InvalidCastException stops the
-                    // method here. The list is then left partly updated and the CHANGED flag stays
+                    // method here. The list is then left partly updated and the dirty flag stays
                     // set, because the steps below are skipped.
                     if((((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx)).value & 0x02) != 0) {
                         ((CAttrValueListValueBase)me.AttributeGetValue(attr, idx)).SetItem_Flags(1, 1, tListItemFlags.kListItem_Permitted);
@@ -69,7 +69,7 @@ namespace DeviceDriver.AttributeComputation
 
 
                 // =====================================
-                // delete the CHANGED-flag and notify ALL observers
+                // delete the dirty-flag and notify ALL observers
                 // =====================================
 
                 me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
@@ -130,11 +130,11 @@ namespace DeviceDriver.AttributeComputation
 
 
                 // =====================================
-                // delete the CHANGED-flag and notify ALL observers
+                // delete the dirty-flag and notify ALL observers
                 // =====================================
 
                 me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
-                // Clearing CHANGED and then notifying must stay at the end, after the last
+                // Clearing the dirty flag and then notifying must stay at the end, after the last
                 // SetItem_Flags call. Otherwise observers could be informed while items are still
                 // disabled from the reset.
                 me.AttributeInformObservers(attr, idx);        
@@ -193,11 +193,11 @@ namespace DeviceDriver.AttributeComputation
 
 
                 // =====================================
-                // delete the CHANGED-flag and notify ALL observers
+                // delete the dirty-flag and notify ALL observers
                 // =====================================
 
                 me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
-                // Observers are told after CHANGED is removed, so they see the attribute as up to
+                // Observers are told after the dirty flag is removed, so they see the attribute as up to
                 // date while they handle the notification.
                 me.AttributeInformObservers(attr, idx);        
         }
@@ -254,7 +254,7 @@ namespace DeviceDriver.AttributeComputation
 
 
                 // =====================================
-                // delete the CHANGED-flag and notify ALL observers
+                // delete the dirty-flag and notify ALL observers
                 // =====================================
 
                 me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
@@ -314,7 +314,7 @@ namespace DeviceDriver.AttributeComputation
 
 
                 // =====================================
-                // delete the CHANGED-flag and notify ALL observers
+                // delete the dirty-flag and notify ALL observers
                 // =====================================
 
                 me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
@@ -376,11 +376,11 @@ namespace DeviceDriver.AttributeComputation
 
 
                 // =====================================
-                // delete the CHANGED-flag and notify ALL observers
+                // delete the dirty-flag and notify ALL observers
                 // =====================================
 
                 me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
-                // As in the other lists, CHANGED is cleared before observers are informed, and
+                // As in the other lists, the dirty flag is cleared before observers are informed, and
                 // they are informed even if the mask left no item enabled.
                 me.AttributeInformObservers(attr, idx);        
         }

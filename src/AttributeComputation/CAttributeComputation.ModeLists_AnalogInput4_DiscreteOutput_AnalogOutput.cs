@@ -10,8 +10,8 @@ namespace DeviceDriver.AttributeComputation{
     {
         /// <summary>
         /// Recomputes which entries of the analog input block's actual-mode list may be chosen,
-        /// using that block's permitted-mode mask. Every valid flag is cleared before any is set,
-        /// so an entry whose bit has dropped out since the last run is removed rather than left
+        /// using that block's permitted-mode mask. Every permitted flag is cleared before any is set,
+        /// so an entry whose bit has dropped out since the last run is not permitted rather than left
         /// valid.
         /// </summary>
         private static void StartCompute_attrIdx___analog_input_block_4_PARAM5_MODE_BLK2_ACTUAL_enumerated(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
@@ -63,7 +63,7 @@ namespace DeviceDriver.AttributeComputation{
             if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.kListItem_Permitted );}
             if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.kListItem_Permitted );}
             if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_input_block_4_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.kListItem_Permitted );}
-          // The undefined flag is cleared even if no bit was set, matching the other mode lists.
+          // The dirty flag is cleared even if no bit was set, matching the other mode lists.
           me.AttributeDelFlags(attr,idx, tAttributeFlags.flAttrState_dirty);
           me.AttributeInformObservers(  attr,  idx);
         }
@@ -113,7 +113,7 @@ namespace DeviceDriver.AttributeComputation{
             if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.kListItem_Permitted );}
             if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___discrete_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.kListItem_Permitted );}
           me.AttributeDelFlags(attr,idx, tAttributeFlags.flAttrState_dirty);
-          // Notify only after the undefined flag is gone, so observers see a defined value.
+          // Notify only after the dirty flag is gone, so observers see a defined value.
           me.AttributeInformObservers(  attr,  idx);
         }
 
@@ -158,10 +158,10 @@ namespace DeviceDriver.AttributeComputation{
             if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x020) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 5,  5,   tListItemFlags.kListItem_Permitted );}
             if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x040) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 6,  6,   tListItemFlags.kListItem_Permitted );}
             if((((CAttrValueBitEnum1) me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___analog_output_block_0_PARAM5_MODE_BLK3_PERMITTED, idx)).value &  0x080) != 0 ){((CAttrValueListValueBase)me.AttributeGetValue(attr,idx)).SetItem_Flags( 7,  7,   tListItemFlags.kListItem_Permitted );}
-          // The undefined flag is cleared after the flags are final. If the permitted mask is
+          // The dirty flag is cleared after the flags are final. If the permitted mask is
           // zero, the list is defined but has no valid entry.
           me.AttributeDelFlags(attr,idx, tAttributeFlags.flAttrState_dirty);
-          // Observers run after the flags and the undefined state are both final.
+          // Observers run after the flags and the dirty state are both final.
           me.AttributeInformObservers(  attr,  idx);
         }
     }

@@ -269,7 +269,7 @@ namespace DeviceDriver.AttributeComputation
         private void HandleRefreshDataset(eOnOfflineIdx dataset, tMethodExecCallBack callback)
         {
             if (isDebugEnabled) log.Debug("AttributeComputation::HandleRefreshDataset("+dataset.ToString()+", "+callback+")");
-            // OfflineAV selects the offline availability flag; every other dataset selects the
+            // eOnOfflineIdx.Offline selects the offline availability flag; every other dataset selects the
             // online flag.
             tParamFlags flag = (dataset == eOnOfflineIdx.Offline)? tParamFlags.flParam_state_OfflineAvailable: tParamFlags.flParam_state_OnlineAvailable;
 
@@ -314,7 +314,7 @@ namespace DeviceDriver.AttributeComputation
         {
             if (isDebugEnabled) log.Debug("HandleCopyDataset("+frDataset.ToString()+" -> "+toDataset.ToString()+", "+callback+")");
 
-            // Only OfflineAV and OnlineAV are handled as sources; any other value copies nothing,
+            // Only eOnOfflineIdx.Offline and Online are handled as sources; any other value copies nothing,
             // but the callback still reports success.
             if (eOnOfflineIdx.Offline==frDataset) this.HandleCopyDataset_Offline2Online();
             else if (eOnOfflineIdx.Online==frDataset) this.HandleCopyDataset_Online2Offline();

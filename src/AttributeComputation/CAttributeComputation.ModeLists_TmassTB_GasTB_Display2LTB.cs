@@ -8,7 +8,7 @@ namespace DeviceDriver.AttributeComputation
 	{
 		/// <summary>
 		/// Rebuilds which entries of the normal-mode list can be picked, using the permitted-mode
-		/// value of the same block. Every entry first loses its available flag, so an entry stays
+		/// value of the same block. Every entry first loses its permitted flag, so an entry stays
 		/// unavailable unless its bit is set in the current permitted value. Without that reset,
 		/// entries allowed by an earlier value would stay selectable. Only bits E0 to E7 are
 		/// checked, so entries past index 7 are never made available here.
@@ -31,7 +31,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)1,(ushort)1,tListItemFlags.kListItem_Permitted);
 			}
 			// The explicit cast throws if the stored parameter value is not a CAttrValueBitEnum1.
-			// The method then exits here, the changing flag stays set and observers are not told.
+			// The method then exits here, the dirty flag stays set and observers are not told.
 			if(0 != (((CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK3_PERMITTED, idx))).value & (byte)eBitEnum1.E2)) 
 			{
 				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)2,(ushort)2,tListItemFlags.kListItem_Permitted);
@@ -62,7 +62,7 @@ namespace DeviceDriver.AttributeComputation
 			// flag never sees a half-built list marked as done.
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.flAttrState_dirty);
 			// Observers are told last, so they read the finished availability and the cleared
-			// changing state together.
+			// dirty state together.
 			me.AttributeInformObservers(attr, idx);
 		}
 		/// <summary>
@@ -201,7 +201,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)7,(ushort)7,tListItemFlags.kListItem_Permitted);
 			}
-			// Order matters here as in the other lists: flags first, then the changing state, then
+			// Order matters here as in the other lists: flags first, then the dirty state, then
 			// observers.
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
@@ -247,7 +247,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)7,(ushort)7,tListItemFlags.kListItem_Permitted);
 			}
-			// Cleared after the last bit so the changing state covers the whole rebuild.
+			// Cleared after the last bit so the dirty state covers the whole rebuild.
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}
@@ -292,7 +292,7 @@ namespace DeviceDriver.AttributeComputation
 			{
 				((CAttrValueListValueBase)(me.AttributeGetValue(attr, idx))).SetItem_Flags((ushort)7,(ushort)7,tListItemFlags.kListItem_Permitted);
 			}
-			// Changing state ends only once every entry has its final flag.
+			// The dirty state ends only once every entry has its final flag.
 			me.AttributeDelFlags(attr,idx,tAttributeFlags.flAttrState_dirty);
 			me.AttributeInformObservers(attr, idx);
 		}

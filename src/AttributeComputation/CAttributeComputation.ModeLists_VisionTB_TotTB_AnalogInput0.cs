@@ -5,9 +5,9 @@ namespace DeviceDriver.AttributeComputation
 	{
         #region
         /// <summary>
-        /// Recomputes which entries of this target-mode list carry the Removed flag, from the
+        /// Recomputes which entries of this target-mode list carry the permitted flag, from the
         /// block's BLK3 PERMITTED bitmask read with the same online/offline index. Steps run in a
-        /// fixed order: clear the flags, test the bits, drop DoNotStore, then notify. The casts
+        /// fixed order: clear the flags, test the bits, drop the dirty flag, then notify. The casts
         /// require the attribute value to be a CAttrValueListValueBase and the parameter value a
         /// CAttrValueBitEnum1; otherwise an InvalidCastException stops the method part way through.
         /// </summary>
@@ -19,9 +19,9 @@ namespace DeviceDriver.AttributeComputation
 			((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).ResetItem_Flags(global::Types.tListItemFlags.kListItem_Permitted);
 
 			// Bit value 2^n maps to list item n, for n from 0 to 7, and a set bit flags that item
-			// as removed. The reset just above clears the Removed flag first, so an item whose bit
-			// is now clear shows again and flags never build up across runs. Example: mask 0x05 (1
-			// + 4) removes items 0 and 2 and keeps items 1 and 3 to 7. Mask 0 removes nothing.
+			// as permitted. The reset just above clears the permitted flag first, so an item whose bit
+			// is now clear stays not permitted and flags never build up across runs. Example: mask 0x05 (1
+			// + 4) permits items 0 and 2 and not items 1 and 3 to 7. Mask 0 permits nothing.
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 1) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)0,(ushort)0,global::Types.tListItemFlags.kListItem_Permitted);}
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 2) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)1,(ushort)1,global::Types.tListItemFlags.kListItem_Permitted);}
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 4) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)2,(ushort)2,global::Types.tListItemFlags.kListItem_Permitted);}
@@ -33,8 +33,8 @@ namespace DeviceDriver.AttributeComputation
 			// unchanged.
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 128) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)7,(ushort)7,global::Types.tListItemFlags.kListItem_Permitted);}
 
-			// Reached only if every cast above succeeded. If one throws, DoNotStore stays set and
-			// observers are not told, while the list keeps any Removed flags already changed.
+			// Reached only if every cast above succeeded. If one throws, the dirty flag stays set and
+			// observers are not told, while the list keeps any permitted flags already changed.
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
 			// Observers are told last, so they read the finished list and not one still being
 			// updated.
@@ -45,7 +45,7 @@ namespace DeviceDriver.AttributeComputation
 		#region
 		/// <summary>
 		/// Actual-mode list of the same block. It is masked by the same BLK3 PERMITTED parameter as
-		/// the target list, so for one index both lists lose the same items.
+		/// the target list, so for one index both lists permit the same items.
 		/// </summary>
 		private static void StartCompute_attrIdx_VisionTB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(
 			CAttributeComputation me,
@@ -55,7 +55,7 @@ namespace DeviceDriver.AttributeComputation
 			((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).ResetItem_Flags(global::Types.tListItemFlags.kListItem_Permitted);
 
 			// Same mapping as the target list: bit 2^n flags item n, after the reset above cleared
-			// earlier Removed flags. Example: mask 0x0A (2 + 8) removes items 1 and 3.
+			// earlier permitted flags. Example: mask 0x0A (2 + 8) permits items 1 and 3.
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 1) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)0,(ushort)0,global::Types.tListItemFlags.kListItem_Permitted);}
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 2) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)1,(ushort)1,global::Types.tListItemFlags.kListItem_Permitted);}
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 4) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)2,(ushort)2,global::Types.tListItemFlags.kListItem_Permitted);}
@@ -76,7 +76,7 @@ namespace DeviceDriver.AttributeComputation
 		#region
 		/// <summary>
 		/// Normal-mode list. It is also driven by the BLK3 PERMITTED mask, so the target, actual
-		/// and normal lists of this block show the same removed entries for a given index.
+		/// and normal lists of this block show the same permitted entries for a given index.
 		/// </summary>
 		private static void StartCompute_attrIdx_VisionTB_0_PARAM5_MODE_BLK4_NORMAL_enumerated(
 			CAttributeComputation me,
@@ -85,7 +85,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).ResetItem_Flags(global::Types.tListItemFlags.kListItem_Permitted);
 
-			// Example: mask 0x80 removes only item 7, and mask 0xFF removes items 0 through 7.
+			// Example: mask 0x80 permits only item 7, and mask 0xFF permits items 0 through 7.
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 1) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)0,(ushort)0,global::Types.tListItemFlags.kListItem_Permitted);}
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 2) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)1,(ushort)1,global::Types.tListItemFlags.kListItem_Permitted);}
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_VisionTB_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 4) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)2,(ushort)2,global::Types.tListItemFlags.kListItem_Permitted);}
@@ -114,7 +114,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).ResetItem_Flags(global::Types.tListItemFlags.kListItem_Permitted);
 
-			// Bit 2^n flags item n, for n from 0 to 7. Removed flags from an earlier run were
+			// Bit 2^n flags item n, for n from 0 to 7. Permitted flags from an earlier run were
 			// cleared by the reset above.
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 1) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)0,(ushort)0,global::Types.tListItemFlags.kListItem_Permitted);}
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 2) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)1,(ushort)1,global::Types.tListItemFlags.kListItem_Permitted);}
@@ -135,7 +135,7 @@ namespace DeviceDriver.AttributeComputation
 		#region
 		/// <summary>
 		/// TotTB actual-mode list. It uses the same TotTB PERMITTED mask as the TotTB target list,
-		/// so both lose the same items.
+		/// so both permit the same items.
 		/// </summary>
 		private static void StartCompute_attrIdx_TotTB_0_PARAM5_MODE_BLK2_ACTUAL_enumerated(
 			CAttributeComputation me,
@@ -144,8 +144,8 @@ namespace DeviceDriver.AttributeComputation
 		{
 			((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).ResetItem_Flags(global::Types.tListItemFlags.kListItem_Permitted);
 
-			// Example: mask 0x11 (1 + 16) removes items 0 and 4. The reset above has already
-			// restored all the others.
+			// Example: mask 0x11 (1 + 16) permits items 0 and 4. The reset above has already
+			// cleared all the others.
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 1) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)0,(ushort)0,global::Types.tListItemFlags.kListItem_Permitted);}
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 2) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)1,(ushort)1,global::Types.tListItemFlags.kListItem_Permitted);}
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 4) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)2,(ushort)2,global::Types.tListItemFlags.kListItem_Permitted);}
@@ -173,7 +173,7 @@ namespace DeviceDriver.AttributeComputation
 		{
 			((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).ResetItem_Flags(global::Types.tListItemFlags.kListItem_Permitted);
 
-			// Bit 2^n flags item n. Mask 0 leaves every item shown, because the reset above
+			// Bit 2^n flags item n. Mask 0 leaves every item not permitted, because the reset above
 			// cleared them all.
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 1) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)0,(ushort)0,global::Types.tListItemFlags.kListItem_Permitted);}
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam_TotTB_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 2) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)1,(ushort)1,global::Types.tListItemFlags.kListItem_Permitted);}
@@ -204,7 +204,7 @@ namespace DeviceDriver.AttributeComputation
 			((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).ResetItem_Flags(global::Types.tListItemFlags.kListItem_Permitted);
 
 			// Bit 2^n flags item n, for n from 0 to 7, after the reset above. Example: mask 0x06
-			// (2 + 4) removes items 1 and 2.
+			// (2 + 4) permits items 1 and 2.
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 1) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)0,(ushort)0,global::Types.tListItemFlags.kListItem_Permitted);}
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 2) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)1,(ushort)1,global::Types.tListItemFlags.kListItem_Permitted);}
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 4) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)2,(ushort)2,global::Types.tListItemFlags.kListItem_Permitted);}
@@ -215,7 +215,7 @@ namespace DeviceDriver.AttributeComputation
 			// Bits above 128 are not tested.
 			if((((DeviceDriver.Types.CAttrValueBitEnum1)(me.m_DeviceInteraction.DevParameterGetValue(DeviceDriver.Types.eParamIdx.idxParam___analog_input_block_0_PARAM5_MODE_BLK3_PERMITTED,idx))).value & 128) != 0     ){((DeviceDriver.Types.CAttrValueListValueBase)(me.AttributeGetValue(attr,idx))).SetItem_Flags((ushort)7,(ushort)7,global::Types.tListItemFlags.kListItem_Permitted);}
 
-			// Skipped if any cast above throws, which leaves DoNotStore set.
+			// Skipped if any cast above throws, which leaves the dirty flag set.
 			me.AttributeDelFlags(attr, idx, global::Types.tAttributeFlags.flAttrState_dirty);
 			// Notify last, so observers read the finished list.
 			me.AttributeInformObservers(attr, idx);

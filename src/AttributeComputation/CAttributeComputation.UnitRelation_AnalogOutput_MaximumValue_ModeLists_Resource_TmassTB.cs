@@ -58,7 +58,7 @@ namespace DeviceDriver.AttributeComputation
             oldUnit = ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value;
             ((CAttrValueStringId)me.AttributeGetValue(attr, idx)).value = newUnit;
 
-            // The Changed flag is cleared and observers are told only when informObserver is set.
+            // The dirty flag is cleared and observers are told only when informObserver is set.
             // Otherwise the flag stays as it was and this method notifies nobody.
             if(informObserver)
             {
@@ -74,7 +74,7 @@ namespace DeviceDriver.AttributeComputation
         private static void StartCompute_attrIdx___resource_block_2_0_PARAM32_LIM_NOTIFY_cil_maximum_value_attr_0(CAttributeComputation me, eAttributeIdx attr, Types.eOnOfflineIdx idx)
         {
         ((CAttrValueUnsignedInteger1)me.AttributeGetValue(attr, idx)).value = ((CAttrValueUnsignedInteger1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM31_MAX_NOTIFY, idx)).value;
-            // The new value is final at this point, so the Changed flag is cleared before
+            // The new value is final at this point, so the dirty flag is cleared before
             // observers are informed.
             me.AttributeDelFlags(attr, idx, Types.tAttributeFlags.flAttrState_dirty);
             me.AttributeInformObservers(attr, idx);

@@ -180,7 +180,7 @@ namespace DeviceDriver.AttributeComputation
 		/*
 		 * ------------------------------------------------------------------
 		 * Interface Attributes: IAttributeGetValueDirect, IAttributeSetValueDirect,
-		 *                       IAttributeObserverDirect, IAtteibFlagsDirect
+		 *                       IAttributeObserverDirect, IAttributeFlagsDirect
 		 * ------------------------------------------------------------------
 		 */
 
@@ -214,7 +214,7 @@ namespace DeviceDriver.AttributeComputation
 
 		/*** <summary>Attribute setValue via enum DeviceDriver.Types.eAttributeIdx</summary>
 		 *   <param name="attr">Index of Attribute</param>
-		 *   <param name="oO">Online/Offline index</param>
+		 *   <param name="OnOffl">Online/Offline index</param>
 		 *   <param name="attrValue">Attribute value <see cref="IAttributeValueBase"/></param>
 		 */
 		private void AttributeSetValue(
@@ -237,7 +237,7 @@ namespace DeviceDriver.AttributeComputation
 
 		/*** <summary>Attribute InformObservers via enum DeviceDriver.Types.eAttributeIdx</summary>
 		 *   <param name="attr">Index of Attribute</param>
-		 *   <param name="oO">Online/Offline index</param>
+		 *   <param name="OnOffl">Online/Offline index</param>
 		 */
 		private void AttributeInformObservers(
 			eAttributeIdx										attr,
@@ -256,7 +256,7 @@ namespace DeviceDriver.AttributeComputation
 		/*** <summary>Attribute InformOneObserver via enum DeviceDriver.Types.eAttributeIdx</summary>
 		 *   <param name="callback">Observer callback function</param>
 		 *   <param name="attr">Index of Attribute</param>
-		 *   <param name="oO">Online/Offline index</param>
+		 *   <param name="OnOffl">Online/Offline index</param>
 		 */
 		private void AttributeInformOneObserver(
 			tObserverCallBack									callback,
@@ -275,7 +275,7 @@ namespace DeviceDriver.AttributeComputation
 
 		/*** <summary>Attribute AddObserver via enum DeviceDriver.Types.eAttributeIdx</summary>
 		 *   <param name="attr">Index of Attribute</param>
-		 *   <param name="oO">Online/Offline index</param>
+		 *   <param name="OnOffl">Online/Offline index</param>
 		 *   <param name="observer">Observer callback function</param>
 		 */
 		private void AttributeAddObserver(
@@ -294,7 +294,7 @@ namespace DeviceDriver.AttributeComputation
 
 		/*** <summary>Attribute DelObserver via enum DeviceDriver.Types.eAttributeIdx</summary>
 		 *   <param name="attr">Index of Attribute</param>
-		 *   <param name="oO">Online/Offline index</param>
+		 *   <param name="OnOffl">Online/Offline index</param>
 		 *   <param name="observer">Observer callback function</param>
 		 */
 		private void AttributeDelObserver(
@@ -312,7 +312,7 @@ namespace DeviceDriver.AttributeComputation
 
 		/*** <summary>Attribute CountObserver via enum DeviceDriver.Types.eAttributeIdx</summary>
 		 *   <param name="attr">Index of Attribute</param>
-		 *   <param name="oO">Online/Offline index</param>
+		 *   <param name="OnOffl">Online/Offline index</param>
 		 *   <returns>Count of the observers.</returns>
 		 */
 		private int AttributeCountObserver(
@@ -336,7 +336,7 @@ namespace DeviceDriver.AttributeComputation
 
 		/*** <summary>Attribute GetFlags via enum DeviceDriver.Types.eAttributeIdx</summary>
 		 *   <param name="attr">Index of Attribute</param>
-		 *   <param name="oO">Online/Offline index</param>
+		 *   <param name="OnOffl">Online/Offline index</param>
 		 *   <returns><see cref="FF_CTRL_ATTRFLG"/> Flags</returns>
 		 */
 		private tAttributeFlags AttributeGetFlags(
@@ -382,7 +382,7 @@ namespace DeviceDriver.AttributeComputation
 
 		/*** <summary>Attribute DelFlags via enum DeviceDriver.Types.eAttributeIdx</summary>
 		 *   <param name="attr">Index of Attribute</param>
-		 *   <param name="oO">Online/Offline index</param>
+		 *   <param name="OnOffl">Online/Offline index</param>
 		 *   <param name="flags"><see cref="FF_CTRL_ATTRFLG"/> Flags</param>
 		 */
 		private void AttributeDelFlags(
@@ -400,7 +400,7 @@ namespace DeviceDriver.AttributeComputation
 
 		/*** <summary>Attribute SetFlags via enum DeviceDriver.Types.eAttributeIdx</summary>
 		 *   <param name="attr">Index of Attribute</param>
-		 *   <param name="oO">Online/Offline index</param>
+		 *   <param name="OnOffl">Online/Offline index</param>
 		 *   <param name="flags"><see cref="FF_CTRL_ATTRFLG"/> Flags</param>
 		 */
 		private void AttributeSetFlags(
@@ -419,7 +419,7 @@ namespace DeviceDriver.AttributeComputation
 		/*** <summary>Attribute GetNumAvailableRequired via enum
 		 *		DeviceDriver.Types.eAttributeIdx</summary>
 		 *   <param name="attr">Index of Attribute</param>
-		 *   <param name="oO">Online/Offline index</param>
+		 *   <param name="OnOffl">Online/Offline index</param>
 		 *   <returns>The number of available/required flags.</returns>
 		 */
 		private short AttributeGetNumAvailableRequired(
@@ -442,7 +442,7 @@ namespace DeviceDriver.AttributeComputation
 		/*** <summary>Attribute IncNumAvailableRequired via enum
 		 *		DeviceDriver.Types.eAttributeIdx</summary>
 		 *   <param name="attr">Index of Attribute</param>
-		 *   <param name="oO">Online/Offline index</param>
+		 *   <param name="OnOffl">Online/Offline index</param>
 		 */
 		private void AttributeIncNumAvailableRequired(
 			eAttributeIdx										attr,
@@ -460,7 +460,7 @@ namespace DeviceDriver.AttributeComputation
 		/*** <summary>Attribute DecNumAvailableRequired via enum
 		 *		DeviceDriver.Types.eAttributeIdx</summary>
 		 *   <param name="attr">Index of Attribute</param>
-		 *   <param name="oO">Online/Offline index</param>
+		 *   <param name="OnOffl">Online/Offline index</param>
 		 */
 		private void AttributeDecNumAvailableRequired(
 			eAttributeIdx										attr,
@@ -529,7 +529,7 @@ namespace DeviceDriver.AttributeComputation
 
 		/*** <summary>Attribute InitValue via enum DeviceDriver.Types.eAttributeIdx</summary>
 		 *   <param name="attr">Index of Attribute</param>
-		 *   <param name="oO">Online/Offline index</param>
+		 *   <param name="OnOffl">Online/Offline index</param>
 		 *   <param name="value">Value Attribute</param>
 		 */
 		internal void AttributeInitValue(
@@ -774,7 +774,7 @@ namespace DeviceDriver.AttributeComputation
 		#line 22 "TmassTB_0_PARAM16_MEASVARHEATFLOW.cil"
 		/// <summary>
 		/// Works out the unit text for the heat flow from SysUnitHeatFlow. Here the codes do not
-		/// run in one block. Code 0 gives 50 and code 4 gives 51. Codes 8 to 32 give n + 43, for
+		/// run in one block. Code 0 gives 50 and code 4 gives 51. Codes 8 to 32 give n + 44, for
 		/// example 8 gives 51 + 1 = 52. Codes 36 to 47 give n + 41, for example 36 gives 77. Codes
 		/// 1 to 3, 5 to 7, 33 to 35 and any others leave the string id as it was.
 		/// </summary>

@@ -128,7 +128,7 @@ namespace DeviceDriver.AttributeComputation
             {
                 // A parameter index maps to its value attribute by adding the fixed offset, so
                 // parameter p becomes attribute p + offset.
-                eAttributeIdx attr = (eAttributeIdx)((int)param + (int)eAttributeIdx.AttributeOffset_Lastcil_method_parameter_decls); // 2659
+                eAttributeIdx attr = (eAttributeIdx)((int)param + (int)eAttributeIdx.AttributeOffset_Lastcil_method_parameter_decls);
                 AttributeDelFlags(attr, eOnOfflineIdx.Offline, tAttributeFlags.AttributeFlag_paramhasreqcomputeflag);	// initialy none of the attributes
                 AttributeDelFlags(attr, eOnOfflineIdx.Online, tAttributeFlags.AttributeFlag_paramhasreqcomputeflag);	// has requiered attributes
                 // The flag is set only when the parameter has required attributes. A cleared
@@ -591,8 +591,8 @@ namespace DeviceDriver.AttributeComputation
             {
                 eParamIdx param = CAttributeIdx.ValueAttrIdx2ParamIdx(attr);
                 eAttributeIdx PostEditIdx = m_DeviceInteraction.DevParameterGetPostEditActionsIdx(param);
-                // Post-edit actions use a different "none" marker than the pre-edit case: this
-                // offset instead of AttributeOffset_Lastcil_method_parameter_decls.
+                // Post-edit actions name the "none" marker differently from the pre-edit case: this
+                // offset, which equals AttributeOffset_Lastcil_method_parameter_decls in value.
                 if (PostEditIdx != eAttributeIdx.noAttribute
                     && PostEditIdx != eAttributeIdx.AttributeOffset_Lastcil_pre_edit_actions_attr)	// no PostEditActions()
                     m_ActionsComputation.EnqueueActionsForComputing(PostEditIdx,
@@ -631,8 +631,8 @@ namespace DeviceDriver.AttributeComputation
                     break;
             }
 
-            // Must use the same "none" marker as the attribute-based ExitScope, not the pre-edit
-            // one.
+            // Uses the same "none" marker name as the attribute-based ExitScope; the pre-edit
+            // one has another name but the same value.
             if (ExitScopeIdx != eAttributeIdx.AttributeOffset_Lastcil_pre_edit_actions_attr
                 && ExitScopeIdx != eAttributeIdx.noAttribute)	// no PostEditActions()
                 m_ActionsComputation.EnqueueActionsForComputing(ExitScopeIdx,

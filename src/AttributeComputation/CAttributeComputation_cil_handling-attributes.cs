@@ -8,7 +8,7 @@ using DeviceDriver.DeviceInteraction;
 #endregion
 
 // --- Parts of class: CAttributeComputation  ---
-// --- This file       : AttributeComputation/Parts/CAttributeComputation_cil_handling-attributes.cs
+// --- This file       : src/AttributeComputation/CAttributeComputation_cil_handling-attributes.cs
 
 
 namespace DeviceDriver.AttributeComputation
@@ -563,7 +563,7 @@ namespace DeviceDriver.AttributeComputation
 					break;
 			}
 
-			// The AsOutRef flag is cleared only after the value is written, including when no
+			// The dirty flag is cleared only after the value is written, including when no
 			// inner case matched. The attribute is then treated as computed even if it kept an old
 			// id.
 			me.AttributeDelFlags(
@@ -578,8 +578,8 @@ namespace DeviceDriver.AttributeComputation
 
 
 		/// <summary>
-		/// Decides whether the mass flow unit may be edited. The result is either READONLY or
-		/// DEVICEDRIVER_WRITEABLE and nothing else.
+		/// Decides whether the mass flow unit may be edited. The result is either read-only or
+		/// read-write and nothing else.
 		/// </summary>
 		private static void StartCompute_attrIdx_TmassTB_0_PARAM17_SYSUNITMASSFLOW_cil_handling_attr(CAttributeComputation me, eAttributeIdx attr, eOnOfflineIdx idx)
 		{
@@ -587,7 +587,7 @@ namespace DeviceDriver.AttributeComputation
 			// write lock is 1 while bit 0x80 of the actual mode is set, and in either case HMI
 			// locking is 1 or 2. Second: a download is active. Because && binds tighter than ||,
 			// the download test needs none of the others. For example, state 0 with locking 0 and
-			// no download gives DEVICEDRIVER_WRITEABLE.
+			// no download gives read-write.
 			if ((((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___DDC_addons_0_LOCAL4___DDC__DATASETSTATE, idx)).value == 0 ||
 				(((CAttrValueEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam___resource_block_2_0_PARAM34_WRITE_LOCK, idx)).value == 1 &&
 				(((CAttrValueBitEnum1)me.m_DeviceInteraction.DevParameterGetValue(eParamIdx.idxParam_TmassTB_0_PARAM5_MODE_BLK2_ACTUAL, idx)).value &  0x00000080) != 0)) &&
@@ -638,7 +638,7 @@ namespace DeviceDriver.AttributeComputation
 				((CAttrValueHandling)me.AttributeGetValue(attr, idx)).value = eHandling.eHandling_ReadWrite;
 			}
 
-			// Clear AsOutRef only once the handling has been decided.
+			// Clear the dirty flag only once the handling has been decided.
 			me.AttributeDelFlags(
 				attr,
 				idx,

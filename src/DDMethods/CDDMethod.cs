@@ -1532,7 +1532,7 @@ hardware lock is active
          
          if (MaxConvertLen < src.Length)
          {
-             //NOT NULL terminated string -> too small
+             //string truncated -> too small (still NUL-terminated)
              dst[MaxConvertLen]  = 0;
              Result = false;
          }          
@@ -1578,7 +1578,7 @@ hardware lock is active
                  dst[i] = unchecked((sbyte) Convert.ToByte(src[i]));
              }
          	
-             //NOT NULL terminated string -> too small
+             //string truncated or exactly filling dst -> reported too small (still NUL-terminated)
              dst[MaxConvertLen]  = 0;
              Result = false;
          }          
@@ -2662,7 +2662,7 @@ hardware lock is active
             }
 
             /// <summary>
-            /// MAKRO - Map to signed method - int
+            /// MAKRO - Map to unsigned method - int
             /// </summary>
             private static int get_unsigned_value(CDDMethodContext context, uint id, uint member_id, ref int value)
             {
@@ -2673,7 +2673,7 @@ hardware lock is active
             }
 
             /// <summary>
-            /// MAKRO - Map to signed method - sbyte
+            /// MAKRO - Map to unsigned method - sbyte
             /// </summary>
             private static int get_unsigned_value(CDDMethodContext context, uint id, uint member_id, ref sbyte value)
             {
@@ -2684,7 +2684,7 @@ hardware lock is active
             }
 
             /// <summary>
-            /// MAKRO - Map to signed method - byte
+            /// MAKRO - Map to unsigned method - byte
             /// </summary>
             private static int get_unsigned_value(CDDMethodContext context, uint id, uint member_id, ref byte value)
             {
@@ -2695,7 +2695,7 @@ hardware lock is active
             }
             
             /// <summary>
-            /// MAKRO - Map to signed method - ushort
+            /// MAKRO - Map to unsigned method - ushort
             /// </summary>
             private static int get_unsigned_value(CDDMethodContext context, uint id, uint member_id, ref ushort value)
             {

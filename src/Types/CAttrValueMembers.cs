@@ -341,8 +341,8 @@ namespace DeviceDriver.Types
         internal eAttributeIdx value_id;
         internal eAttributeIdx unit_id;
         /// <summary>
-        /// These are the flags an item starts with. The per-mode flags that change at run time are
-        /// read and written through tMenuItem_var, indexed by eOnOfflineIdx.
+        /// These are the flags an item starts with. Run-time flags are not kept: the placeholder
+        /// tMenuItem_var returns 0 from GetFlags and ignores SetFlags and DelFlags.
         /// </summary>
         internal global::Types.tListItemFlags initial_flags;
 
@@ -365,9 +365,9 @@ namespace DeviceDriver.Types
     }
 
     /// <summary>
-    /// This holds the run-time state that belongs with a tMenuItem_const entry. Flags are kept
-    /// separately for each online/offline index, so setting flags for one index does not touch the
-    /// others.
+    /// This is a placeholder for the run-time state of a tMenuItem_const entry. It keeps no flags:
+    /// GetFlags returns 0 for every online/offline index, and SetFlags and DelFlags do nothing, so
+    /// nothing set for any index is stored.
     /// </summary>
     internal struct tMenuItem_var
     {

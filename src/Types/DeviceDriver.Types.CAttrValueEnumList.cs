@@ -283,7 +283,7 @@ namespace DeviceDriver.Types
             /// <summary>
             /// The transducer scale unit list takes 252 values (2333 to 2585), while the output
             /// scale unit list takes 608 (2585 to 3193). The analog output block below uses the
-            /// same two sizes with the roles swapped: its process value scale spans 13118 to 13726
+            /// same two sizes in the opposite order: its process value scale spans 13118 to 13726
             /// and its transducer scale 13726 to 13978.
             /// </summary>
             __analog_input_block_0_PARAM10_XD_SCALE3_UNITS_INDEX_enumlist = 2333,

@@ -54,7 +54,7 @@ namespace DeviceDriver.Types
     attrIdx___analog_output_block_0_MENU2_PrineDex_AO_SIMULATION_MENU_cil_menu_items_attr = 1328,
     attrIdx___analog_output_block_0_GEN_MENU_cil_menu_items_attr = 1333,
     /// <summary>
-    /// The online menus run from here up to the general menu. MENU1 spans 1426 - 1406 = 20
+    /// The online menus run from here up to the offline menus (MENU41). MENU1 spans 1426 - 1406 = 20
     /// positions.
     /// </summary>
     attrIdx_DTMObjects_0_MENU1_MENU_GROUPSELECT1_cil_menu_items_attr = 1406,
@@ -102,7 +102,7 @@ namespace DeviceDriver.Types
     attrIdx_DTMObjects_0_MENU39_group_ResTrans_Menu_cil_menu_items_attr = 1680,
     attrIdx_DTMObjects_0_MENU40_group_IO_Functioms_Menu_cil_menu_items_attr = 1686,
     /// <summary>
-    /// The offline menus repeat the online ones with the same spans, e.g. 1713 - 1693 = 20 as for
+    /// The offline menus repeat the online ones, mostly with the same spans, e.g. 1713 - 1693 = 20 as for
     /// MENU1. The order differs, however: the process parameter menu comes last here, so an online
     /// start plus a fixed offset does not give the offline start.
     /// </summary>
